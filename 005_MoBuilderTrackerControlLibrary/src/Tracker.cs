@@ -709,7 +709,7 @@ namespace MoBuilderTrackerControlLibrary
         {
             // The hosted control fills the tracker minus the border. SelectedControl must already
             // be set whenever the size changes; the designer code attaches this handler only after
-            // setting the initial Size.
+            // setting the initial Size and resuming layout (which may auto-scale the size).
             SelectedControl.Size = new Size(this.Size.Width - m_szGrab.Width * 2, this.Size.Height - m_szGrab.Width * 2);
         }
         #region GrabRectangle
@@ -850,8 +850,8 @@ namespace MoBuilderTrackerControlLibrary
             this.MouseLeave += new System.EventHandler(this.Tracker_MouseLeave);
             this.MouseHover += new System.EventHandler(this.Tracker_MouseHover);
             this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Tracker_MouseUp);
-            this.SizeChanged += new System.EventHandler(this.Tracker_SizeChanged);
             this.ResumeLayout(false);
+            this.SizeChanged += new System.EventHandler(this.Tracker_SizeChanged);
 
         }
 

@@ -1,0 +1,15 @@
+#!/usr/bin/env bash
+# Starts one program from bin/ under Mono: ./start.sh LabelEditor | AutoUpdate | Uninstall
+# Builds first when needed and starts what the program needs from stubs/.
+set -eu
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+case "${1:-}" in
+  LabelEditor) exe=_LabelEditor.exe ;;
+  AutoUpdate) exe=Label.exe ;;
+  Uninstall) exe=Uninstall.exe ;;
+  *) echo "usage: $0 LabelEditor|AutoUpdate|Uninstall" >&2; exit 2 ;;
+esac
+dotnet build Label.slnx -nologo -v q -clp:ErrorsOnly >/dev/null
+cd bin
+exec mono "$exe" "${@:2}"
