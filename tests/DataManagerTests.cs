@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DataManager;
+using Xunit;
+
+namespace Tests
+{
+    public class DataManagerTests
+    {
+        const string List = "이름,우편번호,주소\r\n홍길동,04524,서울특별시 중구 세종대로 110\r\n"
+            + "김철수,48058,\"부산광역시 해운대구, \"\"센텀\"\"중앙로 79\"\r\n이영희,61475,광주광역시 동구 금남로 245\r\n";
+
+        static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        static string TempList(string text)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        // The rows the editor takes (MainForm.8.cs 자료가져오기_Complete): the last row is the new-row
+        // placeholder, a row whose check cell is not null and not "True" is skipped.
+        static List<string> Imported(DataGridView data)
+        {
+            var rows = new List<string>();
+            int i = 0;
+            foreach (DataGridViewRow r in data.Rows)
+            {
+                if (i == data.Rows.Count - 1) break;
+                if (r.Cells[0].Value != null && r.Cells[0].Value.ToString() != "True") continue;
+                rows.Add(string.Join("|", r.Cells.Cast<DataGridViewCell>().Skip(1).Where(c => c.Value != null).Select(c => c.Value)));
+                i++;
+            }
+            return rows;
+        }
+
+        [Fact]
+        public void AcceptedListGivesTheEditorTheFieldsAndTheTickedRows()
+        {
+            string path = TempList(List);
+            using (var form = new DataManagerForm(path))
+            {
+                form.Show();
+                form.Data.Rows[0].Cells[0].Value = true;
+                form.Data.Rows[2].Cells[0].Value = true;
+                Call(form, "apply_Click", null, EventArgs.Empty);
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.True(form.Visible);
+                Assert.Equal(path, form.filepath);
+                Assert.Equal(new[] { "이름", "우편번호", "주소" }, form.Data.Columns.Cast<DataGridViewColumn>().Skip(1).Select(c => c.Name));
+                Assert.Equal(new[] { "홍길동|04524|서울특별시 중구 세종대로 110", "이영희|61475|광주광역시 동구 금남로 245" }, Imported(form.Data));
+            }
+        }
+
+        [Fact]
+        public void SavedListReopensWithTheSameRows()
+        {
+            string saved = Path.GetTempFileName();
+            using (var form = new DataManagerForm(TempList(List)))
+            {
+                form.Show();
+                Call(form, "AddNewRecord_Click", null, EventArgs.Empty);
+                form.Data.Rows[3].Cells[1].Value = "박민수";
+                Call(form, "SaveList", saved);
+                using (var reopened = new DataManagerForm(saved))
+                {
+                    Call(reopened, "SetAllChecked", true);
+                    Call(form, "SetAllChecked", true);
+                    Assert.Equal(4, Imported(reopened.Data).Count);
+                    Assert.Equal(Imported(form.Data), Imported(reopened.Data));
+                }
+            }
+        }
+    }
+}
