@@ -46,6 +46,12 @@ namespace LabelEditor
 		Rectangle = 1,
 		CD = 2,
         NameCardCD = 3,
-        Cassette = 4
+        Cassette = 4,
+        // Names the new-project dialog uses for the same shapes: a round rectangle, outer and
+        // inner ellipses, a round rectangle with an inner ellipse, one with an inner round rectangle.
+        Rounded = RoundRectangle,
+        Circle = CD,
+        RoundedCircle = NameCardCD,
+        RoundedRounded = Cassette
 	}
 }
