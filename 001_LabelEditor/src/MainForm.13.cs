@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Data;
 using System.Resources;
 using System.Threading;

@@ -3,7 +3,6 @@ namespace LabelEditor
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using System.Data.SqlClient;
 	using System.Data.OleDb;
 	using System.ComponentModel;
 	using System.Security.Cryptography;

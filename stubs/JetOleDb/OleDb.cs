@@ -64,10 +64,3 @@ namespace System.Data.OleDb
         public void Close() { reader.Close(); }
     }
 }
-
-// The editor's code also names System.Data.SqlClient in using directives, using none of its types; with
-// System.Data referenced under an alias, this type keeps that namespace in existence.
-namespace System.Data.SqlClient
-{
-    static class UsingDirectiveTarget { }
-}
