@@ -80,5 +80,46 @@ namespace Tests
                 }
             }
         }
+
+        [Fact]
+        public void PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput()
+        {
+            // the dialog reads mdb\Zipcode.mdb next to DataManager.dll, as in the installed bin\
+            string mdb = Path.Combine(Path.GetDirectoryName(typeof(PostSearchDialog).Assembly.Location), "mdb");
+            Directory.CreateDirectory(mdb);
+            File.Copy(Path.Combine(Paths.Root, "bin", "mdb", "Zipcode.mdb"), Path.Combine(mdb, "Zipcode.mdb"), true);
+            using (var owner = new Form())
+            {
+                var dlg = new PostSearchDialog(owner);
+                owner.Enabled = false;
+                dlg.Show();
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var text = (TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg);
+                var list = (ListView)typeof(PostSearchDialog).GetField("listResult", flags).GetValue(dlg);
+
+                text.Text = "세종대로";
+                Call(dlg, "search_Click", null, EventArgs.Empty);
+                var found = new[] { "03154 서울특별시 종로구 세종대로 209", "04524 서울특별시 중구 세종대로 110" };
+                Assert.Equal(found, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text));
+
+                // an empty input is refused with a message box (a modal form under Mono), which a timer closes
+                int messages = 0;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (box != null) { messages++; box.Close(); }
+                };
+                timer.Start();
+                text.Text = " ";
+                Call(dlg, "search_Click", null, EventArgs.Empty);
+                timer.Dispose();
+                Assert.Equal(1, messages);
+                Assert.Equal(2, list.Items.Count);
+
+                dlg.Close();
+                Assert.True(owner.Enabled);
+            }
+        }
     }
 }

@@ -65,6 +65,7 @@ namespace DataManager
             this.toolStrip.Items.Add(new ToolStripSeparator());
             this.toolStrip.Items.Add(this.textSearch);
             this.AddButton(this.toolStrip, Language.search, null, this.search_Click);
+            this.AddButton(this.toolStrip, Language.FindZipCode, null, this.FindZipCode_Click);
 
             navStrip.Dock = DockStyle.Bottom;
             navStrip.GripStyle = ToolStripGripStyle.Hidden;
@@ -461,6 +462,30 @@ namespace DataManager
             }
 
             this.grid.CurrentCell = this.grid.Rows[found / cols].Cells[found % cols];
+        }
+
+        // 우편번호 검색 창을 띄우고, 고른 우편번호와 주소를 현재 레코드의 우편번호, 주소 필드에 넣는다.
+        private void FindZipCode_Click(object sender, EventArgs e)
+        {
+            var dlg = new PostSearchDialog(this);
+            dlg.FormClosed += this.PostSearch_FormClosed;
+            this.Enabled = false;
+            dlg.TopMost = true;
+            dlg.Show();
+        }
+
+        private void PostSearch_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            string[] chosen = ((PostSearchDialog)sender).Chosen;
+            string[] fields = { Language.post, Language.address };
+            int r = this.CurrentRow;
+            for (int i = 0; chosen != null && r >= 0 && r < this.RecordCount && i < fields.Length; i++)
+            {
+                if (this.grid.Columns.Contains(fields[i]))
+                {
+                    this.grid.Rows[r].Cells[fields[i]].Value = chosen[i];
+                }
+            }
         }
 
         #endregion
