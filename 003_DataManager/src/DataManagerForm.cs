@@ -81,14 +81,18 @@ namespace DataManager
             popMenu.Items.Add(Language.PopMenuSelect, null, (s, e) => this.SetAllChecked(true));
             popMenu.Items.Add(Language.PopMenuUnSelect, null, (s, e) => this.SetAllChecked(false));
 
+            this.toolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
+            this.textSearch.AutoSize = false;
+            this.textSearch.Width = 120;
             this.grid.Dock = DockStyle.Fill;
+            this.grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.grid.ContextMenuStrip = popMenu;
-            this.grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "check", HeaderText = string.Empty, Width = 30, CellTemplate = new CheckCell() });
+            this.grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "check", HeaderText = string.Empty, Width = 30, CellTemplate = new CheckCell(), AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
             this.grid.CurrentCellDirtyStateChanged += this.grid_CurrentCellDirtyStateChanged;
             this.grid.DefaultValuesNeeded += this.grid_DefaultValuesNeeded;
             this.grid.CurrentCellChanged += (s, e) => this.ShowPosition();
-            this.grid.RowsAdded += (s, e) => this.ShowPosition();
-            this.grid.RowsRemoved += (s, e) => this.ShowPosition();
+            this.grid.UserAddedRow += (s, e) => this.ShowPosition();
+            this.grid.UserDeletedRow += (s, e) => this.ShowPosition();
 
             this.ClientSize = new System.Drawing.Size(760, 480);
             this.Controls.Add(this.grid);
@@ -117,6 +121,7 @@ namespace DataManager
         {
             this.SetColumns(new[] { Language.name, Language.post, Language.address, Language.phone });
             this.filePath = string.Empty;
+            this.ShowPosition();
         }
 
         private void SetColumns(string[] names)
@@ -153,6 +158,7 @@ namespace DataManager
             }
 
             this.filePath = path;
+            this.ShowPosition();
         }
 
         private void SaveList(string path)
@@ -326,6 +332,7 @@ namespace DataManager
             if (r >= 0 && r < this.RecordCount)
             {
                 this.grid.Rows.RemoveAt(r);
+                this.ShowPosition();
             }
         }
 
@@ -339,6 +346,7 @@ namespace DataManager
 
             int c = this.grid.CurrentCell == null ? 0 : this.grid.CurrentCell.ColumnIndex;
             this.grid.CurrentCell = this.grid.Rows[r].Cells[c];
+            this.ShowPosition();
         }
 
         private void ShowPosition()
