@@ -121,5 +121,27 @@ namespace Tests
                 Assert.True(owner.Enabled);
             }
         }
+
+        [Fact]
+        public void PostCodeChosenInTheSearchFillsTheCurrentRecord()
+        {
+            PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput();
+            using (var form = new DataManagerForm(null))
+            {
+                form.Show();
+                Call(form, "AddNewRecord_Click", null, EventArgs.Empty);
+                Call(form, "FindZipCode_Click", null, EventArgs.Empty);
+                PostSearchDialog dlg = Application.OpenForms.OfType<PostSearchDialog>().Single();
+                Assert.False(form.Enabled);
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                ((TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg)).Text = "금남로";
+                Call(dlg, "search_Click", null, EventArgs.Empty);
+                ((ListView)typeof(PostSearchDialog).GetField("listResult", flags).GetValue(dlg)).Items[0].Selected = true;
+                Call(dlg, "listResult_DoubleClick", null, EventArgs.Empty);
+
+                Assert.True(form.Enabled);
+                Assert.Equal(new object[] { false, "", "61475", "광주광역시 동구 금남로 245", "" }, form.Data.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+            }
+        }
     }
 }
