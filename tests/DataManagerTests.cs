@@ -81,13 +81,18 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput()
+        // The dialog reads mdb\Zipcode.mdb next to DataManager.dll, as in the installed bin\.
+        static void CopyZipcodeDatabase()
         {
-            // the dialog reads mdb\Zipcode.mdb next to DataManager.dll, as in the installed bin\
             string mdb = Path.Combine(Path.GetDirectoryName(typeof(PostSearchDialog).Assembly.Location), "mdb");
             Directory.CreateDirectory(mdb);
             File.Copy(Path.Combine(Paths.Root, "bin", "mdb", "Zipcode.mdb"), Path.Combine(mdb, "Zipcode.mdb"), true);
+        }
+
+        [Fact]
+        public void PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput()
+        {
+            CopyZipcodeDatabase();
             using (var owner = new Form())
             {
                 var dlg = new PostSearchDialog(owner);
@@ -125,7 +130,7 @@ namespace Tests
         [Fact]
         public void PostCodeChosenInTheSearchFillsTheCurrentRecord()
         {
-            PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput();
+            CopyZipcodeDatabase();
             using (var form = new DataManagerForm(null))
             {
                 form.Show();
