@@ -1,4 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests
@@ -26,6 +32,55 @@ namespace Tests
                 Assert.Equal(new[] { "mdb\\LabelPageInfo.mdb", "version.dat" }, u.Needed(List, "1.0.0.5"));
                 Assert.Empty(u.Needed(List, "1.0.1.0"));
             }
+        }
+
+        // Label.exe runs in a copy folder against the update server stand-in (stubs/updateserver/: after 1.0.0.1 only
+        // version.dat changes, 1.0.1.0 is the newest); the editor there is a copy of the msiexec stand-in, whose output line shows its start.
+        [Theory]
+        [InlineData("1.0.0.1", "version.dat")]
+        [InlineData("1.0.1.0")]
+        public async Task ClientDownloadsWhatItsVersionLacksThenStartsTheEditorOnce(string version, params string[] downloads)
+        {
+            string bin = Path.Combine(Paths.Root, "bin"), dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            foreach (string f in new[] { "Label.exe", "Label.exe.config", "libkernel32.so" }.Concat(Directory.GetFiles(bin, "System.*.dll").Select(Path.GetFileName)))
+                File.Copy(Path.Combine(bin, f), Path.Combine(dir, f));
+            File.Copy(Path.Combine(bin, "msiexec.exe"), Path.Combine(dir, "_LabelEditor.exe"));
+            File.WriteAllText(Path.Combine(dir, "version.dat"), version + "\n");
+            DateTime copied = DateTime.UtcNow.AddSeconds(-1);
+            foreach (string f in Directory.GetFiles(dir))
+                File.SetLastWriteTimeUtc(f, copied.AddHours(-1));
+
+            string stubs = Path.Combine(Paths.Root, "stubs", "updateserver");
+            Process server = Start("python3", "\"" + Path.Combine(stubs, "updateserver.py") + "\" \"" + Path.Combine(stubs, "content") + "\"", stubs, null);
+            Process updater = null;
+            try
+            {
+                string port = server.StandardOutput.ReadLine();
+                updater = Start("mono", "Label.exe", dir, "http://127.0.0.1:" + port);
+                Task<string> output = updater.StandardOutput.ReadToEndAsync();   // ends when Label.exe and the editor it started have ended
+                Assert.Same(output, await Task.WhenAny(output, Task.Delay(60000)));
+                Assert.Single(Regex.Matches(await output, "msiexec stand-in asked for"));
+                Assert.Equal(downloads, Directory.GetFiles(dir, "*", SearchOption.AllDirectories)
+                    .Where(f => File.GetLastWriteTimeUtc(f) > copied).Select(f => f.Substring(dir.Length + 1)));
+                Assert.Equal("1.0.1.0", File.ReadAllText(Path.Combine(dir, "version.dat")).Trim());
+            }
+            finally
+            {
+                foreach (Process p in new[] { updater, server })
+                    if (p != null && !p.HasExited) p.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static Process Start(string file, string args, string dir, string proxy)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(file, args)
+            {
+                WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            if (proxy != null) info.EnvironmentVariables["http_proxy"] = proxy;
+            return Process.Start(info);
         }
     }
 }

@@ -197,6 +197,7 @@ namespace AutoUpdate
                 }
                 else
                 {
+                    WinExec("_LabelEditor.exe", 1);     // 프로그램 구동
                     Application.Exit();
                 }
             }
@@ -278,7 +279,8 @@ namespace AutoUpdate
 
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            WinExec("_LabelEditor.exe", 1);     // 프로그램 구동
+            if (e.CloseReason != CloseReason.ApplicationExitCall)   // Application.Exit 앞에서는 이미 구동함
+                WinExec("_LabelEditor.exe", 1);     // 프로그램 구동
         }
     }
 }
