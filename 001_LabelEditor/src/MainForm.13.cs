@@ -11,7 +11,6 @@ using System.IO;
 using LabelEditor.ItemClass;
 using MoBuilderTrackerControlLibrary;
 
-using BCGSoft.Controls;
 using BCGSoft.Controls.Shared;
 
 namespace LabelEditor

@@ -9,11 +9,8 @@ using System.Drawing.Printing;
 using Lyquidity.UtilityLibrary.Controls;
 
 using MoBuilderTrackerControlLibrary;
-using BCGSoft.Design;
 using BCGSoft.Controls.Shared;
-using BCGSoft.IO;
 using BCGSoft.Shared;
-using BCGSoft.DesignExamples.Localization;
 
 //bar code
 using Neodynamic.WinControls.BarcodeProfessional;

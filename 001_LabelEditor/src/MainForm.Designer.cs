@@ -4,7 +4,6 @@ namespace LabelEditor
     using System.Drawing;
     using System.Resources;
     using BCGSoft.ControlBars;
-    using BCGSoft.Controls;
 	using BCGSoft.Controls.Shared;
 	using BCGSoft.Shared;
     using LabelEditor;

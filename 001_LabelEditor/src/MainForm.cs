@@ -16,12 +16,9 @@ using System.Drawing.Imaging;
 
 using Neodynamic.WinControls.BarcodeProfessional;
 
-using BCGSoft;
 using BCGSoft.Shared;
-using BCGSoft.Controls;
 using BCGSoft.ControlBars;
 using BCGSoft.Controls.Shared;
-using BCGSoft.Shared.SpecialFolder;
 using BCGSoft.Visualization;
 using LabelEditor.Properties;
 
