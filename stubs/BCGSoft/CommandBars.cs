@@ -380,7 +380,7 @@ namespace BCGSoft.ControlBars
 				item = new ToolStripButton();
 			item.Click += delegate
 			{
-				if (!IsSeparator && !HasPopup)
+				if (!IsSeparator && !HasPopup && Available)
 					Execute();
 			};
 			ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;

@@ -91,6 +91,8 @@ namespace BCGSoft.ControlBars
 		public StatusBarControl()
 		{
 			Panels = new StatusBarPaneCollection(this);
+			AutoSize = false; // keeps the height the form gives it
+			Height = 23;
 		}
 
 		public StatusBarPaneCollection Panels { get; private set; }
@@ -120,6 +122,7 @@ namespace BCGSoft.ControlBars
 		public StatusBarPaneInfo()
 		{
 			label.AutoSize = false;
+			label.Height = 17;
 			label.TextAlign = ContentAlignment.MiddleLeft;
 		}
 
