@@ -1,0 +1,59 @@
+using System.Drawing;
+using LabelEditor.ItemClass;
+using Xunit;
+
+namespace Tests
+{
+    public class ItemTests
+    {
+        [Fact]
+        public void SerialNumbersTheRecordAndPadsToLengthByFillMode()
+        {
+            using (ItemSerial s = new ItemSerial())
+            {
+                Assert.Equal("0001", s.Text);
+                s.StartNumber = 5; s.Increases = 3; s.Length = 4; s.TextFront = "A-"; s.TextBackw = "-Z";
+                s.updateSerial(2);
+                Assert.Equal("A-0011-Z", s.Text);
+                s.FillMode = 1; s.updateSerial(2);
+                Assert.Equal("A-  11-Z", s.Text);
+                s.FillMode = 2; s.updateSerial(2);
+                Assert.Equal("A-11-Z", s.Text);
+                s.FillMode = 0; s.StartNumber = 123456; s.updateSerial(0);
+                Assert.Equal("A-123456-Z", s.Text);
+            }
+        }
+
+        static Bitmap Draw(string postText)
+        {
+            using (ItemPostBarcode item = new ItemPostBarcode())
+            {
+                item.strPostText = postText;
+                Bitmap bmp = new Bitmap(item.Width, item.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    item.DrawItem(g, 0, 0);
+                }
+                return bmp;
+            }
+        }
+
+        static bool Same(Bitmap a, Bitmap b)
+        {
+            for (int x = 0; x < a.Width; x++)
+                for (int y = 0; y < a.Height; y++)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) return false;
+            return true;
+        }
+
+        [Fact]
+        public void PostBarcodeDrawsTheBoundFormLikeItsDigits()
+        {
+            Bitmap plain = Draw("123456"), bound = Draw("{2}123-456"), other = Draw("123457"), invalid = Draw("{2}12345");
+            Assert.True(Same(plain, bound));
+            Assert.False(Same(plain, other));
+            Assert.False(Same(plain, invalid));
+        }
+    }
+}
