@@ -120,7 +120,7 @@ namespace LabelEditor.ItemClass
                 // item's area in the rotated frame.
                 graphics.TranslateTransform(y-x, -y-x - Width );
                 // Height and width are swapped because the axes are turned.
-                graphics.DrawImage(Image,x, y, Bounds.Height , Bounds.Width);
+                graphics.DrawImage(Image, new Rectangle(x, y, Bounds.Height, Bounds.Width), 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, attributes);
             }
             else
             {

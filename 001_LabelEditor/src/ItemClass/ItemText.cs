@@ -477,7 +477,7 @@ namespace LabelEditor.ItemClass
 
         /// <summary>
         /// Format and Font are assigned by reference, so the copy shares these objects with the
-        /// original. LineSpace and ZipCodeLine are not copied and keep their constructor defaults.
+        /// original.
         /// </summary>
         public override object Clone()
         {
@@ -495,6 +495,8 @@ namespace LabelEditor.ItemClass
             newItem.AutoSize = this.AutoSize;
             newItem.WordWrap = this.WordWrap;
             newItem.Format = this.Format;
+            newItem.LineSpace = this.LineSpace;
+            newItem.ZipCodeLine = this.ZipCodeLine;
 
             return newItem;
         }
