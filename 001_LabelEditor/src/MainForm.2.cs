@@ -11,8 +11,6 @@ namespace LabelEditor
 	using BCGSoft.Visualization;
 	using Neodynamic.WinControls.BarcodeProfessional;
 	using LabelEditor.UiClass;
-	using LabelClasses;
-	using LabelEditor.Compress;
 
 	public partial class MainForm : System.Windows.Forms.Form
 	{

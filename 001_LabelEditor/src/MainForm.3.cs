@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using LabelEditor.Properties;
 
-using Data;
 using Neodynamic.WinControls.BarcodeProfessional;
 
 

@@ -11,81 +11,21 @@ using System.Resources;
 using System.Reflection;
 using System.Globalization;
 using BCGSoft.ControlBars;
-using DataManager.CommonData;
 using LabelEditor.Dialog;
 using LabelEditor.UiClass;
-using LabelEditor.DrawObject;
 using Lyquidity.UtilityLibrary.Controls;
 
 namespace LabelEditor
 {
 	public partial class MainForm : System.Windows.Forms.Form
 	{
-		private BCGSoft.ControlBars.CommandBarManager commandBarManager;
-		private BCGSoft.ControlBars.ToolbarButton toolbarButtonFontBold;
-		private BCGSoft.ControlBars.ToolbarMenuButton toolbarMenuButton18;
-		private BCGSoft.ControlBars.ToolbarMenuButton toolbarMenuButtonZoomIn;
-		private BCGSoft.ControlBars.ToolbarMenuButton toolbarMenuButtonZoomAct;
-		private BCGSoft.ControlBars.ToolbarMenuButton toolbarMenuButtonZoomOut;
-		private BCGSoft.Controls.Shared.PanelEx panelPropText;
-		private BCGSoft.Controls.Shared.PanelEx panelPropWordArt;
-		private BCGSoft.Controls.Shared.PanelEx panelPropSerial;
-		private BCGSoft.Controls.Shared.PanelEx panelPropField;
-		private BCGSoft.Controls.Shared.PanelEx panelPropLine;
-		private System.Windows.Forms.ComboBox comboBoxLineShape;
-		private System.Windows.Forms.ComboBox comboBoxLineWidth;
-		private System.Windows.Forms.ComboBox comboBoxStartCap;
-		private System.Windows.Forms.ComboBox comboBoxEndCap;
-		private BCGSoft.Controls.Shared.PanelEx panelPropRect;
-		private System.Windows.Forms.ComboBox comboBoxFillShape;
-		private System.Windows.Forms.ComboBox comboBoxStrokeWidth;
-		private System.Windows.Forms.ComboBox comboBoxStrokeShape;
-		private BCGSoft.Controls.Shared.PanelEx panelPropEllipse;
-		private System.Windows.Forms.ComboBox comboBoxStrokeWidth2;
-		private System.Windows.Forms.ComboBox comboBoxStrokeShape2;
-		private System.Windows.Forms.ComboBox comboBoxFillShape2;
-		private BCGSoft.Controls.Shared.PanelEx panelPropGrad;
-		private LabelEditor.UiClass.PanelImageProp panelPropImage;
-		private LabelEditor.UiClass.PanelTableProp panelPropTable;
-		private BCGSoft.Controls.Shared.PanelEx panelPropPostBarcode;
-		private BCGSoft.Controls.Shared.PanelEx panelPropBarcode;
-		private System.Windows.Forms.Button buttonPageAdd;
-		private System.Windows.Forms.Button buttonPageDel;
-		private System.Windows.Forms.TabControl tabPreview;
-		private BCGSoft.Controls.Shared.PanelEx panelEmpty;
-		private BCGSoft.Controls.Shared.PanelEx panelInfo;
-		private System.Windows.Forms.Label sep2;
-		private System.Windows.Forms.Panel panelLocationInfo;
-		private System.Windows.Forms.Label sep1;
-		private BCGSoft.Controls.Shared.PanelEx panelInfoSub;
-		private System.Windows.Forms.Panel panelArrange;
-		private System.Windows.Forms.Panel panelColor;
-		private System.Windows.Forms.Label sep2_2;
-		private System.Windows.Forms.Button buttonPageCopy2ThisLabel;
-		private System.Windows.Forms.Button buttonPageCopy;
-        private System.Windows.Forms.ComboBox toolbarComboBoxFont;
-        private System.Windows.Forms.ComboBox toolbarComboBoxFont2;
-		private System.Windows.Forms.Button panelFillColor;
-		private System.Windows.Forms.Button panelStrokeColor;
 
 		private int scrWidth = Screen.PrimaryScreen.WorkingArea.Width;
 		private int scrHeight = Screen.PrimaryScreen.WorkingArea.Height;
-		private LabelEditor.Properties.Settings setting;
 
 		private bool isShowRuler = true;
-		private System.Collections.Stack undoList;
 		private System.Collections.ArrayList clipboardItem = new System.Collections.ArrayList();
-		private string[] startArgs;
 		private System.Drawing.Point oldMousePoint = new System.Drawing.Point();
-		private Control mainCtrl;
-		private DoubleBufferedPanel mainPanel;
-		private LabelPanel currLabel;
-		private PageObject pageObject;
-		private System.Windows.Forms.TableLayoutPanel mainTablePanel;
-		private RulerControl hRuler;
-		private RulerControl vRuler;
-		private System.Windows.Forms.ListView dbListView;
-		private System.Windows.Forms.FlowLayoutPanel flowPanel;
 
 		private ResourceManager resourceManager = new ResourceManager("LabelEditor.Language", Assembly.GetExecutingAssembly());
 		private CultureInfo koCulture = new CultureInfo("ko-KR");
@@ -95,9 +35,7 @@ namespace LabelEditor
 		private Panel cutPanel = new Panel();
 		protected String dataFileName = "";
 		private BCGSoft.Controls.Shared.PanelEx noPreviewPanel = new BCGSoft.Controls.Shared.PanelEx();
-		private System.Windows.Forms.Label previewLabel;
 		private Logo logoDlg = new Logo();
-		protected bool bNeedSave;
 		private LabelEditor.Dialog.DlgToolTips dlgToolTips = new DlgToolTips();
 		
 		public LabelPanel CurrentLabel
@@ -568,7 +506,6 @@ namespace LabelEditor
 			relocateMainPanel();
 		}
 
-		private bool tempCloseChk = false;
 
 		/// <summary>
 		/// Once table properties are confirmed, the page previews are redrawn so they match the
