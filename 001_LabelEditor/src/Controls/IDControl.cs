@@ -1,12 +1,6 @@
 using System.Resources;
 using System.Windows.Forms;
 
-using BCGSoft.BCGControlBar;
-using BCGSoft.BCGControls.Toolbar;
-using BCGSoft.BCGControls.TabStrip;
-using BCGSoft.BCGControls.ListView;
-using BCGSoft.BCGControls.PropertyGrid;
-
 namespace LabelEditor.Controls
 {
 	/// <summary>
