@@ -1,8 +1,11 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using LabelEditor.Dialog;
+using LabelEditor.ItemClass;
+using LabelEditor.UiClass;
 using Xunit;
 
 namespace Tests
@@ -36,6 +39,32 @@ namespace Tests
                 Assert.Equal("name", list.Columns[(int)picked[0] + 1].Text);
                 Assert.Equal("address", list.Columns[(int)picked[1] + 1].Text);
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+        }
+    
+        [Fact]
+        public void TablePanelDragSelectsCellsAndSizesThem()
+        {
+            using (PanelTableProp panel = new PanelTableProp())
+            {
+                ItemTable table = new ItemTable();
+                panel.SetItem(table);
+                // the table drawing is 174 x 118 with 3 x 3 equal cells: drag from the first cell to column 2, row 3
+                MethodInfo down = typeof(PanelTableProp).GetMethod("pictureTable_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo move = typeof(PanelTableProp).GetMethod("pictureTable_MouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
+                down.Invoke(panel, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });
+                move.Invoke(panel, new object[] { null, new MouseEventArgs(MouseButtons.Left, 0, 100, 500, 0) });
+                Point begin = new Point(), end = new Point();
+                panel.GetSelectPoint(ref begin, ref end);
+                Assert.Equal(new Point(0, 0), begin);
+                Assert.Equal(new Point(1, 2), end);
+
+                panel.numericUpDownWidth.Value = 40;
+                Assert.Equal(new float[] { 40, 40, -1 }, new[] { table.fWidth[0], table.fWidth[1], table.fWidth[2] });
+                panel.numericUpDownRow.Value = 2;      // the selection shrinks with the table
+                panel.GetSelectPoint(ref begin, ref end);
+                Assert.Equal(2, table.GetRowNum());
+                Assert.Equal(new Point(1, 1), end);
             }
         }
     }

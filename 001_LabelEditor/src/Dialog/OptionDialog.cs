@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using LabelEditor.Widgets;
 using LabelEditor.Properties;
 using LabelEditor.Dialog;
 using System.Resources;
