@@ -1,8 +1,11 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
+using System.IO;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using LabelEditor;
 using LabelEditor.Dialog;
 using LabelEditor.ItemClass;
 using LabelEditor.UiClass;
@@ -16,6 +19,59 @@ namespace Tests
         {
             target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        // the dialogs read the sheet databases from <program folder>\mdb
+        static void UseProgramFolder(Form dialog)
+        {
+            dialog.GetType().GetField("path", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, Path.Combine(Paths.Root, "bin"));
+        }
+
+        [Fact]
+        public void NewProjectDialogReturnsChosenSheet()
+        {
+            using (CreateProjectView dialog = new CreateProjectView())
+            {
+                UseProgramFolder(dialog);
+                Invoke(dialog, "CreateProjectView_Load");
+                ListBox sheets = (ListBox)Field(dialog, "formListBox");
+                Assert.Equal(6, sheets.Items.Count);
+                sheets.SelectedIndex = 4;
+                Assert.StartsWith("2002\t", sheets.SelectedItem.ToString());
+                Invoke(dialog, "CreateProjectBtn_Click");
+
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                LabelPageInfo info = dialog.pageInfo;
+                Assert.Equal("2002", info.ID);
+                Assert.Equal(new Size(210, 297), info.DocumentSize);
+                Assert.Equal(new object[] { 21.5f, 46.5f, 117f, 117f, 38f, 20f }, new object[] { info.MarginTop, info.MarginLeft, info.LabelWidth, info.LabelHeight, info.InnerWidth, info.MarginVertical });
+                Assert.Equal(new[] { 2, 1 }, new[] { info.Row, info.Column });
+                Assert.Equal(LabelShapes.CD, info.Shape);
+            }
+        }
+
+        [Fact]
+        public void StartDialogOpensRecentFile()
+        {
+            using (SelectField dialog = new SelectField())
+            {
+                UseProgramFolder(dialog);
+                string recent = Path.Combine(Paths.Root, "bin", "sample", "1021_Address.lbf");
+                object settings = Field(dialog, "settings");
+                settings.GetType().GetProperty("RecentFiles").SetValue(settings, new StringCollection { recent });
+                Invoke(dialog, "SelectProductView_Load");
+                ListBox recentList = (ListBox)Field(dialog, "recentProjectListBox");
+                recentList.SelectedIndex = 0;
+                Invoke(dialog, "RecentProejctBtn_Click");
+
+                Assert.Equal(DialogResult.Yes, dialog.DialogResult);
+                Assert.Equal(recent, dialog.filePath);
+            }
         }
 
         [Fact]
