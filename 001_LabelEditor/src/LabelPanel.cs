@@ -24,23 +24,29 @@ namespace LabelEditor
             // Panels made by file open or list import get their page info later.
             if (labelPageInfo == null)
                 return;
+            e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            DrawOutline(e.Graphics, labelPageInfo, new Rectangle(0, 0, Width - 1, Height - 1));
+        }
 
-            Graphics g = e.Graphics;
-            g.SmoothingMode = SmoothingMode.AntiAlias;
-            Rectangle outer = new Rectangle(0, 0, Width - 1, Height - 1);
-            int dx = CoordSystem.MilliToPixel(labelPageInfo.InnerWidth);
-            int dy = CoordSystem.MilliToPixel(labelPageInfo.InnerHeight);
-            if (labelPageInfo.landScape)
+        /// <summary>
+        /// Draws the outline of a label of the sheet in the given bounds; the inner outline is turned with the
+        /// bounds (a turned label in landscape is higher than wide where the sheet's label is wider).
+        /// </summary>
+        internal static void DrawOutline(Graphics g, LabelPageInfo info, Rectangle outer)
+        {
+            int dx = CoordSystem.MilliToPixel(info.InnerWidth);
+            int dy = CoordSystem.MilliToPixel(info.InnerHeight);
+            if ((outer.Width > outer.Height) != (info.LabelWidth > info.LabelHeight))
             {
                 int t = dx; dx = dy; dy = t;
             }
-            Rectangle inner = new Rectangle(dx, dy, outer.Width - dx * 2, outer.Height - dy * 2);
+            Rectangle inner = new Rectangle(outer.X + dx, outer.Y + dy, outer.Width - dx * 2, outer.Height - dy * 2);
             int round = CoordSystem.MilliToPixel(3);
 
-            switch (labelPageInfo.Shape)
+            switch (info.Shape)
             {
                 case LabelShapes.RoundRectangle:
-                    g.DrawPath(Pens.Black, RoundedPath(outer, round));
+                    g.DrawPath(Pens.Black, MainForm.CreateRoundedRectanglePath(outer, round));
                     break;
                 case LabelShapes.Rectangle:
                     g.DrawRectangle(Pens.Black, outer);
@@ -50,34 +56,14 @@ namespace LabelEditor
                     g.DrawEllipse(Pens.Black, inner);
                     break;
                 case LabelShapes.NameCardCD:
-                    g.DrawPath(Pens.Black, RoundedPath(outer, round));
+                    g.DrawPath(Pens.Black, MainForm.CreateRoundedRectanglePath(outer, round));
                     g.DrawEllipse(Pens.Black, inner);
                     break;
                 case LabelShapes.Cassette:
-                    g.DrawPath(Pens.Black, RoundedPath(outer, round));
-                    g.DrawPath(Pens.Black, RoundedPath(inner, round));
+                    g.DrawPath(Pens.Black, MainForm.CreateRoundedRectanglePath(outer, round));
+                    g.DrawPath(Pens.Black, MainForm.CreateRoundedRectanglePath(inner, round));
                     break;
             }
-        }
-
-        /// <summary>
-        /// Rectangle with quarter-circle corners of the given radius (capped at half the shorter side).
-        /// </summary>
-        internal static GraphicsPath RoundedPath(Rectangle r, int radius)
-        {
-            GraphicsPath path = new GraphicsPath();
-            int d = System.Math.Min(radius * 2, System.Math.Min(r.Width, r.Height));
-            if (d <= 0)
-            {
-                path.AddRectangle(r);
-                return path;
-            }
-            path.AddArc(r.X, r.Y, d, d, 180, 90);
-            path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-            path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-            path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-            path.CloseFigure();
-            return path;
         }
     }
 }

@@ -818,7 +818,7 @@ namespace LabelEditor
                 this.Label_MouseDown(null, null);
             }
 
-            var dlg = new PreviewView(this.pageObject);
+            var dlg = new PrintPreviewView(this.pageObject);
             dlg.StartPosition = FormStartPosition.CenterParent;
             this.IsPrintMode = true;
             dlg.pageNum = this.tabPreview.SelectedIndex + 1;
