@@ -5,7 +5,7 @@ set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Label.slnx -nologo -v q -clp:ErrorsOnly || exit 1
-runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+runner=tests/bin/xunit.console.exe
 run=(mono "$runner" tests/bin/Tests.dll -parallel none -noshadow "$@")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1280x1024x24" "${run[@]}"); fi
 log=$(mktemp)
