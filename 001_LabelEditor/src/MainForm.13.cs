@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Data;
 using System.Resources;
 using System.Threading;
@@ -11,7 +10,6 @@ using System.IO;
 using LabelEditor.ItemClass;
 using MoBuilderTrackerControlLibrary;
 
-using BCGSoft.Controls;
 using BCGSoft.Controls.Shared;
 
 namespace LabelEditor

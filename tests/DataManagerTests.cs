@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DataManager;
+using Xunit;
+
+namespace Tests
+{
+    public class DataManagerTests
+    {
+        const string List = "이름,우편번호,주소\r\n홍길동,04524,서울특별시 중구 세종대로 110\r\n"
+            + "김철수,48058,\"부산광역시 해운대구, \"\"센텀\"\"중앙로 79\"\r\n이영희,61475,광주광역시 동구 금남로 245\r\n";
+
+        static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        static string TempList(string text)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        // The rows the editor takes (MainForm.8.cs 자료가져오기_Complete): the last row is the new-row
+        // placeholder, a row whose check cell is not null and not "True" is skipped.
+        static List<string> Imported(DataGridView data)
+        {
+            var rows = new List<string>();
+            int i = 0;
+            foreach (DataGridViewRow r in data.Rows)
+            {
+                if (i == data.Rows.Count - 1) break;
+                if (r.Cells[0].Value != null && r.Cells[0].Value.ToString() != "True") continue;
+                rows.Add(string.Join("|", r.Cells.Cast<DataGridViewCell>().Skip(1).Where(c => c.Value != null).Select(c => c.Value)));
+                i++;
+            }
+            return rows;
+        }
+
+        [Fact]
+        public void AcceptedListGivesTheEditorTheFieldsAndTheTickedRows()
+        {
+            string path = TempList(List);
+            using (var form = new DataManagerForm(path))
+            {
+                form.Show();
+                form.Data.Rows[0].Cells[0].Value = true;
+                form.Data.Rows[2].Cells[0].Value = true;
+                Call(form, "apply_Click", null, EventArgs.Empty);
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.True(form.Visible);
+                Assert.Equal(path, form.filepath);
+                Assert.Equal(new[] { "이름", "우편번호", "주소" }, form.Data.Columns.Cast<DataGridViewColumn>().Skip(1).Select(c => c.Name));
+                Assert.Equal(new[] { "홍길동|04524|서울특별시 중구 세종대로 110", "이영희|61475|광주광역시 동구 금남로 245" }, Imported(form.Data));
+            }
+        }
+
+        [Fact]
+        public void SavedListReopensWithTheSameRows()
+        {
+            string saved = Path.GetTempFileName();
+            using (var form = new DataManagerForm(TempList(List)))
+            {
+                form.Show();
+                Call(form, "AddNewRecord_Click", null, EventArgs.Empty);
+                form.Data.Rows[3].Cells[1].Value = "박민수";
+                Call(form, "SaveList", saved);
+                using (var reopened = new DataManagerForm(saved))
+                {
+                    Call(reopened, "SetAllChecked", true);
+                    Call(form, "SetAllChecked", true);
+                    Assert.Equal(4, Imported(reopened.Data).Count);
+                    Assert.Equal(Imported(form.Data), Imported(reopened.Data));
+                }
+            }
+        }
+
+        // The dialog reads mdb\Zipcode.mdb next to DataManager.dll, as in the installed bin\.
+        static void CopyZipcodeDatabase()
+        {
+            string mdb = Path.Combine(Path.GetDirectoryName(typeof(PostSearchDialog).Assembly.Location), "mdb");
+            Directory.CreateDirectory(mdb);
+            File.Copy(Path.Combine(Paths.Root, "bin", "mdb", "Zipcode.mdb"), Path.Combine(mdb, "Zipcode.mdb"), true);
+        }
+
+        [Fact]
+        public void PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput()
+        {
+            CopyZipcodeDatabase();
+            using (var owner = new Form())
+            {
+                var dlg = new PostSearchDialog(owner);
+                owner.Enabled = false;
+                dlg.Show();
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var text = (TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg);
+                var list = (ListView)typeof(PostSearchDialog).GetField("listResult", flags).GetValue(dlg);
+
+                text.Text = "세종대로";
+                Call(dlg, "search_Click", null, EventArgs.Empty);
+                var found = new[] { "03154 서울특별시 종로구 세종대로 209", "04524 서울특별시 중구 세종대로 110" };
+                Assert.Equal(found, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text));
+
+                // an empty input is refused with a message box (a modal form under Mono), which a timer closes
+                int messages = 0;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (box != null) { messages++; box.Close(); }
+                };
+                timer.Start();
+                text.Text = " ";
+                Call(dlg, "search_Click", null, EventArgs.Empty);
+                timer.Dispose();
+                Assert.Equal(1, messages);
+                Assert.Equal(2, list.Items.Count);
+
+                dlg.Close();
+                Assert.True(owner.Enabled);
+            }
+        }
+
+        [Fact]
+        public void PostCodeChosenInTheSearchFillsTheCurrentRecord()
+        {
+            CopyZipcodeDatabase();
+            using (var form = new DataManagerForm(null))
+            {
+                form.Show();
+                Call(form, "AddNewRecord_Click", null, EventArgs.Empty);
+                Call(form, "FindZipCode_Click", null, EventArgs.Empty);
+                PostSearchDialog dlg = Application.OpenForms.OfType<PostSearchDialog>().Single();
+                Assert.False(form.Enabled);
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                ((TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg)).Text = "금남로";
+                Call(dlg, "search_Click", null, EventArgs.Empty);
+                ((ListView)typeof(PostSearchDialog).GetField("listResult", flags).GetValue(dlg)).Items[0].Selected = true;
+                Call(dlg, "listResult_DoubleClick", null, EventArgs.Empty);
+
+                Assert.True(form.Enabled);
+                Assert.Equal(new object[] { false, "", "61475", "광주광역시 동구 금남로 245", "" }, form.Data.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+            }
+        }
+    }
+}
