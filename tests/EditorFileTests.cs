@@ -1,0 +1,238 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using BCGSoft.ControlBars;
+using LabelEditor;
+using LabelEditor.Dialog;
+using LabelEditor.ItemClass;
+using Xunit;
+
+namespace Tests
+{
+    // File jobs of the label editor: start, new, open, save, close and exit, samples, paper change, options.
+    public class EditorFileTests : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "editorfile" + Guid.NewGuid().ToString("N"));
+        readonly CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+
+        public EditorFileTests()
+        {
+            Directory.CreateDirectory(folder);
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentUICulture = culture;
+            Directory.Delete(folder, true);
+        }
+
+        // Types a path into a Mono file dialog and presses its Open/Save button.
+        static void ChooseFile(Form dialog, string path)
+        {
+            object fileDialog = EditorSession.Field(dialog, "owner");
+            ((ComboBox)EditorSession.Field(fileDialog, "fileNameComboBox")).Text = path;
+            EditorSession.Invoke(fileDialog, "OnClickOpenSaveButton");
+        }
+
+        // Answers the next message box (any other modal window is not expected then).
+        static void Reply(EditorSession editor, DialogResult result)
+        {
+            editor.Answer<Form>(box => box.DialogResult = result);
+        }
+
+        static void ChooseSheet(Form dialog, string sheetId)
+        {
+            ListBox sheets = (ListBox)EditorSession.Field(dialog, "formListBox");
+            sheets.SelectedIndex = Enumerable.Range(0, sheets.Items.Count).First(i => sheets.Items[i].ToString().StartsWith(sheetId));
+            EditorSession.Invoke(dialog, "CreateProjectBtn_Click");
+        }
+
+        static ItemBase[] Items(EditorSession editor)
+        {
+            editor.Run("Label_MouseDown");
+            return editor.Form.CurrentLabel.Controls.OfType<ItemBase>().ToArray();
+        }
+
+        static string Design(EditorSession editor)
+        {
+            return string.Join(";", Items(editor).Select(i => i.GetType().Name + i.Bounds));
+        }
+
+        // Makes a design of a rectangle and an ellipse on the current label and saves it as path.
+        static string SaveDesign(EditorSession editor, string path)
+        {
+            editor.Run("사각형R_OnExecuteCommand");
+            editor.Run("원C_OnExecuteCommand");
+            editor.Answer<Form>(d => ChooseFile(d, path));
+            editor.Run("저장S_OnExecuteCommand");
+            string design = Design(editor);
+            Assert.StartsWith("ItemRect", design);
+            return design;
+        }
+
+        static PageObject Page(EditorSession editor)
+        {
+            return (PageObject)editor["pageObject"];
+        }
+
+        [Fact]
+        public void StartOpensFileFromCommandLineOrFromRecentListOfStartDialog()
+        {
+            string path = Path.Combine(folder, "start.lbf");
+            string design;
+            using (EditorSession editor = new EditorSession("1021"))
+            {
+                design = SaveDesign(editor, path);
+                editor.Run("닫기O_OnExecuteCommand");
+                // The start again: tips, then the start dialog's recent project.
+                editor.Answer<DlgToolTips>(d => d.Close());
+                editor.Answer<SelectField>(d =>
+                {
+                    ((ListBox)EditorSession.Field(d, "recentProjectListBox")).SelectedIndex = 0;
+                    EditorSession.Invoke(d, "RecentProejctBtn_Click");
+                });
+                editor.Run("MainForm_Shown");
+                Assert.Equal("1021", Page(editor).labelPageInfo.ID);
+                Assert.Equal(design, Design(editor));
+            }
+            using (EditorSession editor = new EditorSession(null, path))
+            {
+                Assert.Equal(21, Page(editor).labelContainer.Count);
+                Assert.Equal(design, Design(editor));
+            }
+        }
+
+        [Fact]
+        public void NewCommandAsksToSaveThenCreatesProjectOnChosenSheet()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                Reply(editor, DialogResult.No);
+                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1040"));
+                editor.Run("새로만들기_OnExecuteCommand");
+                PageObject page = Page(editor);
+                Assert.Equal("1040", page.labelPageInfo.ID);
+                Assert.Equal(40, page.labelContainer.Count);
+                Assert.Equal(1, ((TabControl)editor["tabPreview"]).TabCount);
+                Assert.Same(page.labelContainer[0], editor.Form.CurrentLabel);
+            }
+        }
+
+        [Fact]
+        public void OpenDialogAndRecentFilesMenuOpenSavedDesign()
+        {
+            string path = Path.Combine(folder, "open.lbf");
+            using (EditorSession editor = new EditorSession("1021"))
+            {
+                string design = SaveDesign(editor, path);
+                editor.Answer<Form>(d => ChooseFile(d, path));
+                editor.Run("열기O_OnExecuteCommand");
+                Assert.Equal(21, Page(editor).labelContainer.Count);
+                Assert.Equal(design, Design(editor));
+
+                // The recent files menu is refilled with the opened file first; choosing it opens it again.
+                ToolbarMenuButton recent = (ToolbarMenuButton)editor["toolbarMenuButtonRecentOpen"];
+                Assert.Equal(path, recent.PopupMenuButtons[0].Text);
+                editor.Run("Label_MouseDown");
+                Reply(editor, DialogResult.No);
+                ((ToolStripItem)EditorSession.Field(recent.PopupMenuButtons[0], "item")).PerformClick();
+                Assert.Equal(design, Design(editor));
+            }
+        }
+
+        [Fact]
+        public void SaveAndSaveAsWriteLbfFilesAndListThemAsRecent()
+        {
+            string path = Path.Combine(folder, "first.lbf"), other = Path.Combine(folder, "second.lbf");
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                SaveDesign(editor, path);
+                Assert.True(File.Exists(path));
+                Assert.False((bool)editor["bNeedSave"]);
+                Assert.Equal(path, Page(editor).filePathName);
+
+                // Save again writes to the same file without asking.
+                File.Delete(path);
+                editor.Run("저장S_OnExecuteCommand");
+                Assert.True(File.Exists(path));
+
+                editor.Answer<Form>(d => ChooseFile(d, other));
+                editor.Run("다른이름으로저장V_OnExecuteCommand");
+                Assert.True(File.Exists(other));
+                Assert.Equal(other, Page(editor).filePathName);
+                ToolbarMenuButton recent = (ToolbarMenuButton)editor["toolbarMenuButtonRecentOpen"];
+                Assert.Equal(new[] { other, path }, recent.PopupMenuButtons.Select(b => b.Text));
+            }
+        }
+
+        [Fact]
+        public void CloseAndExitAskToSaveChanges()
+        {
+            string path = Path.Combine(folder, "exit.lbf");
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                editor.Run("사각형R_OnExecuteCommand");
+                Reply(editor, DialogResult.Cancel);
+                editor.Run("닫기O_OnExecuteCommand");
+                Assert.NotNull(editor["pageObject"]);
+
+                Reply(editor, DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                Assert.Null(editor["pageObject"]);
+                Assert.Equal(0, ((TabControl)editor["tabPreview"]).TabCount);
+
+                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1014"));
+                editor.Run("새로만들기_OnExecuteCommand");
+                editor.Run("사각형R_OnExecuteCommand");
+                // The window's close box asks too; Cancel keeps the window.
+                Reply(editor, DialogResult.Cancel);
+                editor.Form.Close();
+                Assert.True(editor.Form.Visible);
+
+                Reply(editor, DialogResult.Yes);
+                editor.Answer<Form>(d => ChooseFile(d, path));
+                editor.Run("종료Q_OnExecuteCommand");
+                Assert.True(File.Exists(path));
+                Assert.True(editor.Form.IsDisposed || !editor.Form.Visible);
+            }
+        }
+
+        [Fact]
+        public void SampleDesignReplacesTheCanvas()
+        {
+            // No sample designs ship yet: one is saved into the sample folder named in the options.
+            string samples = Directory.CreateDirectory(Path.Combine(folder, "sample")).FullName;
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                editor.Answer<OptionDialog>(d => d.BeginInvoke((Action)delegate
+                {
+                    editor.Answer<Form>(b => FolderChosen(b, samples));
+                    EditorSession.Invoke(d, "btnOpenSamplePathDlg_Click");
+                    EditorSession.Invoke(d, "buttonOk_Click");
+                }));
+                editor.Run("환경설정T_OnExecuteCommand");
+                string design = SaveDesign(editor, Path.Combine(samples, "1014_sample.lbf"));
+
+                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1014"));
+                editor.Run("새로만들기_OnExecuteCommand");
+                Assert.Empty(Items(editor));
+
+                Reply(editor, DialogResult.Yes);
+                editor.Answer<SampleDesignView>(d => EditorSession.Invoke(d, "buttonOk_Click"));
+                Reply(editor, DialogResult.No);
+                editor.Run("샘플디자인S_OnExecuteCommand");
+                Assert.Equal(design, Design(editor));
+            }
+        }
+
+        static void FolderChosen(Form dialog, string path)
+        {
+            object browser = EditorSession.Field(dialog, "owner");
+            ((FolderBrowserDialog)browser).SelectedPath = path;
+            EditorSession.Invoke(browser, "OnClickOKButton");
+        }
+    }
+}
