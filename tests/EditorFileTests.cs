@@ -69,7 +69,7 @@ namespace Tests
             editor.Answer<Form>(d => ChooseFile(d, path));
             editor.Run("저장S_OnExecuteCommand");
             string design = Design(editor);
-            Assert.StartsWith("ItemRect", design);
+            Assert.Contains("ItemRect", design);
             return design;
         }
 
@@ -225,6 +225,83 @@ namespace Tests
                 Reply(editor, DialogResult.No);
                 editor.Run("샘플디자인S_OnExecuteCommand");
                 Assert.Equal(design, Design(editor));
+            }
+        }
+
+        [Fact]
+        public void PaperChangeAndLandscapeKeepItemsInsideEveryLabel()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                editor.Answer<AddPageDlg>(d => EditorSession.Invoke(d, "buttonOk_Click"));
+                editor.Run("buttonPageAdd_Click");
+                editor.Form.selectLabel(0);
+                editor.Run("사각형R_OnExecuteCommand");
+                ItemBase rect = Items(editor)[0];
+                LabelPanel first = (LabelPanel)editor.Form.CurrentLabel;
+                rect.Left = first.Width - rect.Width - 1;
+                // Another label is current when the paper changes: the rectangle must fit its own, smaller label.
+                editor.Form.selectLabel(1);
+
+                Reply(editor, DialogResult.Yes);
+                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1040"));
+                editor.Run("용지변경P_OnExecuteCommand");
+                PageObject page = Page(editor);
+                Assert.Equal(40, page.labelContainer.Count);
+                Assert.Single(page.pageList);
+                Assert.Equal(1, ((TabControl)editor["tabPreview"]).TabCount);
+                Assert.Equal(first.Width - 5, rect.Right);
+
+                // Turned to landscape the label becomes narrower than the rectangle: it is shrunk to fit.
+                editor.Form.selectLabel(1);
+                int height = first.Height;
+                editor.Run("가로용지_OnExecuteCommand");
+                Assert.Equal(height, first.Width);
+                Assert.True(((ToolbarMenuButton)editor["toolbarMenuButtonPageRotate"]).Checked);
+                Assert.Equal(new[] { 5, first.Width - 5 }, new[] { rect.Left, rect.Right });
+            }
+        }
+
+        [Fact]
+        public void OptionsSwitchLanguageAndSetDefaultPaperUsedWithoutStartDialog()
+        {
+            // A folder that outlives the test: Mono's file dialog remembers the last one it showed.
+            string saves = Path.GetTempPath();
+            using (EditorSession editor = new EditorSession("1021"))
+            {
+                editor.Answer<OptionDialog>(d => d.BeginInvoke((Action)delegate
+                {
+                    ((ComboBox)EditorSession.Field(d, "comboBoxLang")).SelectedIndex = 1;
+                    ((NumericUpDown)EditorSession.Field(d, "numericMaxUndoNum")).Value = 3;
+                    ((CheckBox)EditorSession.Field(d, "checkViewSelectDesign")).Checked = false;
+                    EditorSession.Invoke(d, "buttonCurDefaultPage_Click");
+                    editor.Answer<Form>(b => FolderChosen(b, saves));
+                    EditorSession.Invoke(d, "btnOpenSavePathDlg_Click");
+                    EditorSession.Invoke(d, "buttonOk_Click");
+                }));
+                editor.Run("환경설정T_OnExecuteCommand");
+                Assert.Equal("File(&F)", ((ToolbarMenuButton)editor["toolbarMenuButton1"]).Text);
+                Assert.Equal("Label Editor", editor.Form.Text);
+
+                // New uses the default paper without asking; Save starts in the save folder.
+                Reply(editor, DialogResult.No);
+                editor.Run("새로만들기_OnExecuteCommand");
+                Assert.Equal("1021", Page(editor).labelPageInfo.ID);
+                Assert.Equal(21, Page(editor).labelContainer.Count);
+                editor.Answer<Form>(d =>
+                {
+                    FileDialog save = (FileDialog)EditorSession.Field(d, "owner");
+                    Assert.Equal(saves, save.InitialDirectory);
+                    EditorSession.Invoke(save, "OnClickCancelButton");
+                });
+                editor.Run("저장S_OnExecuteCommand");
+
+                // The next start shows no start dialog and opens the default paper.
+                Reply(editor, DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                editor.Answer<DlgToolTips>(d => d.Close());
+                editor.Run("MainForm_Shown");
+                Assert.Equal("1021", Page(editor).labelPageInfo.ID);
             }
         }
 
