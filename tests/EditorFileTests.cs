@@ -272,7 +272,6 @@ namespace Tests
                 editor.Answer<OptionDialog>(d => d.BeginInvoke((Action)delegate
                 {
                     ((ComboBox)EditorSession.Field(d, "comboBoxLang")).SelectedIndex = 1;
-                    ((NumericUpDown)EditorSession.Field(d, "numericMaxUndoNum")).Value = 3;
                     ((CheckBox)EditorSession.Field(d, "checkViewSelectDesign")).Checked = false;
                     EditorSession.Invoke(d, "buttonCurDefaultPage_Click");
                     editor.Answer<Form>(b => FolderChosen(b, saves));
