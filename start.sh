@@ -5,7 +5,7 @@ set -eu
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 case "${1:-}" in
-  LabelEditor) exe=_LabelEditor.exe ;;
+  LabelEditor) exe=_LabelEditor.exe; stubs/printer/start-printer.sh ;;
   AutoUpdate) exe=Label.exe ;;
   Uninstall) exe=Uninstall.exe ;;
   *) echo "usage: $0 LabelEditor|AutoUpdate|Uninstall" >&2; exit 2 ;;

@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Builds everything and runs the tests under Mono (under Xvfb when no DISPLAY is set).
+# Builds everything, starts the printer stand-in (stubs/printer/) and runs the tests under Mono (under Xvfb when no DISPLAY is set).
 # Ends with a line "N passed, N failed"; exits non-zero when a test fails or none ran.
 set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Label.slnx -nologo -v q -clp:ErrorsOnly || exit 1
+stubs/printer/start-printer.sh || exit 1
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 run=(mono "$runner" tests/bin/Tests.dll -parallel none -noshadow "$@")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1280x1024x24" "${run[@]}"); fi
