@@ -4,9 +4,11 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Drawing;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using LabelEditor;
 using LabelEditor.Dialog;
+using LabelEditor.FileClass;
 using LabelEditor.ItemClass;
 using LabelEditor.UiClass;
 using Xunit;
@@ -26,18 +28,11 @@ namespace Tests
             return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
         }
 
-        // the dialogs read the sheet databases from <program folder>\mdb
-        static void UseProgramFolder(Form dialog)
-        {
-            dialog.GetType().GetField("path", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, Path.Combine(Paths.Root, "bin"));
-        }
-
         [Fact]
         public void NewProjectDialogReturnsChosenSheet()
         {
             using (CreateProjectView dialog = new CreateProjectView())
             {
-                UseProgramFolder(dialog);
                 Invoke(dialog, "CreateProjectView_Load");
                 ListBox sheets = (ListBox)Field(dialog, "formListBox");
                 Assert.Equal(6, sheets.Items.Count);
@@ -60,8 +55,7 @@ namespace Tests
         {
             using (SelectField dialog = new SelectField())
             {
-                UseProgramFolder(dialog);
-                string recent = Path.Combine(Paths.Root, "bin", "sample", "1021_Address.lbf");
+                string recent = Path.Combine(Application.StartupPath, "sample", "1021_Address.lbf");
                 object settings = Field(dialog, "settings");
                 settings.GetType().GetProperty("RecentFiles").SetValue(settings, new StringCollection { recent });
                 Invoke(dialog, "SelectProductView_Load");
@@ -71,6 +65,31 @@ namespace Tests
 
                 Assert.Equal(DialogResult.Yes, dialog.DialogResult);
                 Assert.Equal(recent, dialog.filePath);
+            }
+        }
+
+        [Fact]
+        public void SampleViewListsSheetSamplesAndReturnsOneThatOpens()
+        {
+            using (SampleDesignView dialog = new SampleDesignView())
+            {
+                object settings = Field(dialog, "setting");
+                settings.GetType().GetProperty("SamplePath").SetValue(settings, "null");   // samples beside the program
+                dialog.labelID = "1021";
+                Invoke(dialog, "SampleDesignView_Load");
+                ListBox list = (ListBox)Field(dialog, "listBoxSample");
+                Assert.Equal(new object[] { "Address", "Sender" }, new ArrayList(list.Items).ToArray());
+                list.SelectedIndex = 1;
+                Invoke(dialog, "buttonOk_Click");
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+
+                // opened as MainForm.fileOpen does
+                PageObject page = new PageObject();
+                using (Stream fs = File.OpenRead(dialog.samplePath))
+                    FileConverter.ByteToObject((SavePageObject)new BinaryFormatter().Deserialize(fs), page, null);
+                Assert.Equal("1021", page.labelPageInfo.ID);
+                Assert.Equal(21, page.labelContainer.Count);
+                Assert.Equal(5, ((LabelPanel)page.labelContainer[0]).Controls.Count);
             }
         }
 
