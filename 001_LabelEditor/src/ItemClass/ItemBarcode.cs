@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BCGSoft.Shared;
-using BCGSoft.Visualization;
 using Neodynamic.WinControls.BarcodeProfessional;
 
 
