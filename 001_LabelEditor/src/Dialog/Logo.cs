@@ -10,6 +10,13 @@ namespace LabelEditor
     {
         public Logo()
         {
+            Label labelTitle = new Label();
+            labelTitle.Dock = DockStyle.Bottom;
+            labelTitle.Font = new Font(this.Font.FontFamily, 14, FontStyle.Bold);
+            labelTitle.Height = 40;
+            labelTitle.Text = Language.title;
+            labelTitle.TextAlign = ContentAlignment.MiddleCenter;
+            this.Controls.Add(labelTitle);
             this.BackgroundImage = Properties.Resources.goodlabel_logo;
             this.BackgroundImageLayout = ImageLayout.Zoom;
             this.BackColor = Color.White;
@@ -23,13 +30,13 @@ namespace LabelEditor
 
         /// <summary>
         /// The main window is built on the same thread right after Show(), before any message is
-        /// handled, so the splash paints itself as soon as it becomes visible.
+        /// handled, so the splash handles its own messages once it is on screen, to paint itself.
         /// </summary>
-        protected override void OnVisibleChanged(System.EventArgs e)
+        protected override void SetVisibleCore(bool value)
         {
-            base.OnVisibleChanged(e);
-            if (Visible)
-                Refresh();
+            base.SetVisibleCore(value);
+            if (value)
+                Application.DoEvents();
         }
     }
 }
