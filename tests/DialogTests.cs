@@ -124,7 +124,7 @@ namespace Tests
             {
                 ItemTable table = new ItemTable();
                 panel.SetItem(table);
-                // the table drawing is 174 x 118 with 3 x 3 equal cells: drag from the first cell to column 2, row 3
+                // the table drawing is 174 x 100 with 3 x 3 equal cells: drag from the first cell to column 2, row 3
                 MethodInfo down = typeof(PanelTableProp).GetMethod("pictureTable_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
                 MethodInfo move = typeof(PanelTableProp).GetMethod("pictureTable_MouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
                 down.Invoke(panel, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });

@@ -199,7 +199,7 @@ namespace LabelEditor.UiClass
             this.pictureTable.BackColor = Color.White;
             this.pictureTable.Location = new Point(3, 56);
             this.pictureTable.Name = "pictureTable";
-            this.pictureTable.Size = new Size(174, 118);
+            this.pictureTable.Size = new Size(174, 100);
             this.pictureTable.Paint += new PaintEventHandler(this.pictureTable_Paint);
             this.pictureTable.MouseDown += new MouseEventHandler(this.pictureTable_MouseDown);
             this.pictureTable.MouseMove += new MouseEventHandler(this.pictureTable_MouseMove);
