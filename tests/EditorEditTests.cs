@@ -1,0 +1,132 @@
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LabelEditor;
+using MoBuilderTrackerControlLibrary;
+using Xunit;
+
+namespace Tests
+{
+    // Editing jobs of the main window: selection, arrange, clipboard, undo, data list, pages, view.
+    public class EditorEditTests
+    {
+        static void Mouse(Control target, string what, Point at)
+        {
+            Cursor.Position = target.PointToScreen(at);
+            typeof(Control).GetMethod("OnMouse" + what, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(target, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+        }
+
+        // A press, a move and a release on the control, as the mouse does.
+        static void Drag(Control target, Point from, Point to)
+        {
+            Mouse(target, "Down", from);
+            Mouse(target, "Move", to);
+            Mouse(target, "Up", to);
+            Application.DoEvents();
+        }
+
+        static TrackerManager Selection(EditorSession editor)
+        {
+            return (TrackerManager)editor["trManager"];
+        }
+
+        static string ReadOut(EditorSession editor)
+        {
+            string[] boxes = { "textBoxLocX", "textBoxLocY", "textBoxLocW", "textBoxLocH" };
+            return string.Join(",", System.Array.ConvertAll(boxes, b => ((Control)editor[b]).Text));
+        }
+
+        [Fact]
+        public void ItemsAreMovedResizedRubberBandSelectedNudgedAndDeleted()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                LabelPanel label = editor.Form.CurrentLabel;
+                editor.Run("사각형R_OnExecuteCommand");
+                Control rect = Selection(editor).Trackers[0].SelectedControl;
+                string placed = ReadOut(editor);
+                Drag(rect, new Point(10, 10), new Point(60, 10));          // move 50 px right
+                Tracker frame = Selection(editor).Trackers[0];
+                Drag(frame, new Point(frame.Width - 2, frame.Height - 2), new Point(frame.Width + 18, frame.Height + 8));
+                Assert.Equal("19,19,118,39 -> 69,19,138,49", placed + " -> " + ReadOut(editor));
+
+                editor.Run("원C_OnExecuteCommand");
+                editor.Run("선L_OnExecuteCommand");
+                Mouse(label, "Down", new Point(label.Width - 2, label.Height - 2));    // empty area: nothing selected
+                Assert.Empty(Selection(editor).Trackers);
+                Assert.Equal("-,-,-,-", ReadOut(editor));
+                Mouse(label, "Move", new Point(1, 1));
+                Mouse(label, "Up", new Point(1, 1));
+                Assert.Equal(3, Selection(editor).Trackers.Count);
+
+                editor.Run("OnKeyDown", new KeyEventArgs(Keys.Right));
+                Assert.Equal(new[] { 15, 15, 65 }, Selection(editor).Trackers.ConvertAll(t => t.Left));
+                editor.Run("OnKeyDown", new KeyEventArgs(Keys.Delete));
+                Assert.Empty(label.Controls);
+            }
+        }
+
+        [Fact]
+        public void SelectedItemsAreAlignedCentredAndBroughtToFront()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                LabelPanel label = editor.Form.CurrentLabel;
+                editor.Run("사각형R_OnExecuteCommand");
+                Control rect = Selection(editor).Trackers[0].SelectedControl;
+                Drag(rect, new Point(10, 10), new Point(60, 40));
+                editor.Run("원C_OnExecuteCommand");
+                Control ellipse = Selection(editor).Trackers[0].SelectedControl;
+                editor.Run("전체선택_OnExecuteCommand");
+                editor.Run("buttonAlignLeft_Click");
+                Assert.Equal(new[] { 14, 14 }, Selection(editor).Trackers.ConvertAll(t => t.Left));
+                Assert.Equal(new[] { 14, 44 }, Selection(editor).Trackers.ConvertAll(t => t.Top));
+
+                editor.Run("buttonArrangeCenter_Click");
+                foreach (Tracker t in Selection(editor).Trackers)
+                    Assert.Equal(new Point((label.Width - t.Width) / 2, (label.Height - t.Height) / 2), t.Location);
+
+                // The rectangle, under the newer ellipse, is brought to the front; the order applies on deselection.
+                Mouse(label, "Down", new Point(1, 1));
+                Assert.Equal(0, label.Controls.GetChildIndex(ellipse));
+                Mouse(rect, "Down", new Point(1, 1));
+                editor.Run("맨앞으로가져오기RToolStripMenuItem1_Click");
+                Mouse(label, "Down", new Point(1, 1));
+                Assert.Equal(0, label.Controls.GetChildIndex(rect));
+                Assert.Equal(1, label.Controls.GetChildIndex(ellipse));
+            }
+        }
+
+        [Fact]
+        public void CopyPastesCloneCutMovesItemsToAnotherLabelDeleteRemoves()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                PageObject page = (PageObject)editor["pageObject"];
+                editor.Run("사각형R_OnExecuteCommand");
+                Control rect = Selection(editor).Trackers[0].SelectedControl;
+                editor.Run("복사_OnExecuteCommand");
+                editor.Form.selectLabel(1);
+                editor.Run("붙혀넣_OnExecuteCommand");
+                LabelPanel second = (LabelPanel)page.labelContainer[1];
+                Control copy = Assert.Single(second.Controls.Cast<Control>());
+                Assert.NotSame(rect, copy);
+                Assert.Equal(new Rectangle(19, 19, 118, 39), copy.Bounds);
+
+                editor.Run("전체선택_OnExecuteCommand");
+                editor.Run("잘라내기X_OnExecuteCommand");
+                Assert.Empty(second.Controls);
+                editor.Form.selectLabel(2);
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.Same(copy, Assert.Single(((LabelPanel)page.labelContainer[2]).Controls.Cast<Control>()));
+
+                editor.Run("전체선택_OnExecuteCommand");
+                editor.Run("삭제_OnExecuteCommand");
+                Assert.Empty(((LabelPanel)page.labelContainer[2]).Controls);
+                Assert.Single(((LabelPanel)page.labelContainer[0]).Controls);
+            }
+        }
+    }
+}
