@@ -128,5 +128,26 @@ namespace Tests
                 Assert.Single(((LabelPanel)page.labelContainer[0]).Controls);
             }
         }
+
+        [Fact]
+        public void UndoRestoresEarlierStatesUpToTheUndoLimit()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                editor.Run("사각형R_OnExecuteCommand");
+                Control rect = Selection(editor).Trackers[0].SelectedControl;
+                for (int i = 0; i < 11; i++)
+                    Drag(rect, new Point(10, 10), new Point(15, 10));     // 5 px right each time: 19 ... 74
+                System.Collections.Stack states = (System.Collections.Stack)editor["undoList"];
+                Assert.Equal(10, states.Count);                             // MaxUndoNum, 10 by default
+
+                editor.Run("실행취소Z_OnExecuteCommand");                 // the top state is the current one
+                editor.Run("실행취소Z_OnExecuteCommand");
+                Assert.Equal(new Point(69, 19), Assert.Single(editor.Form.CurrentLabel.Controls.Cast<Control>()).Location);
+                for (int i = 0; i < 10; i++)
+                    editor.Run("실행취소Z_OnExecuteCommand");
+                Assert.Equal(new Point(29, 19), Assert.Single(editor.Form.CurrentLabel.Controls.Cast<Control>()).Location);
+            }
+        }
     }
 }

@@ -884,6 +884,14 @@ namespace LabelEditor
 			copyLabel(currLabel, lp);
 
 			undoList.Push(lp);
+			// Only the newest MaxUndoNum states are kept (the Stack capacity is no limit).
+			if(undoList.Count>setting.MaxUndoNum)
+			{
+				object[] states = undoList.ToArray();
+				undoList = new Stack(setting.MaxUndoNum);
+				for(int i=setting.MaxUndoNum-1;i>=0;i--)
+					undoList.Push(states[i]);
+			}
 			
 
 
