@@ -1,8 +1,11 @@
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DataManager;
 using LabelEditor;
+using LabelEditor.Dialog;
 using MoBuilderTrackerControlLibrary;
 using Xunit;
 
@@ -147,6 +150,104 @@ namespace Tests
                 for (int i = 0; i < 10; i++)
                     editor.Run("실행취소Z_OnExecuteCommand");
                 Assert.Equal(new Point(29, 19), Assert.Single(editor.Form.CurrentLabel.Controls.Cast<Control>()).Location);
+            }
+        }
+
+        // Opens the data manager from the editor with a list of three records, ticks the first and the last,
+        // applies and returns to the editor; the field picker that follows inserts the name and address fields.
+        static ListView ImportList(EditorSession editor)
+        {
+            string csv = Path.Combine(Path.GetTempPath(), "edit-list.csv");
+            File.WriteAllText(csv, "name,post,address\r\nKim,12345,Seoul\r\nLee,23456,Busan\r\nPark,34567,Daegu\r\n");
+            editor.Run("자료관리O_OnExecuteCommand");
+            DataManagerForm list = (DataManagerForm)editor["dataManagerForm"];
+            EditorSession.Invoke(list, "OpenList", csv);
+            list.Data.Rows[0].Cells[0].Value = true;
+            list.Data.Rows[2].Cells[0].Value = true;
+            editor.Answer<SelectDataField>(d =>
+            {
+                d.checkedListBoxField.SetItemChecked(0, true);
+                d.checkedListBoxField.SetItemChecked(2, true);
+                EditorSession.Invoke(d, "buttonOk_Click");
+            });
+            EditorSession.Invoke(list, "apply_Click");
+            // Back in the editor, the data manager loses activation (raised here: Xvfb has no window manager).
+            EditorSession.Invoke(list, "OnDeactivate", System.EventArgs.Empty);
+            EditorSession.Pump(() => editor.Form.CurrentLabel.Controls.Count == 2);
+            return (ListView)editor["dbListView"];
+        }
+
+        static string Texts(LabelPanel label)
+        {
+            return string.Join(",", label.Controls.Cast<Control>().Select(c => (c is Tracker ? ((Tracker)c).SelectedControl : c).Text).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void ImportedTickedRecordsAreBrowsedFirstNextLast()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                ListView records = ImportList(editor);
+                PageObject page = (PageObject)editor["pageObject"];
+                Assert.Same(records, page.dbManager);
+                Assert.Equal(new[] { "Kim", "Park" }, records.Items.Cast<ListViewItem>().Select(r => r.SubItems[1].Text));
+                Assert.Equal("Kim,Seoul", Texts(editor.Form.CurrentLabel));
+
+                editor.Run("다음데이터N_OnExecuteCommand");
+                Assert.Equal("Daegu,Park", Texts(editor.Form.CurrentLabel));
+                Assert.Equal("▶", records.Items[1].Text);
+                editor.Run("처음데이터_OnExecuteCommand");
+                Assert.Equal("Kim,Seoul", Texts(editor.Form.CurrentLabel));
+                Assert.Equal(new[] { "▶", "" }, records.Items.Cast<ListViewItem>().Select(r => r.Text));
+                editor.Run("마지막데이터E_OnExecuteCommand");
+                Assert.Equal("Daegu,Park", Texts(editor.Form.CurrentLabel));
+            }
+        }
+
+        static Bitmap Render(PreviewPanel sheet)
+        {
+            Bitmap bmp = new Bitmap(900, 1200);
+            using (Graphics g = Graphics.FromImage(bmp))
+                sheet.DrawPreview(g, true);
+            return bmp;
+        }
+
+        static bool SameCells(Bitmap a, Rectangle cellA, Bitmap b, Rectangle cellB)
+        {
+            for (int y = 0; y < cellA.Height; y++)
+                for (int x = 0; x < cellA.Width; x++)
+                    if (a.GetPixel(cellA.X + x, cellA.Y + y) != b.GetPixel(cellB.X + x, cellB.Y + y))
+                        return false;
+            return true;
+        }
+
+        [Fact]
+        public void DataModeSheetPutsEachRecordIntoFieldsSerialsAndBoundBarcodes()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                ListView records = ImportList(editor);
+                editor.Run("일련번호S_OnExecuteCommand");
+                editor.Run("바코드B_OnExecuteCommand");
+                ((RadioButton)editor["radioButtonBarcode2"]).Checked = true;
+                ((ComboBox)editor["comboBoxBarcodeField"]).SelectedIndex = 1;     // bound to the post code
+                Drag(Selection(editor).Trackers[0], new Point(100, 40), new Point(300, 90));
+                editor.Run("다음데이터N_OnExecuteCommand");                        // label 0 shows record 2 as updateFields puts it
+
+                PageObject page = (PageObject)editor["pageObject"];
+                LabelPageInfo info = page.labelPageInfo;
+                Size size = new Size(CoordSystem.MilliToPixel(info.LabelWidth), CoordSystem.MilliToPixel(info.LabelHeight));
+                Rectangle first = new Rectangle(new Point(CoordSystem.MilliToPixel(info.MarginLeft), CoordSystem.MilliToPixel(info.MarginTop)), size);
+                Rectangle second = first;
+                second.X = CoordSystem.MilliToPixel(info.MarginLeft + info.MarginHorizen + info.LabelWidth);
+                PreviewPanel sheet = (PreviewPanel)page.pageList[0];
+                Bitmap data = Render(sheet);
+                page.dbManager = null;
+                Bitmap design = Render(sheet);                                     // label 0 as it is
+                page.dbManager = records;
+
+                Assert.True(SameCells(data, second, design, first));
+                Assert.False(SameCells(data, first, design, first));
             }
         }
     }

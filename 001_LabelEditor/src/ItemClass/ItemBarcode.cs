@@ -340,7 +340,8 @@ namespace LabelEditor.ItemClass
 			if(imgBarcode == null)
 				GenerateBarcode();
 
-			g.DrawImage(imgBarcode, new PointF(x, y));
+			// At its size in 96-dpi pixels, as GDI+ draws it on the screen (libgdiplus ignores the 600-dpi resolution).
+			g.DrawImage(imgBarcode, new RectangleF(x, y, imgBarcode.Width * 96f / imgBarcode.HorizontalResolution, imgBarcode.Height * 96f / imgBarcode.VerticalResolution));
 
 			//원상복귀
 			if(LandScape)
