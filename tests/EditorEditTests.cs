@@ -250,5 +250,53 @@ namespace Tests
                 Assert.False(SameCells(data, first, design, first));
             }
         }
+
+        static void AnswerMessage(EditorSession editor, DialogResult answer)
+        {
+            editor.Answer<Form>(box => box.DialogResult = answer);
+        }
+
+        [Fact]
+        public void PagesAreAddedSwitchedFilledWithTheDesignAndDeleted()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                PageObject page = (PageObject)editor["pageObject"];
+                TabControl tabs = (TabControl)editor["tabPreview"];
+                editor.Answer<AddPageDlg>(d =>
+                {
+                    ((NumericUpDown)EditorSession.Field(d, "numericPage")).Value = 2;
+                    EditorSession.Invoke(d, "buttonOk_Click");
+                });
+                editor.Run("buttonPageAdd_Click");
+                Assert.Equal(new[] { "1", "2", "3" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+                Assert.Equal(42, page.labelContainer.Count);
+
+                tabs.SelectedIndex = 1;                                             // page 2: its first label is edited
+                Assert.Same(page.labelContainer[14], editor.Form.CurrentLabel);
+                tabs.SelectedIndex = 0;
+                Assert.Same(page.labelContainer[0], editor.Form.CurrentLabel);
+                Assert.Equal(new[] { 0, 1, 2 }, page.pageList.Cast<PreviewPanel>().Select(p => p.PrintedPageIndex));
+
+                editor.Run("원C_OnExecuteCommand");
+                AnswerMessage(editor, DialogResult.Yes);
+                editor.Run("buttonPageCopy_Click");
+                Assert.All(page.labelContainer.Cast<LabelPanel>(), l => Assert.Equal(new Rectangle(19, 19, 78, 39), Assert.Single(l.Controls.Cast<Control>()).Bounds));
+
+                tabs.SelectedIndex = 1;
+                editor.Run("사각형R_OnExecuteCommand");
+                AnswerMessage(editor, DialogResult.Yes);
+                editor.Run("buttonPageCopy2ThisPage_Click");
+                Assert.Equal(new[] { 1, 2, 1 }, new[] { 13, 27, 28 }.Select(n => ((LabelPanel)page.labelContainer[n]).Controls.Count));
+
+                AnswerMessage(editor, DialogResult.Yes);
+                editor.Run("buttonPageDel_Click");                                  // page 2 goes
+                Assert.Equal(new[] { "1", "2" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+                Assert.Equal(28, page.labelContainer.Count);
+                Assert.Same(page.labelContainer[tabs.SelectedIndex * 14], editor.Form.CurrentLabel);
+                Assert.All(page.labelContainer.Cast<LabelPanel>(), l => Assert.Single(l.Controls));
+                Assert.Equal(new[] { 0, 1 }, page.pageList.Cast<PreviewPanel>().Select(p => p.PrintedPageIndex));
+            }
+        }
     }
 }

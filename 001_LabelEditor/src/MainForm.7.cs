@@ -804,6 +804,8 @@ namespace LabelEditor
                 tabPreview.TabPages[i].Text = (i + 1).ToString();
                 ((PreviewPanel)pageObject.pageList[i]).PrintedPageIndex = i;
             }
+            // The tab chosen while the tab was removed (Mono keeps its index) took a label before the labels moved.
+            tabPreview_SelectedIndexChanged(null, null);
         }
 
         private void tabPreview_SelectedIndexChanged(object sender, EventArgs e)
@@ -812,6 +814,8 @@ namespace LabelEditor
             {
                 return;
             }
+            // The chosen tab's preview becomes the current one (a new tab's preview takes its page index here).
+            this.previewPanel = tabPreview.SelectedTab.Controls[0] as PreviewPanel;
             this.previewPanel.PrintedPageIndex = tabPreview.SelectedIndex;
             // The first label panel of the chosen page becomes the current one.
             this.selectLabel(tabPreview.SelectedIndex * pageObject.GetPagePerLabel());

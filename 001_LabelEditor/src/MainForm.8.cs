@@ -105,8 +105,8 @@ namespace LabelEditor
                 this.hideDBList();
             }
 
-            this.previewPanel.PrintedPageIndex = 0;
             this.tabPreview.SelectedIndex = 0;
+            this.previewPanel.PrintedPageIndex = 0;
             this.selectLabel(0);
             this.updateFields();
             this.mainPanel.Controls.Add(this.currLabel);
