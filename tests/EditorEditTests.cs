@@ -298,5 +298,26 @@ namespace Tests
                 Assert.Equal(new[] { 0, 1 }, page.pageList.Cast<PreviewPanel>().Select(p => p.PrintedPageIndex));
             }
         }
+
+        [Fact]
+        public void ViewMenuHidesAndShowsRulersAndToolbars()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                Control ruler = (Control)editor["hRuler"];
+                EditorSession.Invoke(editor["toolbarMenuButtonRuler"], "Execute");           // View ▸ 눈금자
+                Assert.False(ruler.Visible || ((Control)editor["vRuler"]).Visible);
+                Assert.False(((ToolStripMenuItem)editor["toolStripMenuRuler"]).Checked);
+                ((ToolStripMenuItem)editor["toolStripMenuRuler"]).PerformClick();           // context menu 눈금자
+                Assert.True(ruler.Visible);
+                Assert.Equal(20, ruler.Height);
+
+                ToolStrip image = (ToolStrip)EditorSession.Field(editor["toolbarImage"], "strip");
+                EditorSession.Invoke(editor["toolbarMenuButtonView3"], "Execute");          // View ▸ 이미지 도구모음
+                Assert.False(image.Visible);
+                EditorSession.Invoke(editor["toolbarMenuButtonView3"], "Execute");
+                Assert.True(image.Visible);
+            }
+        }
     }
 }
