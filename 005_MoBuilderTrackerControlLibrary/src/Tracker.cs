@@ -206,16 +206,16 @@ namespace MoBuilderTrackerControlLibrary
             {
                 TabIndex = 100000;
             }
-            PrintTracker(ClientRectangle);
+            PrintTracker(ClientRectangle, e.Graphics);
         }
 
         /// <summary>
         /// トラッカの描画
         /// </summary>
         /// <param name="rectangle">描画する領域</param>
-        private void PrintTracker(Rectangle rectangle)
+        private void PrintTracker(Rectangle rectangle, Graphics g)
         {
-            using (Graphics g = this.CreateGraphics())
+            // On the paint event's Graphics: drawn through CreateGraphics, the double-buffered paint covered it.
             {
                 // The inner rectangle is the hosted control's area; the band between it and the
                 // client rectangle is the selection frame.
