@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DataManager;
 using LabelEditor;
 using LabelEditor.Dialog;
+using LabelEditor.ItemClass;
 using MoBuilderTrackerControlLibrary;
 using Xunit;
 
@@ -137,6 +138,7 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession())
             {
+                editor.Run("표C_OnExecuteCommand");
                 editor.Run("사각형R_OnExecuteCommand");
                 Control rect = Selection(editor).Trackers[0].SelectedControl;
                 for (int i = 0; i < 11; i++)
@@ -146,10 +148,11 @@ namespace Tests
 
                 editor.Run("실행취소Z_OnExecuteCommand");                 // the top state is the current one
                 editor.Run("실행취소Z_OnExecuteCommand");
-                Assert.Equal(new Point(69, 19), Assert.Single(editor.Form.CurrentLabel.Controls.Cast<Control>()).Location);
+                Assert.Equal(new Point(69, 19), editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single().Location);
                 for (int i = 0; i < 10; i++)
                     editor.Run("실행취소Z_OnExecuteCommand");
-                Assert.Equal(new Point(29, 19), Assert.Single(editor.Form.CurrentLabel.Controls.Cast<Control>()).Location);
+                Assert.Equal(new Point(29, 19), editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single().Location);
+                Assert.Single(editor.Form.CurrentLabel.Controls.OfType<ItemTable>());      // tables are kept in the states too
             }
         }
 

@@ -158,6 +158,15 @@ namespace LabelEditor
 
 					newLabel.Controls.Add(item);
 				}
+				else if (b is ItemClass.ItemTable)
+				{
+					ItemClass.ItemTable item = ((ItemClass.ItemTable)b).Clone() as ItemClass.ItemTable;
+					item.Location = new Point(x, y);
+
+					item.MouseDown += new MouseEventHandler(this.Item_MouseDown);
+
+					newLabel.Controls.Add(item);
+				}
 			}
 		}
 
