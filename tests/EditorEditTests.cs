@@ -134,6 +134,23 @@ namespace Tests
         }
 
         [Fact]
+        public void WhileTextIsEditedInPlaceCutAndPasteActOnItsText()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                editor.Run("문자열S_OnExecuteCommand");                           // opens the in-place text box
+                TextBox box = (TextBox)editor["inputText"];
+                box.Text = "label sheet";
+                box.Select(0, 6);
+                editor.Run("잘라내기X_OnExecuteCommand");
+                box.Select(box.Text.Length, 0);
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.Equal("sheetlabel ", box.Text);
+                Assert.Single(editor.Form.CurrentLabel.Controls.OfType<Tracker>());    // the item itself stays
+            }
+        }
+
+        [Fact]
         public void UndoRestoresEarlierStatesUpToTheUndoLimit()
         {
             using (EditorSession editor = new EditorSession())
