@@ -170,6 +170,11 @@ namespace Tests
                     editor.Run("실행취소Z_OnExecuteCommand");
                 Assert.Equal(new Point(29, 19), editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single().Location);
                 Assert.Single(editor.Form.CurrentLabel.Controls.OfType<ItemTable>());      // tables are kept in the states too
+
+                Mouse(editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single(), "Down", new Point(1, 1));
+                editor.Form.selectLabel(1);                                 // states of label 1 are not put on label 2
+                editor.Run("실행취소Z_OnExecuteCommand");
+                Assert.Empty(editor.Form.CurrentLabel.Controls);
             }
         }
 

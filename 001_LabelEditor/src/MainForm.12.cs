@@ -236,6 +236,8 @@ namespace LabelEditor
 			// A new TrackerManager is bound to each selected label, so trackers from the previous
 			// label are never reused.
 			trManager = new TrackerManager(currLabel);
+			// The undo states are of the label they were taken from; undo puts a state back on the current label.
+			undoList.Clear();
 		}
 
 		internal static GraphicsPath CreateRoundedRectanglePath(Rectangle rect, int cornerRadius)
