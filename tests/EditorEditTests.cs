@@ -127,9 +127,11 @@ namespace Tests
                 Assert.Same(copy, Assert.Single(((LabelPanel)page.labelContainer[2]).Controls.Cast<Control>()));
 
                 editor.Run("전체선택_OnExecuteCommand");
+                editor.Run("복사_OnExecuteCommand");
                 editor.Run("삭제_OnExecuteCommand");
                 Assert.Empty(((LabelPanel)page.labelContainer[2]).Controls);
-                Assert.Single(((LabelPanel)page.labelContainer[0]).Controls);
+                editor.Run("붙혀넣_OnExecuteCommand");                       // a copy of the deleted item comes back where it stood
+                Assert.Equal(new Rectangle(19, 19, 118, 39), Assert.Single(((LabelPanel)page.labelContainer[2]).Controls.Cast<Control>()).Bounds);
             }
         }
 

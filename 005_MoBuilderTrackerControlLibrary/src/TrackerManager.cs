@@ -55,6 +55,8 @@ namespace MoBuilderTrackerControlLibrary
 			foreach (Tracker tracker in trackers)
 			{
 				Control control = tracker.SelectedControl;
+				// Back at its place on the label first, where a copy of it pastes.
+				tracker.ReturnContols();
 				label.Controls.Remove(tracker);
 				if (control != null)
 					control.Dispose();
