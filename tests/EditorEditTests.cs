@@ -290,6 +290,9 @@ namespace Tests
             {
                 PageObject page = (PageObject)editor["pageObject"];
                 TabControl tabs = (TabControl)editor["tabPreview"];
+                AnswerMessage(editor, DialogResult.OK);
+                editor.Run("buttonPageDel_Click");                                  // page 1 is never deleted
+                Assert.Equal(1, tabs.TabCount);
                 editor.Answer<AddPageDlg>(d =>
                 {
                     ((NumericUpDown)EditorSession.Field(d, "numericPage")).Value = 2;
