@@ -631,6 +631,8 @@ namespace LabelEditor
                                             (dragStart.Y < dragEnd.Y) ? dragStart.Y : dragEnd.Y,
                                             Math.Abs(dragStart.X - dragEnd.X),
                                             Math.Abs(dragStart.Y - dragEnd.Y));
+                // Mono draws the frame's right and bottom lines on the rectangle's edge, just outside it.
+                r.Inflate(1, 1);
                 currLabel.Invalidate(r);
 
                 updateSelectedTracker();
