@@ -338,7 +338,9 @@ namespace LabelEditor.ItemClass
 			if(imgBarcode == null)
 				GenerateBarcode();
 
-			g.DrawImage(imgBarcode, new PointF(x, y));
+			// Drawn at its physical size in item pixels (96 per inch): Mono's DrawImage at a point ignores the
+			// image's 600 dpi and would draw it 6.25 times too large.
+			g.DrawImage(imgBarcode, new RectangleF(x, y, imgBarcode.Width * 96f / imgBarcode.HorizontalResolution, imgBarcode.Height * 96f / imgBarcode.VerticalResolution));
 
 			//원상복귀
 			if(LandScape)

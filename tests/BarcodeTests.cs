@@ -1,0 +1,66 @@
+using System.Drawing;
+using LabelEditor.ItemClass;
+using Xunit;
+
+namespace Tests
+{
+    public class BarcodeTests
+    {
+        // The item drawn as the label draws it, onto white.
+        static Bitmap Draw(string symbology, string code)
+        {
+            using (ItemBarcode item = new ItemBarcode())
+            {
+                item.symbology = symbology;
+                item.code = code;
+                item.displayCode = true;
+                item.font = new Font("Arial", 10);
+                item.GenerateBarcode();
+                Bitmap bmp = new Bitmap(item.Width, item.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    item.DrawItem(g);
+                }
+                return bmp;
+            }
+        }
+
+        static bool Red(Bitmap bmp)
+        {
+            for (int x = 0; x < bmp.Width; x++)
+                for (int y = 0; y < bmp.Height; y++)
+                {
+                    Color c = bmp.GetPixel(x, y);
+                    if (c.R > 192 && c.G < 64 && c.B < 64) return true;
+                }
+            return false;
+        }
+
+        [Fact]
+        public void ValidEan13DrawsItsThirtyBarsAcrossTheItem()
+        {
+            using (Bitmap bmp = Draw("EAN-13", "{A}590123412345"))
+            {
+                int bars = 0;
+                bool dark = false;
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    bool d = bmp.GetPixel(x, 5).GetBrightness() < 0.5f;
+                    if (d && !dark) bars++;
+                    dark = d;
+                }
+                Assert.Equal(30, bars);
+                Assert.True(bmp.GetPixel(bmp.Width - 1, 5).GetBrightness() < 0.5f);
+                Assert.False(Red(bmp));
+            }
+        }
+
+        [Fact]
+        public void CodeWithALetterForEan13ShowsTheInvalidMessage()
+        {
+            using (Bitmap bmp = Draw("EAN-13", "59012341234A"))
+                Assert.True(Red(bmp));
+        }
+    }
+}
