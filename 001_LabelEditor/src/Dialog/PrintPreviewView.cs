@@ -320,10 +320,11 @@ namespace LabelEditor.Dialog {
 				// In label mode copies are never passed to the driver, so each copy is counted as
 				// extra labels here instead.
 				labelCount *= copies;
-				// The divisor is one more than the labels per sheet. With 3 rows × 4 columns it is
-				// 13, so label 13 gives sheet index 1.
-				count = Convert.ToInt32(minLabelNum.Value) / (pageObject.labelPageInfo.Row * pageObject.labelPageInfo.Column + 1);
-				endCount = (Convert.ToInt32(minLabelNum.Value) + labelCount) / (pageObject.labelPageInfo.Row * pageObject.labelPageInfo.Column + 1);
+				// The sheets are counted from the run's first sheet, as the preview draws them: the run
+				// fills labelCount cells from the start cell on (rows of the turned sheet in landscape).
+				int startCell = ((int)PrintRow.Value - 1) * (pageObject.labelPageInfo.landScape ? pageObject.labelPageInfo.Row : pageObject.labelPageInfo.Column) + (int)PrintCol.Value - 1;
+				count = 0;
+				endCount = (startCell + labelCount - 1) / (pageObject.labelPageInfo.Row * pageObject.labelPageInfo.Column);
 			}
 		}
 
@@ -348,6 +349,11 @@ namespace LabelEditor.Dialog {
 			} else {
 				previewPanel.isLabelPrintMode = false;
 			}
+			// The start cell and collation are set here too, so a sheet whose panel the preview has not drawn
+			// since they changed is printed as they are now.
+			previewPanel.printStartRow = (int)PrintRow.Value - 1;
+			previewPanel.printStartCol = (int)PrintCol.Value - 1;
+			previewPanel.isCheckCollate = checkCollate.Checked;
 			
 			if(checkBoxLabelFrame.Checked) {
 				previewPanel.isViewFrame = true;

@@ -1,0 +1,152 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DataManager;
+using LabelEditor;
+using LabelEditor.Dialog;
+using Xunit;
+
+namespace Tests
+{
+    // Jobs 30, 31: the print window, printing to the stand-in printer (stubs/printer: CUPS queue PDF, files in ~/PDF).
+    public class EditorPrintTests
+    {
+        static readonly string Output = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+
+        // Runs a print command of the print window and returns the PDF it gives; a message box (the window's
+        // error report) is closed and fails the test.
+        static string Print(PrintPreviewView window, string handler)
+        {
+            Directory.CreateDirectory(Output);
+            string[] before = Directory.GetFiles(Output);
+            string box = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is PrintPreviewView) && !(f is MainForm)).ToList())
+                    {
+                        box = f.Text + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                EditorSession.Invoke(window, handler);
+            }
+            Assert.Null(box);
+            string pdf = null;
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (DateTime.Now < end && (pdf == null || Queued()))
+            {
+                System.Threading.Thread.Sleep(200);
+                pdf = Directory.GetFiles(Output).Except(before).OrderBy(File.GetLastWriteTime).LastOrDefault();
+            }
+            Assert.NotNull(pdf);
+            Assert.False(Queued());
+            return pdf;
+        }
+
+        static int Pages(string pdf)
+        {
+            return Regex.Matches(Encoding.ASCII.GetString(File.ReadAllBytes(pdf)), @"/Type\s*/Page[^s]").Count;
+        }
+
+        // The numbers in the text of one page, in reading order (Ghostscript's text output).
+        static string Numbers(string pdf, int page)
+        {
+            string text = Run("gs", "-q -sDEVICE=txtwrite -dFirstPage=" + page + " -dLastPage=" + page + " -o - \"" + pdf + "\"");
+            return string.Join(" ", Regex.Matches(text, @"\d+").Cast<Match>().Select(m => m.Value));
+        }
+
+        static bool Queued()
+        {
+            return Run("lpstat", "-o PDF").Trim().Length > 0;
+        }
+
+        static string Run(string program, string args)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                Assert.True(p.WaitForExit(30000));
+                return output;
+            }
+        }
+
+        [Fact]
+        public void PageModePrintsEverySheetOfTheDesign()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                editor.Answer<AddPageDlg>(d => EditorSession.Invoke(d, "buttonOk_Click"));
+                editor.Run("buttonPageAdd_Click");
+                int shown = 0, pages = 0;
+                editor.Answer<PrintPreviewView>(d =>
+                {
+                    EditorSession.Invoke(d, "btnNext_Click");
+                    shown = d.pageNum;
+                    pages = Pages(Print(d, "buttonPrint_Click"));
+                    d.Close();
+                });
+                editor.Run("인쇄P_OnExecuteCommand");
+                Assert.Equal(2, shown);
+                Assert.Equal(2, pages);
+            }
+        }
+
+        [Fact]
+        public void MarginTestPagePrints()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                int pages = 0;
+                editor.Answer<PrintPreviewView>(d =>
+                {
+                    pages = Pages(Print(d, "buttonPrintTesting_Click"));
+                    d.Close();
+                });
+                editor.Run("인쇄미리보기V_OnExecuteCommand");
+                Assert.Equal(1, pages);
+            }
+        }
+
+        [Fact]
+        public void LabelRangePrintsTheSheetsItFills()
+        {
+            string list = Path.GetTempFileName();
+            File.WriteAllText(list, "name\r\n" + string.Concat(Enumerable.Range(1, 20).Select(i => "n" + i + "\r\n")));
+            using (EditorSession editor = new EditorSession("1014"))
+            using (DataManagerForm data = new DataManagerForm(list))
+            {
+                data.Show();
+                EditorSession.Invoke(data, "SetAllChecked", true);
+                EditorSession.Invoke(data, "apply_Click");
+                editor.Answer<SelectDataField>(d =>
+                {
+                    d.checkedListBoxField.SetItemChecked(0, true);
+                    EditorSession.Invoke(d, "buttonOk_Click");
+                });
+                editor.Run("자료가져오기_Complete", data);
+                string shown = null, pdf = null;
+                editor.Answer<PrintPreviewView>(d =>
+                {
+                    // Labels 10–20, two copies collated, from row 2 (cell 3) of a 2×7 sheet: 22 labels in cells 3–24.
+                    ((NumericUpDown)EditorSession.Field(d, "minLabelNum")).Value = 10;
+                    ((NumericUpDown)EditorSession.Field(d, "numPrintNum")).Value = 2;
+                    ((NumericUpDown)EditorSession.Field(d, "PrintRow")).Value = 2;
+                    shown = ((TextBox)EditorSession.Field(d, "textBoxEndPageNum")).Text;
+                    pdf = Print(d, "buttonPrint_Click");
+                    d.Close();
+                });
+                editor.Run("인쇄P_OnExecuteCommand");
+                Assert.Equal("2", shown);
+                Assert.Equal(2, Pages(pdf));
+                Assert.Equal("11 12 13 14 15 16 17 18 19 20", Numbers(pdf, 2));
+            }
+        }
+    }
+}
