@@ -835,8 +835,11 @@ namespace LabelEditor
 
                 string path = System.Windows.Forms.Application.StartupPath;
                 // The PDF opens with whatever program the shell associates with it, from the Help
-                // folder under the startup path.
-                System.Diagnostics.Process.Start(path + "\\Help\\Label_Help.pdf");
+                // folder under the startup path. Mono's shell opening does not reach xdg-open, so it is started itself.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + path + "/Help/Label_Help.pdf\"");
+                else
+                    System.Diagnostics.Process.Start(path + "\\Help\\Label_Help.pdf");
             }
             else
             {
