@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -12,7 +13,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Jobs 30, 31: the print window, printing to the stand-in printer (stubs/printer: CUPS queue PDF, files in ~/PDF).
+    // Jobs 30, 31: the print window, printing to the stand-in printer (stubs/printer: CUPS queue PDF, files in ~/PDF);
+    // job 34: video help and remote support start the Internet Explorer stand-in (bin/iexplore.exe).
     public class EditorPrintTests
     {
         static readonly string Output = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
@@ -146,6 +148,50 @@ namespace Tests
                 Assert.Equal("2", shown);
                 Assert.Equal(2, Pages(pdf));
                 Assert.Equal("11 12 13 14 15 16 17 18 19 20", Numbers(pdf, 2));
+            }
+        }
+
+        [DllImport("libc")] static extern int dup(int fd);
+        [DllImport("libc")] static extern int dup2(int fd, int to);
+        [DllImport("libc")] static extern int open(string path, int flags, int mode);
+        [DllImport("libc")] static extern int close(int fd);
+
+        // Runs a help command from the program folder and returns what the browser it starts writes (the started
+        // program inherits the standard output, which goes to a file meanwhile); its msgNeedIE box fails the test.
+        static string BrowserOutput(EditorSession editor, string handler)
+        {
+            string log = Path.GetTempFileName(), folder = Environment.CurrentDirectory;
+            bool box = false;
+            editor.Answer<Form>(f => { box = true; f.Close(); });
+            Console.Out.Flush();
+            int saved = dup(1), file = open(log, 0x241, 420);
+            dup2(file, 1);
+            close(file);
+            try
+            {
+                Environment.CurrentDirectory = Path.Combine(Paths.Root, "bin");
+                editor.Run(handler);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
+                dup2(saved, 1);
+                close(saved);
+            }
+            Assert.False(box);
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (DateTime.Now < end && !File.ReadAllText(log).Contains("\n"))
+                System.Threading.Thread.Sleep(100);
+            return File.ReadAllText(log).Trim();
+        }
+
+        [Fact]
+        public void VideoHelpAndRemoteSupportOpenTheirAddressesInTheBrowser()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                Assert.Equal("iexplore stand-in asked to open: http://www.vendor.example/software/videoHelp.asp", BrowserOutput(editor, "동영상도움말_OnExecuteCommand"));
+                Assert.Equal("iexplore stand-in asked to open: http://support.example/~label/agent/", BrowserOutput(editor, "원격지원R_OnExecuteCommand"));
             }
         }
     }
