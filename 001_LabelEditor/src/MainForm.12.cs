@@ -441,6 +441,8 @@ namespace LabelEditor
 						try
 						{
 							num = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf(']') - 1));
+							// The serial may come after the barcode in the controls, so it is numbered for this record first.
+							((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).updateSerial(dbSelect);
 							br.code = "[" + num.ToString() + "]" + ((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).Text;
 						}
 						catch (Exception)
