@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -120,6 +121,114 @@ namespace Tests
                 Assert.Equal("{2}48058", post.strPostText);
                 Assert.Equal("0002", serial.Text);
                 Assert.Equal("[0]0002", serialBarcode.code);
+            }
+        }
+
+        // The item as it paints itself on the label.
+        static Bitmap Drawn(Control item)
+        {
+            Bitmap bmp = new Bitmap(item.Width, item.Height);
+            item.DrawToBitmap(bmp, new Rectangle(0, 0, item.Width, item.Height));
+            return bmp;
+        }
+
+        static int Count(Bitmap bmp, System.Func<Color, bool> match)
+        {
+            int n = 0;
+            for (int x = 0; x < bmp.Width; x++)
+                for (int y = 0; y < bmp.Height; y++)
+                    if (match(bmp.GetPixel(x, y))) n++;
+            return n;
+        }
+
+        [Fact]
+        public void BarcodeAndPostBarcodeAreEditedInTheirPanels()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                editor.Run("바코드B_OnExecuteCommand");
+                ItemBarcode barcode = (ItemBarcode)editor["selectedItem"];
+                ComboBox type = (ComboBox)editor["comboBoxBarcodeType"];
+                Assert.Equal(24, type.Items.Count);
+                Assert.Equal("ABC 123456789", ((TextBox)editor["textBoxBarcodeText"]).Text);
+                type.SelectedItem = "EAN-13";
+                ((TextBox)editor["textBoxBarcodeText"]).Text = "4006381333931";
+                ((CheckBox)editor["checkBoxBarcodeText"]).Checked = true;
+                Assert.Equal("EAN-13", barcode.symbology);
+                Assert.True(barcode.displayCode);
+                Assert.Equal(0, Count(Drawn(barcode), c => c.R > 200 && c.G < 50));
+                ((TextBox)editor["textBoxBarcodeText"]).Text = "ABC";
+                Assert.NotEqual(0, Count(Drawn(barcode), c => c.R > 200 && c.G < 50));
+
+                editor.Run("우편번호바코드P_OnExecuteCommand");
+                ItemPostBarcode post = (ItemPostBarcode)editor["selectedItem"];
+                Assert.False(((RadioButton)editor["radioButtonPostBarcode1"]).Enabled);
+                TextBox postText = (TextBox)editor["textBoxPostBarcodeText"];
+                Assert.Equal("000000", postText.Text);
+                postText.Text = "12a34";
+                Assert.Equal("1234", postText.Text);
+                Assert.Equal("1234", post.strPostText);
+            }
+        }
+
+        static T Insert<T>(EditorSession editor, string handler) where T : ItemBase
+        {
+            editor.Run(handler);
+            return (T)editor["selectedItem"];
+        }
+
+        static void Choose(EditorSession editor, string combo, int index)
+        {
+            ((ComboBox)editor[combo]).SelectedIndex = index;
+        }
+
+        [Fact]
+        public void ShapesAreInsertedAndEditedInTheirPanels()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                ItemLine line = Insert<ItemLine>(editor, "선L_OnExecuteCommand");
+                Choose(editor, "comboBoxLineDirect", 2);
+                Choose(editor, "comboBoxLineShape", 1);
+                Choose(editor, "comboBoxLineWidth", 3);
+                Assert.Equal(LineDirections.Horizon, line.LineDirect);
+                Assert.Equal(1, line.strokeShape);
+                Assert.Equal(3m, ((NumericUpDown)editor["numericStrokeWidth3"]).Value);
+                ItemLine arrow = Insert<ItemLine>(editor, "화살표A_OnExecuteCommand");
+                Assert.Equal(2, arrow.endCap);
+                Choose(editor, "comboBoxStartCap", 3);
+                Assert.Equal(3, arrow.startCap);
+                Assert.Equal(LineDirections.Horizon, line.LineDirect);
+
+                ItemRect rect = Insert<ItemRect>(editor, "사각형R_OnExecuteCommand");
+                Choose(editor, "comboBoxFillShape", 5);
+                Choose(editor, "comboBoxStrokeShape", 2);
+                Choose(editor, "comboBoxStrokeWidth", 3);
+                Assert.Equal(new[] { 5, 2 }, new[] { rect.fillShape, rect.strokeShape });
+                Assert.Equal(3f, rect.StrokeWidth);
+                ItemRect round = Insert<ItemRect>(editor, "둥근사각형E_OnExecuteCommand");
+                Assert.Equal(10, round.Round);
+                ((NumericUpDown)editor["numericRectRound"]).Value = 50;
+                Assert.Equal(round.Height / 3, round.Round);
+                Assert.Equal(3f, rect.StrokeWidth);
+                Assert.Equal(0, rect.Round);
+
+                ItemEllipse ellipse = Insert<ItemEllipse>(editor, "원C_OnExecuteCommand");
+                Choose(editor, "comboBoxFillShape2", 6);
+                Choose(editor, "comboBoxStrokeShape2", 4);
+                Choose(editor, "comboBoxStrokeWidth2", 2);
+                Assert.Equal(new[] { 6, 4 }, new[] { ellipse.fillShape, ellipse.strokeShape });
+                Assert.Equal(2f, ellipse.StrokeWidth);
+
+                ItemTable table = Insert<ItemTable>(editor, "표C_OnExecuteCommand");
+                Assert.Equal(new[] { 3, 3 }, new[] { table.GetRowNum(), table.GetColNum() });
+                ((LabelEditor.UiClass.PanelTableProp)editor["panelPropTable"]).numericUpDownRow.Value = 5;
+                Assert.Equal(5, table.GetRowNum());
+
+                ItemGrad grad = Insert<ItemGrad>(editor, "그라데이션_OnExecuteCommand");
+                Choose(editor, "comboBoxGradDirect", 3);
+                Assert.Equal(LineDirections.Vertical, grad.GradDirect);
+                Assert.Equal(7, editor.Form.CurrentLabel.Controls.Count);
             }
         }
     }

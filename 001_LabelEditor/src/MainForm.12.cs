@@ -306,6 +306,7 @@ namespace LabelEditor
 		private void barcodePanelSetting()
 		{
 			//	init barcode list
+			this.comboBoxBarcodeType.Items.Clear();
 			this.comboBoxBarcodeType.Items.Add("CODE 39");
 			this.comboBoxBarcodeType.Items.Add("2/5 Industrial");
 			this.comboBoxBarcodeType.Items.Add("2/5 Interleaved(ITF)");

@@ -395,11 +395,12 @@ namespace LabelEditor
 
             ItemLine item = new ItemLine();
 
-            // The line direction control is reset to its first entry for each new line or arrow.
-            comboBoxLineDirect.SelectedIndex = 0;
             item.Size = CoordSystem.MilliToPixel(new Size(30, 10));
             item.Location = CoordSystem.MilliToPixel(new Point(5, 5));
             registNewItem(item);
+            // The line direction control is reset to its first entry for each new line or arrow,
+            // once the new item is selected, so the line selected before keeps its direction.
+            comboBoxLineDirect.SelectedIndex = 0;
         }
 
         private void 화살표A_OnExecuteCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e)
@@ -408,12 +409,12 @@ namespace LabelEditor
 
             ItemLine item = new ItemLine();
 
-            comboBoxLineDirect.SelectedIndex = 0;
             // An endCap of 2 is the only thing that makes an arrow differ from a plain line.
             item.endCap = 2;
             item.Size = CoordSystem.MilliToPixel(new Size(30, 10));
             item.Location = CoordSystem.MilliToPixel(new Point(5, 5));
             registNewItem(item);
+            comboBoxLineDirect.SelectedIndex = 0;
         }
 
 
@@ -422,12 +423,12 @@ namespace LabelEditor
             bNeedSave = true;
             ItemRect item = new ItemRect();
 
-            // The stroke width control is reset to 0.1 before a rectangle is added.
-            numericStrokeWidth.Value = (decimal) 0.1;
-
             item.Size = CoordSystem.MilliToPixel(new Size(30, 10));
             item.Location = CoordSystem.MilliToPixel(new Point(5, 5));
             registNewItem(item);
+
+            // The stroke width control is reset to 0.1 once the new rectangle is selected.
+            numericStrokeWidth.Value = (decimal) 0.1;
         }
 
         private void 둥근사각형E_OnExecuteCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e)
@@ -435,15 +436,16 @@ namespace LabelEditor
             bNeedSave = true;
             ItemRect item = new ItemRect();
 
+            item.Size = CoordSystem.MilliToPixel(new Size(30, 10));
+            item.Location = CoordSystem.MilliToPixel(new Point(5, 5));
+            registNewItem(item);
+
             numericStrokeWidth.Value = (decimal)0.1;
             // Rounded rectangles take their corner radius from the control, so the control and the
             // item start at the same value, 10.
             numericRectRound.Value = 10;
 
             item.Round = (int)numericRectRound.Value;
-            item.Size = CoordSystem.MilliToPixel(new Size(30, 10));
-            item.Location = CoordSystem.MilliToPixel(new Point(5, 5));
-            registNewItem(item);
         }
 
         private void 원C_OnExecuteCommand(object sender, BCGSoft.Controls.Shared.ExecuteCommandEventArgs e)
