@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataManager;
 using LabelEditor;
+using LabelEditor.Controls;
 using LabelEditor.Dialog;
 using LabelEditor.ItemClass;
 using MoBuilderTrackerControlLibrary;
@@ -229,6 +230,63 @@ namespace Tests
                 Choose(editor, "comboBoxGradDirect", 3);
                 Assert.Equal(LineDirections.Vertical, grad.GradDirect);
                 Assert.Equal(7, editor.Form.CurrentLabel.Controls.Count);
+            }
+        }
+
+        static string Picture(Color color, int width, int height)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".png");
+            using (Bitmap bmp = new Bitmap(width, height))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                    g.Clear(color);
+                bmp.SetPixel(0, 0, Color.Blue);
+                bmp.Save(path);
+            }
+            return path;
+        }
+
+        // The open dialog is answered as a user types a file's path and presses Enter.
+        static void OpenFile(EditorSession editor, string file)
+        {
+            editor.Answer<FormOpenFileDialog>(d =>
+            {
+                Control folder = d.Controls.Find("textBoxFolder", true)[0];
+                folder.Text = file;
+                EditorSession.Invoke(d, "textBoxFolder_KeyDown", folder, new KeyEventArgs(Keys.Enter));
+            });
+        }
+
+        [Fact]
+        public void ImageIsInsertedAndAdjusted()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                string red = Picture(Color.Red, 40, 20), green = Picture(Color.Lime, 30, 30);
+                OpenFile(editor, red);
+                ItemImage image = Insert<ItemImage>(editor, "이미지I_OnExecuteCommand");
+                Assert.Equal(red, image.FileName);
+                Assert.Equal(new Size(40, 20), image.Size);
+
+                editor.Run("이미지시계방향회전_OnExecuteCommand");
+                Assert.Equal(new Size(20, 40), image.Size);
+                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)image.Image).GetPixel(19, 0).ToArgb());
+                editor.Run("이미지수직뒤집기_OnExecuteCommand");
+                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)image.Image).GetPixel(19, 39).ToArgb());
+
+                LabelEditor.UiClass.PanelImageProp panel = (LabelEditor.UiClass.PanelImageProp)editor["panelPropImage"];
+                Assert.True(panel.Visible);
+                panel.checkBoxGray.Checked = true;
+                Color grey = Drawn(image).GetPixel(10, 20);
+                Assert.True(grey.R == grey.G && grey.G == grey.B && grey.R > 0);
+                panel.trackBarTransparent.Value = 0;
+                Assert.Equal(0f, image.fTransparent);
+                Assert.Equal(red, image.FileName);
+
+                OpenFile(editor, green);
+                panel.buttonFileSel.PerformClick();
+                Assert.Equal(green, image.FileName);
+                Assert.Equal(new Size(30, 30), image.Image.Size);
             }
         }
     }

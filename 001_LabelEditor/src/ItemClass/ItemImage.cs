@@ -143,10 +143,13 @@ namespace LabelEditor.ItemClass
             bBlur = pnlImageProp.bBlur;
             bGray = pnlImageProp.bGray;
             fTransparent = pnlImageProp.fTransparent;
-            FileName = pnlImageProp.pathImgFile;
 
-            // A null path keeps the picture already loaded.
-            if (FileName != null) Image = Image.FromFile(FileName);
+            // A null path keeps the picture (and its file name) already loaded.
+            if (pnlImageProp.pathImgFile != null)
+            {
+                FileName = pnlImageProp.pathImgFile;
+                Image = Image.FromFile(FileName);
+            }
             Invalidate();
         }
         public override bool Save(System.Collections.Queue lc)

@@ -82,12 +82,14 @@ namespace LabelEditor.UiClass
 
         private void buttonFileSel_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dlg = new OpenFileDialog())
+            // The same open dialog with a picture preview as inserting an image.
+            using (LabelEditor.Controls.FormOpenFileDialog dlg = new LabelEditor.Controls.FormOpenFileDialog())
             {
-                dlg.Filter = LabelEditor.Language.imageFile + " (*.bmp;*.jpg;*.gif;*.png)|*.bmp;*.jpg;*.gif;*.png";
+                dlg.StartLocation = LabelEditor.Controls.AddonWindowLocation.Right;
+                dlg.OpenDialog.Filter = LabelEditor.Language.imageFile + " (*.bmp;*.jpg;*.gif;*.png)|*.bmp;*.jpg;*.gif;*.png";
                 if (dlg.ShowDialog(this) != DialogResult.OK)
                     return;
-                pathImgFile = dlg.FileName;
+                pathImgFile = dlg.OpenDialog.FileName;
             }
             RaiseUpdate();
             pathImgFile = null;
