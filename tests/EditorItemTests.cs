@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DataManager;
 using LabelEditor;
@@ -172,8 +173,10 @@ namespace Tests
             }
         }
 
+        // A click on a menu (menu_Click commits an open in-place editor) that runs an insert command.
         static T Insert<T>(EditorSession editor, string handler) where T : ItemBase
         {
+            editor.Run("menu_Click");
             editor.Run(handler);
             return (T)editor["selectedItem"];
         }
@@ -287,6 +290,85 @@ namespace Tests
                 panel.buttonFileSel.PerformClick();
                 Assert.Equal(green, image.FileName);
                 Assert.Equal(new Size(30, 30), image.Image.Size);
+            }
+        }
+
+        // Drags a rubber band over the whole label, as the mouse does.
+        static void SelectAll(EditorSession editor)
+        {
+            LabelPanel label = editor.Form.CurrentLabel;
+            editor.Run("Label_MouseDown", label, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            editor.Run("Label_MouseMove", label, new MouseEventArgs(MouseButtons.Left, 0, label.Width, label.Height, 0));
+            editor.Run("Label_MouseUp", label, new MouseEventArgs(MouseButtons.Left, 1, label.Width, label.Height, 0));
+        }
+
+        [Fact]
+        public void TextIsFormattedFromTheFormatToolbar()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                ItemText first = Insert<ItemText>(editor, "문자열S_OnExecuteCommand");
+                ItemSerial serial = Insert<ItemSerial>(editor, "일련번호S_OnExecuteCommand");
+                SelectAll(editor);
+                Assert.Equal(2, ((TrackerManager)editor["trManager"]).Trackers.Count);
+                ((ComboBox)editor["toolbarComboBoxSize"]).Text = "20";
+                editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonFontBold"], null);
+                editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignCenter"], null);
+                foreach (ItemText item in new ItemText[] { first, serial })
+                {
+                    Assert.Equal(20f, item.Font.Size);
+                    Assert.True(item.Font.Bold);
+                    Assert.Equal(StringAlignment.Center, item.Format.Alignment);
+                }
+
+                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                editor.Run("Item_MouseDown", first, null);
+                ComboBox font = (ComboBox)editor["toolbarComboBoxFont"];
+                font.SelectedItem = "@" + first.Font.FontFamily.Name;
+                Assert.True(first.Font.GdiVerticalFont);
+                Assert.True(first.Font.Bold);
+                ((NumericUpDown)editor["lineSpace"]).Value = 4;
+                Assert.Equal(4, first.LineSpace);
+            }
+        }
+
+        // The colour dialog is answered by picking a colour and pressing OK.
+        static void PickColor(EditorSession editor, Color color)
+        {
+            editor.Answer<Form>(d =>
+            {
+                ColorDialog dialog = (ColorDialog)d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                dialog.Color = color;
+                d.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void ColoursApplyToTheSelectedItemsButBarcodes()
+        {
+            using (EditorSession editor = new EditorSession())
+            {
+                ItemText text = Insert<ItemText>(editor, "문자열S_OnExecuteCommand");
+                ItemRect rect = Insert<ItemRect>(editor, "사각형R_OnExecuteCommand");
+                ItemGrad grad = Insert<ItemGrad>(editor, "그라데이션_OnExecuteCommand");
+                ItemBarcode barcode = Insert<ItemBarcode>(editor, "바코드B_OnExecuteCommand");
+                Color barcodeStroke = barcode.StrokeColor;
+                SelectAll(editor);
+                PickColor(editor, Color.Red);
+                editor.Run("StrokeColor_Click");
+                PickColor(editor, Color.Yellow);
+                editor.Run("FillColor_Click");
+                Assert.Equal(new[] { Color.Red, Color.Red, Color.Red }, new[] { text.StrokeColor, rect.StrokeColor, grad.ColorStart });
+                Assert.Equal(new[] { Color.Yellow, Color.Yellow }, new[] { rect.FillColor, grad.ColorEnd });
+                Assert.Equal(new[] { barcodeStroke, Color.White }, new[] { barcode.StrokeColor, barcode.FillColor });
+
+                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                ItemTable table = Insert<ItemTable>(editor, "표C_OnExecuteCommand");
+                PickColor(editor, Color.Blue);
+                editor.Run("FillColor_Click");
+                Bitmap drawn = Drawn(table);
+                Assert.Equal(Color.Blue.ToArgb(), drawn.GetPixel(5, 5).ToArgb());
+                Assert.NotEqual(Color.Blue.ToArgb(), drawn.GetPixel(table.Width - 5, table.Height - 5).ToArgb());
             }
         }
     }

@@ -290,7 +290,7 @@ namespace LabelEditor
             this.lineSpace.Size = new System.Drawing.Size(70, 28);
             this.lineSpace.TabIndex = 6;
             this.lineSpace.Text = "행 간격";
-            this.lineSpace.Click += new System.EventHandler(this.numericLineSpace_ValueChanged);
+            this.lineSpace.ValueChanged += new System.EventHandler(this.numericLineSpace_ValueChanged);
             //
             // labelLineSpace
             //
