@@ -15,6 +15,20 @@ namespace Tests
 {
     public class EditorItemTests
     {
+        // The current sheet as the preview and printing draw it.
+        static byte[] Sheet(EditorSession editor)
+        {
+            PreviewPanel preview = (PreviewPanel)((PageObject)editor["pageObject"]).pageList[0];
+            using (Bitmap bmp = new Bitmap(900, 1200))
+            using (MemoryStream png = new MemoryStream())
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                    preview.DrawPreview(g, true);
+                bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                return png.ToArray();
+            }
+        }
+
         [Fact]
         public void TextIsInsertedAndEditedInPlace()
         {
@@ -33,16 +47,18 @@ namespace Tests
 
                 editor.Run("워드아트S_OnExecuteCommand");
                 ItemWordArt art = (ItemWordArt)editor["selectedItem"];
-                Assert.NotNull(editor["inputText"]);
-                ((TextBox)editor["inputText"]).Text = "Round";
+                ((TextBox)editor["inputText"]).Text = "Round and round";
+                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                Assert.Equal("Round and round", art.Text);
+                byte[] circle = Sheet(editor);
+                editor.Run("Item_MouseDown", art, null);
                 ComboBox type = (ComboBox)editor["toolbarComboBoxWordArtType"];
                 Assert.Equal(1, type.SelectedIndex);
                 type.SelectedIndex = 0;
                 ((NumericUpDown)editor["toolbarWordArtAngleUpDown"]).Value = 90;
                 Assert.Equal(0, art.Type);
                 Assert.Equal(90f, art.Angle);
-                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
-                Assert.Equal("Round", art.Text);
+                Assert.NotEqual(circle, Sheet(editor));
             }
         }
 

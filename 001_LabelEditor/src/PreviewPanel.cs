@@ -266,7 +266,7 @@ namespace LabelEditor
 			{
 				((ItemText)item).DrawItem(g, 0, 0, record >= 0 ? SerialText(item as ItemSerial, record) : null);
 			}
-			else if (item is ItemText)
+			else if (item is ItemText && !(item is ItemWordArt))
 			{
 				(item as ItemText).DrawItem(g, 0, 0, null);
 			}
