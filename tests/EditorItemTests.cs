@@ -139,6 +139,16 @@ namespace Tests
                 Assert.Equal("{2}48058", post.strPostText);
                 Assert.Equal("0002", serial.Text);
                 Assert.Equal("[0]0002", serialBarcode.code);
+
+                editor.Run("Item_MouseDown", barcode, null);
+                Assert.True(((RadioButton)editor["radioButtonBarcode2"]).Checked);
+                Assert.Equal(2, ((ComboBox)editor["comboBoxBarcodeField"]).SelectedIndex);
+                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                editor.Run("Item_MouseDown", fields[0], null);
+                ((ComboBox)editor["comboBoxField"]).SelectedIndex = 2;
+                ((CheckBox)editor["checkBoxZipCodeLine"]).Checked = true;
+                Assert.Equal("222", fields[0].Text);
+                Assert.True(fields[0].ZipCodeLine);
             }
         }
 
@@ -306,6 +316,12 @@ namespace Tests
                 panel.buttonFileSel.PerformClick();
                 Assert.Equal(green, image.FileName);
                 Assert.Equal(new Size(30, 30), image.Image.Size);
+
+                // A picture wider than the label is fitted into it, 5 px from each side.
+                OpenFile(editor, Picture(Color.Red, 1000, 30));
+                ItemImage wide = Insert<ItemImage>(editor, "이미지I_OnExecuteCommand");
+                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                Assert.Equal(new Rectangle(5, 19, editor.Form.CurrentLabel.Width - 10, 30), wide.Bounds);
             }
         }
 
