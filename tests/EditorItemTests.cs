@@ -94,6 +94,12 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession())
             {
+                bool told = false;
+                editor.Answer<Form>(box => { told = true; box.Close(); });
+                editor.Run("데이터베이스항목D_OnExecuteCommand");
+                Assert.True(told);
+                Assert.Empty(editor.Form.CurrentLabel.Controls);
+
                 string list = Path.GetTempFileName();
                 File.WriteAllText(list, "이름,우편번호,코드\r\n홍길동,04524,111\r\n김철수,48058,222\r\n");
                 using (DataManagerForm data = new DataManagerForm(list))
@@ -393,8 +399,11 @@ namespace Tests
                 Assert.Equal(new[] { Color.Red, Color.Red, Color.Red }, new[] { text.StrokeColor, rect.StrokeColor, grad.ColorStart });
                 Assert.Equal(new[] { Color.Yellow, Color.Yellow }, new[] { rect.FillColor, grad.ColorEnd });
                 Assert.Equal(new[] { barcodeStroke, Color.White }, new[] { barcode.StrokeColor, barcode.FillColor });
-
                 editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                Bitmap gradient = Drawn(grad);
+                Color left = gradient.GetPixel(0, 50), right = gradient.GetPixel(grad.Width - 1, 50);
+                Assert.True(left.R > 240 && left.G < 16 && right.R > 240 && right.G > 240, left + " to " + right);
+
                 ItemTable table = Insert<ItemTable>(editor, "표C_OnExecuteCommand");
                 PickColor(editor, Color.Blue);
                 editor.Run("FillColor_Click");
