@@ -367,18 +367,27 @@ namespace Tests
                 Assert.True(first.Font.Bold);
                 ((NumericUpDown)editor["lineSpace"]).Value = 4;
                 Assert.Equal(4, first.LineSpace);
+
+                AnswerDialog<FontDialog>(editor, d => d.Font = new Font("DejaVu Sans", 14));
+                editor.Run("buttonFontSel_Click");
+                Assert.Equal(14f, first.Font.Size);
+                Assert.Equal("14", ((ComboBox)editor["toolbarComboBoxSize"]).Text);
             }
         }
 
-        // The colour dialog is answered by picking a colour and pressing OK.
-        static void PickColor(EditorSession editor, Color color)
+        // Mono shows a common dialog (colour, font) as a form; it is answered by setting its value and pressing OK.
+        static void AnswerDialog<T>(EditorSession editor, System.Action<T> choose) where T : CommonDialog
         {
             editor.Answer<Form>(d =>
             {
-                ColorDialog dialog = (ColorDialog)d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
-                dialog.Color = color;
+                choose((T)d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d));
                 d.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             });
+        }
+
+        static void PickColor(EditorSession editor, Color color)
+        {
+            AnswerDialog<ColorDialog>(editor, d => d.Color = color);
         }
 
         [Fact]
