@@ -59,6 +59,13 @@ namespace Tests
                 Assert.Equal(0, art.Type);
                 Assert.Equal(90f, art.Angle);
                 Assert.NotEqual(circle, Sheet(editor));
+
+                // With the project closed, the edit tools that need a label are off, word art and table too.
+                editor.Answer<Form>(prompt => prompt.DialogResult = DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                Assert.Null(editor["pageObject"]);
+                Assert.False(((BCGSoft.ControlBars.ToolbarButton)editor["btnToolWordArt"]).Enabled);
+                Assert.False(((BCGSoft.ControlBars.ToolbarButton)editor["btnToolTable"]).Enabled);
             }
         }
 
@@ -77,7 +84,9 @@ namespace Tests
                 ((RadioButton)editor["radioButtonFill1"]).Checked = true;
                 Assert.Equal("A-  7-Z", serial.Text);
                 ((NumericUpDown)editor["numericSerialInc"]).Value = 5;
+                Assert.Equal(5, serial.Increases);
 
+                // Without data, each label's copy shows the label's own number.
                 editor.Answer<Form>(box => box.DialogResult = DialogResult.Yes);
                 editor.Run("buttonPageCopy_Click");
                 PageObject page = (PageObject)editor["pageObject"];
@@ -230,6 +239,7 @@ namespace Tests
                 Assert.Equal(LineDirections.Horizon, line.LineDirect);
                 Assert.Equal(1, line.strokeShape);
                 Assert.Equal(3m, ((NumericUpDown)editor["numericStrokeWidth3"]).Value);
+                Assert.Equal(3f, line.StrokeWidth);
                 ItemLine arrow = Insert<ItemLine>(editor, "화살표A_OnExecuteCommand");
                 Assert.Equal(2, arrow.endCap);
                 Choose(editor, "comboBoxStartCap", 3);

@@ -704,6 +704,7 @@ namespace LabelEditor
 			//	Object Type toolbar
 			btnToolSel.Enabled = false;
 			btnToolText.Enabled = false;
+			btnToolWordArt.Enabled = false;
 			btnToolSerial.Enabled = false;
 			btnToolField.Enabled = false;
 			btnToolBarcode.Enabled = false;
@@ -712,6 +713,7 @@ namespace LabelEditor
 			btnToolRect.Enabled = false;
 			btnToolRectRound.Enabled = false;
 			btnToolEllipse.Enabled = false;
+			btnToolTable.Enabled = false;
 			btnToolGrad.Enabled = false;
 			btnToolImage.Enabled = false;
 

@@ -111,6 +111,7 @@ namespace LabelEditor
             //설계도구 활성화
             btnToolSel.Enabled          = true;
             btnToolText.Enabled         = true;
+            btnToolWordArt.Enabled      = true;
             btnToolSerial.Enabled       = true;
             btnToolField.Enabled        = true;
             btnToolBarcode.Enabled      = true;
@@ -119,6 +120,7 @@ namespace LabelEditor
             btnToolRect.Enabled = true;
             btnToolRectRound.Enabled = true;
             btnToolEllipse.Enabled = true;
+            btnToolTable.Enabled = true;
             btnToolGrad.Enabled = true;
             btnToolImage.Enabled = true;
 
