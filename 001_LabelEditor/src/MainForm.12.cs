@@ -317,6 +317,7 @@ namespace LabelEditor
 		private void barcodePanelSetting()
 		{
 			//	init barcode list
+			this.comboBoxBarcodeType.Items.Clear();
 			this.comboBoxBarcodeType.Items.Add("CODE 39");
 			this.comboBoxBarcodeType.Items.Add("2/5 Industrial");
 			this.comboBoxBarcodeType.Items.Add("2/5 Interleaved(ITF)");
@@ -452,6 +453,8 @@ namespace LabelEditor
 						try
 						{
 							num = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf(']') - 1));
+							// The serial may come after the barcode in the controls, so it is numbered for this record first.
+							((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).updateSerial(dbSelect);
 							br.code = "[" + num.ToString() + "]" + ((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).Text;
 						}
 						catch (Exception)
@@ -712,6 +715,7 @@ namespace LabelEditor
 			//	Object Type toolbar
 			btnToolSel.Enabled = false;
 			btnToolText.Enabled = false;
+			btnToolWordArt.Enabled = false;
 			btnToolSerial.Enabled = false;
 			btnToolField.Enabled = false;
 			btnToolBarcode.Enabled = false;
@@ -720,6 +724,7 @@ namespace LabelEditor
 			btnToolRect.Enabled = false;
 			btnToolRectRound.Enabled = false;
 			btnToolEllipse.Enabled = false;
+			btnToolTable.Enabled = false;
 			btnToolGrad.Enabled = false;
 			btnToolImage.Enabled = false;
 
