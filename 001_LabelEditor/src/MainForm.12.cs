@@ -158,6 +158,15 @@ namespace LabelEditor
 
 					newLabel.Controls.Add(item);
 				}
+				else if (b is ItemClass.ItemTable)
+				{
+					ItemClass.ItemTable item = ((ItemClass.ItemTable)b).Clone() as ItemClass.ItemTable;
+					item.Location = new Point(x, y);
+
+					item.MouseDown += new MouseEventHandler(this.Item_MouseDown);
+
+					newLabel.Controls.Add(item);
+				}
 			}
 		}
 
@@ -227,6 +236,8 @@ namespace LabelEditor
 			// A new TrackerManager is bound to each selected label, so trackers from the previous
 			// label are never reused.
 			trManager = new TrackerManager(currLabel);
+			// The undo states are of the label they were taken from; undo puts a state back on the current label.
+			undoList.Clear();
 		}
 
 		internal static GraphicsPath CreateRoundedRectanglePath(Rectangle rect, int cornerRadius)
@@ -306,6 +317,7 @@ namespace LabelEditor
 		private void barcodePanelSetting()
 		{
 			//	init barcode list
+			this.comboBoxBarcodeType.Items.Clear();
 			this.comboBoxBarcodeType.Items.Add("CODE 39");
 			this.comboBoxBarcodeType.Items.Add("2/5 Industrial");
 			this.comboBoxBarcodeType.Items.Add("2/5 Interleaved(ITF)");
@@ -441,6 +453,8 @@ namespace LabelEditor
 						try
 						{
 							num = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf(']') - 1));
+							// The serial may come after the barcode in the controls, so it is numbered for this record first.
+							((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).updateSerial(dbSelect);
 							br.code = "[" + num.ToString() + "]" + ((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).Text;
 						}
 						catch (Exception)
@@ -701,6 +715,7 @@ namespace LabelEditor
 			//	Object Type toolbar
 			btnToolSel.Enabled = false;
 			btnToolText.Enabled = false;
+			btnToolWordArt.Enabled = false;
 			btnToolSerial.Enabled = false;
 			btnToolField.Enabled = false;
 			btnToolBarcode.Enabled = false;
@@ -709,6 +724,7 @@ namespace LabelEditor
 			btnToolRect.Enabled = false;
 			btnToolRectRound.Enabled = false;
 			btnToolEllipse.Enabled = false;
+			btnToolTable.Enabled = false;
 			btnToolGrad.Enabled = false;
 			btnToolImage.Enabled = false;
 

@@ -631,6 +631,8 @@ namespace LabelEditor
                                             (dragStart.Y < dragEnd.Y) ? dragStart.Y : dragEnd.Y,
                                             Math.Abs(dragStart.X - dragEnd.X),
                                             Math.Abs(dragStart.Y - dragEnd.Y));
+                // Mono draws the frame's right and bottom lines on the rectangle's edge, just outside it.
+                r.Inflate(1, 1);
                 currLabel.Invalidate(r);
 
                 updateSelectedTracker();
@@ -804,6 +806,8 @@ namespace LabelEditor
                 tabPreview.TabPages[i].Text = (i + 1).ToString();
                 ((PreviewPanel)pageObject.pageList[i]).PrintedPageIndex = i;
             }
+            // The tab chosen while the tab was removed (Mono keeps its index) took a label before the labels moved.
+            tabPreview_SelectedIndexChanged(null, null);
         }
 
         private void tabPreview_SelectedIndexChanged(object sender, EventArgs e)
@@ -812,6 +816,8 @@ namespace LabelEditor
             {
                 return;
             }
+            // The chosen tab's preview becomes the current one (a new tab's preview takes its page index here).
+            this.previewPanel = tabPreview.SelectedTab.Controls[0] as PreviewPanel;
             this.previewPanel.PrintedPageIndex = tabPreview.SelectedIndex;
             // The first label panel of the chosen page becomes the current one.
             this.selectLabel(tabPreview.SelectedIndex * pageObject.GetPagePerLabel());
