@@ -144,6 +144,23 @@ namespace Tests
         }
 
         [Fact]
+        public void OpeningABrokenFileTellsWhy()
+        {
+            string path = Path.Combine(folder, "broken.lbf");
+            File.WriteAllText(path, "no design");
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                string text = null;
+                Reply(editor, DialogResult.No);
+                editor.Answer<Form>(d => ChooseFile(d, path));
+                editor.Answer<Form>(box => { text = (string)EditorSession.Field(box, "msgbox_text"); box.DialogResult = DialogResult.OK; });
+                editor.Run("열기O_OnExecuteCommand");
+                Assert.Equal(new System.Resources.ResourceManager("LabelEditor.Language", typeof(MainForm).Assembly).GetString("msgOpenFail"), text);
+                Assert.Null(editor["pageObject"]);
+            }
+        }
+
+        [Fact]
         public void SaveAndSaveAsWriteLbfFilesAndListThemAsRecent()
         {
             string path = Path.Combine(folder, "first.lbf"), other = Path.Combine(folder, "second.lbf");
