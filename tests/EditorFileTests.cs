@@ -157,6 +157,10 @@ namespace Tests
                 editor.Run("열기O_OnExecuteCommand");
                 Assert.Equal(new System.Resources.ResourceManager("LabelEditor.Language", typeof(MainForm).Assembly).GetString("msgOpenFail"), text);
                 Assert.Null(editor["pageObject"]);
+                // The failed open left the document marked changed, but with no project closing asks nothing:
+                // a save prompt answered Yes would save a project that is not there.
+                editor.Answer<Form>(box => box.DialogResult = DialogResult.Yes);
+                Assert.Equal(DialogResult.No, editor.Run("closeProject"));
             }
         }
 

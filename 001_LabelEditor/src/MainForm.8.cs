@@ -249,7 +249,8 @@ namespace LabelEditor
         private DialogResult closeProject()
         {
             DialogResult result = DialogResult.No;
-            if (this.bNeedSave)
+            // Without a project (after a failed open) there is nothing to save.
+            if (this.bNeedSave && this.pageObject != null)
             {
                 result = MessageBox.Show(this.getLang("msgSave"), this.getLang("saveConfirm"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
