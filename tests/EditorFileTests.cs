@@ -165,6 +165,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ImagesEmbeddedInADesignAreExtractedBesideIt()
+        {
+            // The image block after the design: a count, then per image its source path and its bytes.
+            MemoryStream block = new MemoryStream();
+            block.Write(BitConverter.GetBytes(1), 0, 4);
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(block, @"C:\pictures\logo.png");
+            byte[] picture = { 1, 2, 3 };
+            block.Write(BitConverter.GetBytes(picture.Length), 0, 4);
+            block.Write(picture, 0, picture.Length);
+            block.Position = 0;
+            Directory.CreateDirectory(folder);
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                object[] args = { block, Path.Combine(folder, "design.lbf"), null };
+                typeof(MainForm).GetMethod("LoadAndCopyImageFiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor.Form, args);
+                Assert.Equal(Path.Combine(folder, "design"), args[2]);
+                Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "design", "000.png")));
+            }
+        }
+
+        [Fact]
         public void SaveAndSaveAsWriteLbfFilesAndListThemAsRecent()
         {
             string path = Path.Combine(folder, "first.lbf"), other = Path.Combine(folder, "second.lbf");

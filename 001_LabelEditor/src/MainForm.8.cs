@@ -322,7 +322,7 @@ namespace LabelEditor
             int intNum;
             byte[] bA4 = new byte[4];
             this.bNeedSave = true;
-            string dir = filePath.Substring(0, filePath.LastIndexOf('\\') + 1);
+            string dir = filePath.Substring(0, filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
             string tmpName = filePath.Substring(dir.Length, filePath.Length - dir.Length);
             string name = tmpName.Substring(0, tmpName.IndexOf('.'));
             pathImages = dir + name;
