@@ -95,7 +95,13 @@ namespace LabelEditor.ItemClass
         }
         public virtual Object Clone()
         {
-            ItemBase tb = new ItemBase();
+            return CopyTo(new ItemBase());
+        }
+        /// <summary>
+        /// Copies the ItemBase values into a new item; the items' own Clone methods add theirs.
+        /// </summary>
+        protected ItemBase CopyTo(ItemBase tb)
+        {
             // LandScape is copied before Size for the same reason: the swap hits the default size
             // and Size then replaces it.
             tb.LandScape = LandScape;

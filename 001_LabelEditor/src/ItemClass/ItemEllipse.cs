@@ -39,16 +39,7 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemEllipse item = new ItemEllipse();
-            item.LandScape = LandScape;
-            item.Location = Location;
-            item.Size = Size;
-            item.Text = Text;
-            item.ZIndex = ZIndex;
-            item.IsLocked = IsLocked;
-            item.StrokeColor = StrokeColor;
-            item.FillColor = FillColor;
-            item.ZoomScale = ZoomScale;
+            ItemEllipse item = (ItemEllipse)CopyTo(new ItemEllipse());
             item.StrokeWidth = StrokeWidth;
             item.fillShape = fillShape;
             item.strokeShape = strokeShape;

@@ -20,16 +20,7 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemField newItem = new ItemField();
-            newItem.LandScape = this.LandScape;
-            newItem.Location = this.Location;
-            newItem.Size = this.Size;
-            newItem.Text = this.Text;
-            newItem.ZIndex = this.ZIndex;
-            newItem.IsLocked = this.IsLocked;
-            newItem.StrokeColor = this.StrokeColor;
-            newItem.FillColor = this.FillColor;
-            newItem.ZoomScale = this.ZoomScale;
+            ItemField newItem = (ItemField)CopyTo(new ItemField());
             newItem.Font = this.Font;
             newItem.AutoSize = this.AutoSize;
             newItem.WordWrap = this.WordWrap;

@@ -49,16 +49,7 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemGrad item = new ItemGrad();
-            item.LandScape = LandScape;
-            item.Location = Location;
-            item.Size = Size;
-            item.Text = Text;
-            item.ZIndex = ZIndex;
-            item.IsLocked = IsLocked;
-            item.StrokeColor = StrokeColor;
-            item.FillColor = FillColor;
-            item.ZoomScale = ZoomScale;
+            ItemGrad item = (ItemGrad)CopyTo(new ItemGrad());
             item.ColorStart = ColorStart;
             item.ColorEnd = ColorEnd;
             item.GradDirect = GradDirect;

@@ -78,16 +78,7 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemLine item = new ItemLine();
-            item.LandScape = LandScape;
-            item.Location = Location;
-            item.Size = Size;
-            item.Text = Text;
-            item.ZIndex = ZIndex;
-            item.IsLocked = IsLocked;
-            item.StrokeColor = StrokeColor;
-            item.FillColor = FillColor;
-            item.ZoomScale = ZoomScale;
+            ItemLine item = (ItemLine)CopyTo(new ItemLine());
             item.LineDirect = LineDirect;
             item.StrokeWidth = StrokeWidth;
             item.strokeShape = strokeShape;

@@ -70,16 +70,7 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemPostBarcode item = new ItemPostBarcode();
-            item.LandScape = LandScape;
-            item.Location = Location;
-            item.Size = Size;
-            item.Text = Text;
-            item.ZIndex = ZIndex;
-            item.IsLocked = IsLocked;
-            item.StrokeColor = StrokeColor;
-            item.FillColor = FillColor;
-            item.ZoomScale = ZoomScale;
+            ItemPostBarcode item = (ItemPostBarcode)CopyTo(new ItemPostBarcode());
             item.strPostText = strPostText;
             return item;
         }

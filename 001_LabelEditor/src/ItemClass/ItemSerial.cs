@@ -50,17 +50,8 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemSerial newItem = new ItemSerial();
-            newItem.LandScape = this.LandScape;
-            newItem.Location = this.Location;
-            newItem.Size = this.Size;
+            ItemSerial newItem = (ItemSerial)CopyTo(new ItemSerial());
             newItem.Name = this.Name;
-            newItem.Text = this.Text;
-            newItem.ZIndex = this.ZIndex;
-            newItem.IsLocked = this.IsLocked;
-            newItem.StrokeColor = this.StrokeColor;
-            newItem.FillColor = this.FillColor;
-            newItem.ZoomScale = this.ZoomScale;
             newItem.Font = this.Font;
             newItem.AutoSize = this.AutoSize;
             newItem.WordWrap = this.WordWrap;
