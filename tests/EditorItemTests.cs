@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DataManager;
 using LabelEditor;
 using LabelEditor.Controls;
 using LabelEditor.Dialog;
@@ -111,19 +110,7 @@ namespace Tests
 
                 string list = Path.GetTempFileName();
                 File.WriteAllText(list, "이름,우편번호,코드\r\n홍길동,04524,111\r\n김철수,48058,222\r\n");
-                using (DataManagerForm data = new DataManagerForm(list))
-                {
-                    data.Show();
-                    EditorSession.Invoke(data, "SetAllChecked", true);
-                    EditorSession.Invoke(data, "apply_Click");
-                    editor.Answer<SelectDataField>(d =>
-                    {
-                        d.checkedListBoxField.SetItemChecked(0, true);
-                        d.checkedListBoxField.SetItemChecked(1, true);
-                        EditorSession.Invoke(d, "buttonOk_Click");
-                    });
-                    editor.Run("자료가져오기_Complete", data);
-                }
+                editor.ImportList(list, 0, 1);
                 LabelPanel label = editor.Form.CurrentLabel;
                 ItemField[] fields = label.Controls.OfType<ItemField>().Concat(label.Controls.OfType<Tracker>().Select(t => t.SelectedControl).OfType<ItemField>()).OrderBy(f => f.SelectedField).ToArray();
                 Assert.Equal(new[] { "홍길동", "04524" }, fields.Select(f => f.Text));

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DataManager;
 using LabelEditor;
 using LabelEditor.Dialog;
 using Xunit;
@@ -122,17 +121,8 @@ namespace Tests
             string list = Path.GetTempFileName();
             File.WriteAllText(list, "name\r\n" + string.Concat(Enumerable.Range(1, 20).Select(i => "n" + i + "\r\n")));
             using (EditorSession editor = new EditorSession("1014"))
-            using (DataManagerForm data = new DataManagerForm(list))
             {
-                data.Show();
-                EditorSession.Invoke(data, "SetAllChecked", true);
-                EditorSession.Invoke(data, "apply_Click");
-                editor.Answer<SelectDataField>(d =>
-                {
-                    d.checkedListBoxField.SetItemChecked(0, true);
-                    EditorSession.Invoke(d, "buttonOk_Click");
-                });
-                editor.Run("자료가져오기_Complete", data);
+                editor.ImportList(list, 0);
                 string shown = null, pdf = null;
                 editor.Answer<PrintPreviewView>(d =>
                 {
