@@ -20,13 +20,7 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemField newItem = (ItemField)CopyTo(new ItemField());
-            newItem.Font = this.Font;
-            newItem.AutoSize = this.AutoSize;
-            newItem.WordWrap = this.WordWrap;
-            newItem.Format = this.Format;
-            newItem.LineSpace = this.LineSpace;
-            newItem.ZipCodeLine = this.ZipCodeLine;
+            ItemField newItem = (ItemField)CopyTextTo(new ItemField());
             newItem.SelectedField = this.SelectedField;
             return newItem;
         }

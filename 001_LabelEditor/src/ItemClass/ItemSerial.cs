@@ -50,13 +50,8 @@ namespace LabelEditor.ItemClass
 
         public override object Clone()
         {
-            ItemSerial newItem = (ItemSerial)CopyTo(new ItemSerial());
+            ItemSerial newItem = (ItemSerial)CopyTextTo(new ItemSerial());
             newItem.Name = this.Name;
-            newItem.Font = this.Font;
-            newItem.AutoSize = this.AutoSize;
-            newItem.WordWrap = this.WordWrap;
-            newItem.Format = this.Format;
-            newItem.LineSpace = this.LineSpace;
             newItem.Increases = this.Increases;
             newItem.Length = this.Length;
             newItem.StartNumber = this.StartNumber;

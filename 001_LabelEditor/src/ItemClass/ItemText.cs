@@ -475,22 +475,19 @@ namespace LabelEditor.ItemClass
             g.Clip = oldClip;
         }
 
+        public override object Clone()
+        {
+            return CopyTextTo(new ItemText());
+        }
+
         /// <summary>
+        /// Copies the ItemBase and text values into a new text item; fields and serials add their own.
         /// Format and Font are assigned by reference, so the copy shares these objects with the
         /// original.
         /// </summary>
-        public override object Clone()
+        protected ItemText CopyTextTo(ItemText newItem)
         {
-            ItemText newItem = new ItemText();
-            newItem.LandScape = this.LandScape;
-            newItem.Location = this.Location;
-            newItem.Size = this.Size;
-            newItem.Text = this.Text;
-            newItem.ZIndex = this.ZIndex;
-            newItem.IsLocked = this.IsLocked;
-            newItem.StrokeColor = this.StrokeColor;
-            newItem.FillColor = this.FillColor;
-            newItem.ZoomScale = this.ZoomScale;
+            CopyTo(newItem);
             newItem.Font = this.Font;
             newItem.AutoSize = this.AutoSize;
             newItem.WordWrap = this.WordWrap;
