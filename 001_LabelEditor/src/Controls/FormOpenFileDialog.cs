@@ -39,15 +39,6 @@ namespace LabelEditor.Controls
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            picturePreview.Visible = StartLocation != AddonWindowLocation.None;
-            if (StartLocation == AddonWindowLocation.Bottom)
-            {
-                picturePreview.Location = new Point(listBoxFiles.Left, listBoxFiles.Bottom + 6);
-                ClientSize = new Size(listBoxFiles.Right + 12, picturePreview.Bottom + 41);
-            }
-            else if (StartLocation == AddonWindowLocation.None)
-                ClientSize = new Size(listBoxFiles.Right + 12, ClientSize.Height);
-
             string start = openDialog.FileName != "" ? Path.GetDirectoryName(Path.GetFullPath(openDialog.FileName)) : openDialog.InitialDirectory;
             ShowFolder(Directory.Exists(start) ? start : Environment.CurrentDirectory);
         }
