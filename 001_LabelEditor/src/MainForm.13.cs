@@ -139,33 +139,33 @@ namespace LabelEditor
         /// </summary>
         private void rearrangeItem(ItemBase item)
         {
-            // The item is fitted to its own label; a new item (no parent yet) or one held by a tracker is on currLabel.
-            Control label = item.Parent as LabelPanel ?? currLabel;
+            // The item is fitted to its own label; a new item (no parent yet) or one held by a tracker is on the current one.
+            LabelPanel currLabel = item.Parent as LabelPanel ?? this.currLabel;
             // An item as wide as the label or wider is shrunk to the label width less a 5-unit
             // margin on each side. Example: label width 100 gives Left 5 and Width 90.
-            if (item.Width >= label.Width)
+            if (item.Width >= currLabel.Width)
             {
                 item.Left = 5;
-                item.Width = label.Width - 10;
+                item.Width = currLabel.Width - 10;
             }
-            if (item.Height >= label.Height)
+            if (item.Height >= currLabel.Height)
             {
                 item.Top = 5;
-                item.Height = label.Height - 10;
+                item.Height = currLabel.Height - 10;
             }
 
             // This runs after the shrink above, so an item shrunk there already ends at Width - 5
             // and is not moved again. An item whose right edge reaches or passes the label edge is
             // pulled back to leave a 5-unit gap.
-            if (item.Width < label.Width && label.Width <= (item.Left + item.Width))
+            if (item.Width < currLabel.Width && currLabel.Width <= (item.Left + item.Width))
             {
-                item.Left = label.Width - item.Width - 5;
+                item.Left = currLabel.Width - item.Width - 5;
             }
 
             // Same rule as the horizontal case, applied to the bottom edge.
-            if (item.Height < label.Height && label.Height <= (item.Top + item.Height))
+            if (item.Height < currLabel.Height && currLabel.Height <= (item.Top + item.Height))
             {
-                item.Top = label.Height - item.Height - 5;
+                item.Top = currLabel.Height - item.Height - 5;
             }
 
             // Barcode items redraw their bars with GenerateBarcode here, so a size change made
