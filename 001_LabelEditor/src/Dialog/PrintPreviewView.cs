@@ -323,7 +323,6 @@ namespace LabelEditor.Dialog {
 				// The sheets are counted from the run's first sheet, as the preview draws them: the run
 				// fills labelCount cells from the start cell on (rows of the turned sheet in landscape).
 				int startCell = ((int)PrintRow.Value - 1) * (pageObject.labelPageInfo.landScape ? pageObject.labelPageInfo.Row : pageObject.labelPageInfo.Column) + (int)PrintCol.Value - 1;
-				count = 0;
 				endCount = (startCell + labelCount - 1) / (pageObject.labelPageInfo.Row * pageObject.labelPageInfo.Column);
 			}
 		}
