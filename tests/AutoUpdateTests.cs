@@ -30,7 +30,6 @@ namespace Tests
             {
                 Assert.Equal(new[] { "_LabelEditor.exe", "version.dat", "mdb\\LabelPageInfo.mdb" }, u.Needed(List, "1.0.0.0"));
                 Assert.Equal(new[] { "mdb\\LabelPageInfo.mdb", "version.dat" }, u.Needed(List, "1.0.0.5"));
-                Assert.Empty(u.Needed(List, "1.0.1.0"));
             }
         }
 

@@ -26,39 +26,10 @@ namespace Tests
             return path;
         }
 
-        // The rows the editor takes (MainForm.8.cs 자료가져오기_Complete): the last row is the new-row
-        // placeholder, a row whose check cell is not null and not "True" is skipped.
-        static List<string> Imported(DataGridView data)
+        static List<string> Rows(DataGridView data)
         {
-            var rows = new List<string>();
-            int i = 0;
-            foreach (DataGridViewRow r in data.Rows)
-            {
-                if (i == data.Rows.Count - 1) break;
-                if (r.Cells[0].Value != null && r.Cells[0].Value.ToString() != "True") continue;
-                rows.Add(string.Join("|", r.Cells.Cast<DataGridViewCell>().Skip(1).Where(c => c.Value != null).Select(c => c.Value)));
-                i++;
-            }
-            return rows;
-        }
-
-        [Fact]
-        public void AcceptedListGivesTheEditorTheFieldsAndTheTickedRows()
-        {
-            string path = TempList(List);
-            using (var form = new DataManagerForm(path))
-            {
-                form.Show();
-                form.Data.Rows[0].Cells[0].Value = true;
-                form.Data.Rows[2].Cells[0].Value = true;
-                Call(form, "apply_Click", null, EventArgs.Empty);
-
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.True(form.Visible);
-                Assert.Equal(path, form.filepath);
-                Assert.Equal(new[] { "이름", "우편번호", "주소" }, form.Data.Columns.Cast<DataGridViewColumn>().Skip(1).Select(c => c.Name));
-                Assert.Equal(new[] { "홍길동|04524|서울특별시 중구 세종대로 110", "이영희|61475|광주광역시 동구 금남로 245" }, Imported(form.Data));
-            }
+            return data.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value))).ToList();
         }
 
         [Fact]
@@ -73,10 +44,8 @@ namespace Tests
                 Call(form, "SaveList", saved);
                 using (var reopened = new DataManagerForm(saved))
                 {
-                    Call(reopened, "SetAllChecked", true);
-                    Call(form, "SetAllChecked", true);
-                    Assert.Equal(4, Imported(reopened.Data).Count);
-                    Assert.Equal(Imported(form.Data), Imported(reopened.Data));
+                    Assert.Equal(4, Rows(reopened.Data).Count);
+                    Assert.Equal(Rows(form.Data), Rows(reopened.Data));
                 }
             }
         }
@@ -90,40 +59,32 @@ namespace Tests
         }
 
         [Fact]
-        public void PostSearchListsTheMatchingAddressesAndRefusesAnEmptyInput()
+        public void PostSearchFromTheEditorListsTheMatchingAddressesAndRefusesAnEmptyInput()
         {
             CopyZipcodeDatabase();
-            using (var owner = new Form())
+            using (EditorSession editor = new EditorSession())
             {
-                var dlg = new PostSearchDialog(owner);
-                owner.Enabled = false;
-                dlg.Show();
-                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                var text = (TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg);
-                var list = (ListView)typeof(PostSearchDialog).GetField("listResult", flags).GetValue(dlg);
+                editor.Run("우편번호검색P_OnExecuteCommand");
+                PostSearchDialog dlg = Application.OpenForms.OfType<PostSearchDialog>().Single();
+                Assert.False(editor.Form.Enabled);
+                var text = (TextBox)EditorSession.Field(dlg, "textAddress");
+                var list = (ListView)EditorSession.Field(dlg, "listResult");
 
                 text.Text = "세종대로";
                 Call(dlg, "search_Click", null, EventArgs.Empty);
                 var found = new[] { "03154 서울특별시 종로구 세종대로 209", "04524 서울특별시 중구 세종대로 110" };
                 Assert.Equal(found, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text));
 
-                // an empty input is refused with a message box (a modal form under Mono), which a timer closes
+                // an empty input is refused with a message box
                 int messages = 0;
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (box != null) { messages++; box.Close(); }
-                };
-                timer.Start();
+                editor.Answer<Form>(box => { messages++; box.Close(); });
                 text.Text = " ";
                 Call(dlg, "search_Click", null, EventArgs.Empty);
-                timer.Dispose();
                 Assert.Equal(1, messages);
                 Assert.Equal(2, list.Items.Count);
 
                 dlg.Close();
-                Assert.True(owner.Enabled);
+                Assert.True(editor.Form.Enabled);
             }
         }
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DataManager;
 using LabelEditor;
 using LabelEditor.Dialog;
 using LabelEditor.ItemClass;
@@ -180,28 +179,12 @@ namespace Tests
             }
         }
 
-        // Opens the data manager from the editor with a list of three records, ticks the first and the last,
-        // applies and returns to the editor; the field picker that follows inserts the name and address fields.
+        // A list of three records, the first and the last ticked; the name and address fields are inserted.
         static ListView ImportList(EditorSession editor)
         {
             string csv = Path.Combine(Path.GetTempPath(), "edit-list.csv");
             File.WriteAllText(csv, "name,post,address\r\nKim,12345,Seoul\r\nLee,23456,Busan\r\nPark,34567,Daegu\r\n");
-            editor.Run("자료관리O_OnExecuteCommand");
-            DataManagerForm list = (DataManagerForm)editor["dataManagerForm"];
-            EditorSession.Invoke(list, "OpenList", csv);
-            list.Data.Rows[0].Cells[0].Value = true;
-            list.Data.Rows[2].Cells[0].Value = true;
-            editor.Answer<SelectDataField>(d =>
-            {
-                d.checkedListBoxField.SetItemChecked(0, true);
-                d.checkedListBoxField.SetItemChecked(2, true);
-                EditorSession.Invoke(d, "buttonOk_Click");
-            });
-            EditorSession.Invoke(list, "apply_Click");
-            // Back in the editor, the data manager loses activation (raised here: Xvfb has no window manager).
-            EditorSession.Invoke(list, "OnDeactivate", System.EventArgs.Empty);
-            EditorSession.Pump(() => editor.Form.CurrentLabel.Controls.Count == 2);
-            return (ListView)editor["dbListView"];
+            return editor.ImportList(csv, new[] { 0, 2 }, 0, 2);
         }
 
         static string Texts(LabelPanel label)

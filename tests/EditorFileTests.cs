@@ -242,13 +242,32 @@ namespace Tests
             }
         }
 
+        // Opens the sample of the given name from the sample view of the editor's own command.
+        static void OpenSample(EditorSession editor, params string[] samples)
+        {
+            Reply(editor, DialogResult.Yes);
+            editor.Answer<SampleDesignView>(d =>
+            {
+                ListBox list = (ListBox)EditorSession.Field(d, "listBoxSample");
+                Assert.Equal(samples, list.Items.Cast<string>());
+                list.SelectedIndex = samples.Length - 1;
+                EditorSession.Invoke(d, "buttonOk_Click");
+            });
+            Reply(editor, DialogResult.No);
+            editor.Run("샘플디자인S_OnExecuteCommand");
+        }
+
         [Fact]
         public void SampleDesignReplacesTheCanvas()
         {
-            // No sample designs ship yet: one is saved into the sample folder named in the options.
-            string samples = Directory.CreateDirectory(Path.Combine(folder, "sample")).FullName;
-            using (EditorSession editor = new EditorSession("1014"))
+            using (EditorSession editor = new EditorSession("1021"))
             {
+                // By default (SamplePath "null") the sheet's samples come from the program's sample folder.
+                OpenSample(editor, "Address", "Sender");
+                Assert.Equal(5, Items(editor).Length);
+
+                // A sample saved into the sample folder named in the options.
+                string samples = Directory.CreateDirectory(Path.Combine(folder, "sample")).FullName;
                 editor.Answer<OptionDialog>(d => d.BeginInvoke((Action)delegate
                 {
                     editor.Answer<Form>(b => FolderChosen(b, samples));
@@ -256,16 +275,15 @@ namespace Tests
                     EditorSession.Invoke(d, "buttonOk_Click");
                 }));
                 editor.Run("환경설정T_OnExecuteCommand");
-                string design = SaveDesign(editor, Path.Combine(samples, "1014_sample.lbf"));
+                Reply(editor, DialogResult.No);
+                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1021"));
+                editor.Run("새로만들기_OnExecuteCommand");
+                string design = SaveDesign(editor, Path.Combine(samples, "1021_sample.lbf"));
 
-                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1014"));
+                editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1021"));
                 editor.Run("새로만들기_OnExecuteCommand");
                 Assert.Empty(Items(editor));
-
-                Reply(editor, DialogResult.Yes);
-                editor.Answer<SampleDesignView>(d => EditorSession.Invoke(d, "buttonOk_Click"));
-                Reply(editor, DialogResult.No);
-                editor.Run("샘플디자인S_OnExecuteCommand");
+                OpenSample(editor, "sample");
                 Assert.Equal(design, Design(editor));
             }
         }

@@ -110,7 +110,7 @@ namespace Tests
 
                 string list = Path.GetTempFileName();
                 File.WriteAllText(list, "이름,우편번호,코드\r\n홍길동,04524,111\r\n김철수,48058,222\r\n");
-                editor.ImportList(list, 0, 1);
+                editor.ImportList(list, new[] { 0, 1 }, 0, 1);
                 LabelPanel label = editor.Form.CurrentLabel;
                 ItemField[] fields = label.Controls.OfType<ItemField>().Concat(label.Controls.OfType<Tracker>().Select(t => t.SelectedControl).OfType<ItemField>()).OrderBy(f => f.SelectedField).ToArray();
                 Assert.Equal(new[] { "홍길동", "04524" }, fields.Select(f => f.Text));
@@ -255,8 +255,17 @@ namespace Tests
 
                 ItemTable table = Insert<ItemTable>(editor, "표C_OnExecuteCommand");
                 Assert.Equal(new[] { 3, 3 }, new[] { table.GetRowNum(), table.GetColNum() });
-                ((LabelEditor.UiClass.PanelTableProp)editor["panelPropTable"]).numericUpDownRow.Value = 5;
-                Assert.Equal(5, table.GetRowNum());
+                // Cells dragged over in the panel's drawing (3 x 3 equal cells) take the width typed for them.
+                LabelEditor.UiClass.PanelTableProp panel = (LabelEditor.UiClass.PanelTableProp)editor["panelPropTable"];
+                EditorSession.Invoke(panel, "pictureTable_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                EditorSession.Invoke(panel, "pictureTable_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 100, 500, 0));
+                panel.numericUpDownWidth.Value = 40;
+                Assert.Equal(new float[] { 40, 40, -1 }, new[] { table.fWidth[0], table.fWidth[1], table.fWidth[2] });
+                panel.numericUpDownRow.Value = 2;      // the selection shrinks with the table
+                Point begin = new Point(), end = new Point();
+                panel.GetSelectPoint(ref begin, ref end);
+                Assert.Equal(2, table.GetRowNum());
+                Assert.Equal(new[] { new Point(0, 0), new Point(1, 1) }, new[] { begin, end });
 
                 ItemGrad grad = Insert<ItemGrad>(editor, "그라데이션_OnExecuteCommand");
                 Choose(editor, "comboBoxGradDirect", 3);

@@ -122,7 +122,7 @@ namespace Tests
             File.WriteAllText(list, "name\r\n" + string.Concat(Enumerable.Range(1, 20).Select(i => "n" + i + "\r\n")));
             using (EditorSession editor = new EditorSession("1014"))
             {
-                editor.ImportList(list, 0);
+                editor.ImportList(list, Enumerable.Range(0, 20).ToArray(), 0);
                 string shown = null, pdf = null;
                 editor.Answer<PrintPreviewView>(d =>
                 {

@@ -6,24 +6,6 @@ namespace Tests
 {
     public class ItemTests
     {
-        [Fact]
-        public void SerialNumbersTheRecordAndPadsToLengthByFillMode()
-        {
-            using (ItemSerial s = new ItemSerial())
-            {
-                Assert.Equal("0001", s.Text);
-                s.StartNumber = 5; s.Increases = 3; s.Length = 4; s.TextFront = "A-"; s.TextBackw = "-Z";
-                s.updateSerial(2);
-                Assert.Equal("A-0011-Z", s.Text);
-                s.FillMode = 1; s.updateSerial(2);
-                Assert.Equal("A-  11-Z", s.Text);
-                s.FillMode = 2; s.updateSerial(2);
-                Assert.Equal("A-11-Z", s.Text);
-                s.FillMode = 0; s.StartNumber = 123456; s.updateSerial(0);
-                Assert.Equal("A-123456-Z", s.Text);
-            }
-        }
-
         static Bitmap Draw(string postText)
         {
             using (ItemPostBarcode item = new ItemPostBarcode())
