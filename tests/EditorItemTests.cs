@@ -343,12 +343,14 @@ namespace Tests
             using (EditorSession editor = new EditorSession())
             {
                 ItemText first = Insert<ItemText>(editor, "문자열S_OnExecuteCommand");
+                ((TextBox)editor["inputText"]).Text = "Line one\ntwo";              // Mono's TextBox breaks lines with "\n"
                 ItemSerial serial = Insert<ItemSerial>(editor, "일련번호S_OnExecuteCommand");
                 SelectAll(editor);
                 Assert.Equal(2, ((TrackerManager)editor["trManager"]).Trackers.Count);
                 ((ComboBox)editor["toolbarComboBoxSize"]).Text = "20";
                 editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonFontBold"], null);
                 editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignCenter"], null);
+                editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignMiddle"], null);
                 foreach (ItemText item in new ItemText[] { first, serial })
                 {
                     Assert.Equal(20f, item.Font.Size);
@@ -369,6 +371,9 @@ namespace Tests
                 editor.Run("buttonFontSel_Click");
                 Assert.Equal(14f, first.Font.Size);
                 Assert.Equal("14", ((ComboBox)editor["toolbarComboBoxSize"]).Text);
+                byte[] spaced = Sheet(editor);
+                ((NumericUpDown)editor["lineSpace"]).Value = 10;
+                Assert.NotEqual(spaced, Sheet(editor));                             // the typed lines move apart
             }
         }
 

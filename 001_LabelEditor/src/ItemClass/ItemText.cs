@@ -289,9 +289,9 @@ namespace LabelEditor.ItemClass
 
         private string[] SplitString(Graphics g, string str, Font font, RectangleF boundRectF, StringFormat format)
         {
-            // Only "\r\n" counts as a line break here. Each hard line is then wrapped to the box
-            // width on its own.
-            string[] strs = str.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            // "\r\n" and "\n" (as Mono's in-place TextBox gives) both count as a line break here.
+            // Each hard line is then wrapped to the box width on its own.
+            string[] strs = str.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
             System.Collections.ArrayList retAry = new System.Collections.ArrayList();
             for (int i = 0; i < strs.Length; i++)
             {
