@@ -371,6 +371,7 @@ namespace Tests
                 editor.Run("buttonFontSel_Click");
                 Assert.Equal(14f, first.Font.Size);
                 Assert.Equal("14", ((ComboBox)editor["toolbarComboBoxSize"]).Text);
+                Assert.False(first.Font.Bold);                                      // as chosen, not the toolbar's old style
                 byte[] spaced = Sheet(editor);
                 ((NumericUpDown)editor["lineSpace"]).Value = 10;
                 Assert.NotEqual(spaced, Sheet(editor));                             // the typed lines move apart

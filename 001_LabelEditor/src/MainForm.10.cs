@@ -361,6 +361,7 @@ namespace LabelEditor
             // Enabled here because initFontToolBar disables it while nothing is selected.
             toolbarText.Enabled = true;
         string tmp;
+            toolbarComboBoxFont.SelectedIndexChanged -= new System.EventHandler(this.toolbarComboBoxFont_SelectedIndexChanged);
             if (tmpItem is LabelEditor.ItemClass.ItemSerial)
             {
                 // The size handler is detached while the box is filled, otherwise writing Text
@@ -393,6 +394,7 @@ namespace LabelEditor
                     tmpItem.Format.LineAlignment = tempmsv;
                 }
             }
+            this.toolbarComboBoxFont.SelectedIndexChanged += new System.EventHandler(this.toolbarComboBoxFont_SelectedIndexChanged);
 
             toolbarButtonFontBold.Checked = tmpItem.Font.Bold;
             toolbarButtonFontItalic.Checked = tmpItem.Font.Italic;
