@@ -360,6 +360,12 @@ namespace Tests
 
                 editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
                 editor.Run("Item_MouseDown", first, null);
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                editor.Run("Item_MouseDown", editor.Form.CurrentLabel.Controls.OfType<ItemText>().Last(), null);
+                editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignLeft"], null);
+                Assert.Equal(StringAlignment.Center, first.Format.Alignment);       // the pasted copy has its own alignment
+                editor.Run("Item_MouseDown", first, null);
                 ComboBox font = (ComboBox)editor["toolbarComboBoxFont"];
                 font.SelectedItem = "@" + first.Font.FontFamily.Name;
                 Assert.True(first.Font.GdiVerticalFont);

@@ -482,8 +482,7 @@ namespace LabelEditor.ItemClass
 
         /// <summary>
         /// Copies the ItemBase and text values into a new text item; fields and serials add their own.
-        /// Format and Font are assigned by reference, so the copy shares these objects with the
-        /// original.
+        /// Font is assigned by reference; Format is cloned, so the copy has its own alignment.
         /// </summary>
         protected ItemText CopyTextTo(ItemText newItem)
         {
@@ -491,7 +490,7 @@ namespace LabelEditor.ItemClass
             newItem.Font = this.Font;
             newItem.AutoSize = this.AutoSize;
             newItem.WordWrap = this.WordWrap;
-            newItem.Format = this.Format;
+            newItem.Format = (StringFormat)this.Format.Clone();
             newItem.LineSpace = this.LineSpace;
             newItem.ZipCodeLine = this.ZipCodeLine;
 
