@@ -352,12 +352,14 @@ namespace Tests
             using (EditorSession editor = new EditorSession())
             {
                 ItemText first = Insert<ItemText>(editor, "문자열S_OnExecuteCommand");
+                ((TextBox)editor["inputText"]).Text = "Line one\ntwo";              // Mono's TextBox breaks lines with "\n"
                 ItemSerial serial = Insert<ItemSerial>(editor, "일련번호S_OnExecuteCommand");
                 SelectAll(editor);
                 Assert.Equal(2, ((TrackerManager)editor["trManager"]).Trackers.Count);
                 ((ComboBox)editor["toolbarComboBoxSize"]).Text = "20";
                 editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonFontBold"], null);
                 editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignCenter"], null);
+                editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignMiddle"], null);
                 foreach (ItemText item in new ItemText[] { first, serial })
                 {
                     Assert.Equal(20f, item.Font.Size);
@@ -366,6 +368,12 @@ namespace Tests
                 }
 
                 editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                editor.Run("Item_MouseDown", first, null);
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                editor.Run("Item_MouseDown", editor.Form.CurrentLabel.Controls.OfType<ItemText>().Last(), null);
+                editor.Run("toolbarText_ExecuteCommand", editor["toolbarButtonAlignLeft"], null);
+                Assert.Equal(StringAlignment.Center, first.Format.Alignment);       // the pasted copy has its own alignment
                 editor.Run("Item_MouseDown", first, null);
                 ComboBox font = (ComboBox)editor["toolbarComboBoxFont"];
                 font.SelectedItem = "@" + first.Font.FontFamily.Name;
@@ -378,6 +386,10 @@ namespace Tests
                 editor.Run("buttonFontSel_Click");
                 Assert.Equal(14f, first.Font.Size);
                 Assert.Equal("14", ((ComboBox)editor["toolbarComboBoxSize"]).Text);
+                Assert.False(first.Font.Bold);                                      // as chosen, not the toolbar's old style
+                byte[] spaced = Sheet(editor);
+                ((NumericUpDown)editor["lineSpace"]).Value = 10;
+                Assert.NotEqual(spaced, Sheet(editor));                             // the typed lines move apart
             }
         }
 
