@@ -136,7 +136,7 @@ namespace Tests
         }
 
         [Fact]
-        public void WhileTextIsEditedInPlaceCutAndPasteActOnItsText()
+        public void WhileTextIsEditedInPlaceCopyCutAndPasteKeysActOnItsText()
         {
             using (EditorSession editor = new EditorSession())
             {
@@ -144,9 +144,11 @@ namespace Tests
                 TextBox box = (TextBox)editor["inputText"];
                 box.Text = "label sheet";
                 box.Select(0, 6);
-                editor.Run("잘라내기X_OnExecuteCommand");
+                editor.Press("ctrl+c");
                 box.Select(box.Text.Length, 0);
-                editor.Run("붙혀넣_OnExecuteCommand");
+                editor.Press("ctrl+v");
+                box.Select(0, 6);
+                editor.Press("ctrl+x");
                 Assert.Equal("sheetlabel ", box.Text);
                 Assert.Single(editor.Form.CurrentLabel.Controls.OfType<Tracker>());    // the item itself stays
             }

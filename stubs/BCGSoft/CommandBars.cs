@@ -381,7 +381,10 @@ namespace BCGSoft.ControlBars
 			item.Click += delegate
 			{
 				if (!IsSeparator && !HasPopup && Available)
+				{
+					Bar.RaiseClick(); // a click on the bar; a shortcut key is none
 					Execute();
+				}
 			};
 			ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
 			ToolbarMenuButton menu = this as ToolbarMenuButton;
@@ -441,8 +444,6 @@ namespace BCGSoft.ControlBars
 		internal void Execute()
 		{
 			Toolbar owner = Bar;
-			if (owner != null)
-				owner.RaiseClick();
 			ExecuteCommandEventArgs e = new ExecuteCommandEventArgs(ID);
 			if (ExecuteCommand != null)
 				ExecuteCommand(this, e);
