@@ -167,10 +167,10 @@ namespace Tests
                 System.Collections.Stack states = (System.Collections.Stack)editor["undoList"];
                 Assert.Equal(10, states.Count);                             // MaxUndoNum, 10 by default
 
-                editor.Run("실행취소Z_OnExecuteCommand");                 // the top state is the current one
-                editor.Run("실행취소Z_OnExecuteCommand");
-                Assert.Equal(new Point(69, 19), editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single().Location);
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < 3; i++)
+                    editor.Press("ctrl+z");                                 // the first pops the current state
+                Assert.Equal(new Point(64, 19), editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single().Location);
+                for (int i = 0; i < 9; i++)
                     editor.Run("실행취소Z_OnExecuteCommand");
                 Assert.Equal(new Point(29, 19), editor.Form.CurrentLabel.Controls.OfType<ItemRect>().Single().Location);
                 Assert.Single(editor.Form.CurrentLabel.Controls.OfType<ItemTable>());      // tables are kept in the states too

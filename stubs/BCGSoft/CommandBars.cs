@@ -113,14 +113,14 @@ namespace BCGSoft.ControlBars
 				ExecuteCommand(button, e);
 		}
 
-		// Shortcut keys pressed anywhere in ParentForm run the first available button that has them,
-		// so a key given to both a menu item and a tool button runs once.
+		// Shortcut keys pressed anywhere in ParentForm, or on a control taken off it that Mono leaves focused, run
+		// the first available button that has them, so a key given to both a menu item and a tool button runs once.
 		bool IMessageFilter.PreFilterMessage(ref Message m)
 		{
 			if (m.Msg != 0x100 && m.Msg != 0x104) // WM_KEYDOWN, WM_SYSKEYDOWN
 				return false;
 			Control c = Control.FromChildHandle(m.HWnd);
-			if (c == null || c.TopLevelControl != ParentForm)
+			if (c == null || c.TopLevelControl != ParentForm && c.TopLevelControl != null)
 				return false;
 			Keys key = (Keys)(m.WParam.ToInt64() & 0xFFFF) | Control.ModifierKeys;
 			foreach (Toolbar bar in bars)
