@@ -429,7 +429,7 @@ namespace BCGSoft.ControlBars
 				if (shortcuts.Count > 0)
 					menuItem.ShortcutKeyDisplayString = TypeDescriptor.GetConverter(typeof(Keys)).ConvertToString(shortcuts[0]);
 			}
-			else
+			else if (!IsSeparator)
 			{
 				// On a tool bar the image stands for the button and the text becomes its tool tip.
 				item.ToolTipText = text;
