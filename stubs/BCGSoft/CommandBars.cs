@@ -113,14 +113,14 @@ namespace BCGSoft.ControlBars
 				ExecuteCommand(button, e);
 		}
 
-		// Shortcut keys pressed anywhere in ParentForm run the first available button that has them,
-		// so a key given to both a menu item and a tool button runs once.
+		// Shortcut keys pressed anywhere in ParentForm, or on a control taken off it that Mono leaves focused, run
+		// the first available button that has them, so a key given to both a menu item and a tool button runs once.
 		bool IMessageFilter.PreFilterMessage(ref Message m)
 		{
 			if (m.Msg != 0x100 && m.Msg != 0x104) // WM_KEYDOWN, WM_SYSKEYDOWN
 				return false;
 			Control c = Control.FromChildHandle(m.HWnd);
-			if (c == null || c.TopLevelControl != ParentForm)
+			if (c == null || c.TopLevelControl != ParentForm && c.TopLevelControl != null)
 				return false;
 			Keys key = (Keys)(m.WParam.ToInt64() & 0xFFFF) | Control.ModifierKeys;
 			foreach (Toolbar bar in bars)
@@ -381,7 +381,10 @@ namespace BCGSoft.ControlBars
 			item.Click += delegate
 			{
 				if (!IsSeparator && !HasPopup && Available)
+				{
+					Bar.RaiseClick(); // a click on the bar; a shortcut key is none
 					Execute();
+				}
 			};
 			ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
 			ToolbarMenuButton menu = this as ToolbarMenuButton;
@@ -426,7 +429,7 @@ namespace BCGSoft.ControlBars
 				if (shortcuts.Count > 0)
 					menuItem.ShortcutKeyDisplayString = TypeDescriptor.GetConverter(typeof(Keys)).ConvertToString(shortcuts[0]);
 			}
-			else
+			else if (!IsSeparator)
 			{
 				// On a tool bar the image stands for the button and the text becomes its tool tip.
 				item.ToolTipText = text;
@@ -441,8 +444,6 @@ namespace BCGSoft.ControlBars
 		internal void Execute()
 		{
 			Toolbar owner = Bar;
-			if (owner != null)
-				owner.RaiseClick();
 			ExecuteCommandEventArgs e = new ExecuteCommandEventArgs(ID);
 			if (ExecuteCommand != null)
 				ExecuteCommand(this, e);
