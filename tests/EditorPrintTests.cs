@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -78,6 +79,20 @@ namespace Tests
             }
         }
 
+        // Width in pixels of what is drawn darker than mid-grey.
+        static int InkWidth(Bitmap bmp)
+        {
+            int left = bmp.Width, right = -1;
+            for (int x = 0; x < bmp.Width; x++)
+                for (int y = 0; y < bmp.Height; y++)
+                    if (bmp.GetPixel(x, y).GetBrightness() < 0.5f)
+                    {
+                        left = Math.Min(left, x);
+                        right = x;
+                    }
+            return right - left + 1;
+        }
+
         [Fact]
         public void PageModePrintsEverySheetOfTheDesign()
         {
@@ -85,17 +100,33 @@ namespace Tests
             {
                 editor.Answer<AddPageDlg>(d => EditorSession.Invoke(d, "buttonOk_Click"));
                 editor.Run("buttonPageAdd_Click");
-                int shown = 0, pages = 0;
+                editor.Run("문자열S_OnExecuteCommand");                  // a text on the second sheet
+                ((TextBox)editor["inputText"]).Text = "HELLO TEXT";
+                editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
+                int shown = 0, previewText = 0;
+                string pdf = null;
                 editor.Answer<PrintPreviewView>(d =>
                 {
+                    // The sheet shown, painted by the preview at 100 %: 100 px an inch, as the printed page below.
+                    using (Bitmap bmp = new Bitmap(1000, 1200))
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    {
+                        g.Clear(Color.White);
+                        EditorSession.Invoke(d, "panelPreview_Paint", null, new PaintEventArgs(g, new Rectangle(0, 0, 1000, 1200)));
+                        previewText = InkWidth(bmp);
+                    }
                     EditorSession.Invoke(d, "btnNext_Click");
                     shown = d.pageNum;
-                    pages = Pages(Print(d, "buttonPrint_Click"));
+                    pdf = Print(d, "buttonPrint_Click");
                     d.Close();
                 });
                 editor.Run("인쇄P_OnExecuteCommand");
                 Assert.Equal(2, shown);
-                Assert.Equal(2, pages);
+                Assert.Equal(2, Pages(pdf));
+                string png = Path.GetTempFileName();
+                Run("gs", "-q -sDEVICE=png16m -r100 -dFirstPage=2 -dLastPage=2 -o \"" + png + "\" \"" + pdf + "\"");
+                using (Bitmap page = new Bitmap(png))
+                    Assert.InRange(InkWidth(page), previewText * 0.97, previewText * 1.03);
             }
         }
 

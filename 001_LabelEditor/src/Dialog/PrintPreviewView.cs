@@ -331,6 +331,11 @@ namespace LabelEditor.Dialog {
 		protected void PrintPageEvent(Object obj, PrintPageEventArgs pea) {
 
 			Graphics g = pea.Graphics;
+			// Mono draws text on the printer in points whatever the PageUnit, so in Display (1/100 inch), which lines
+			// follow, text came out 100/72 too large. In points, with the 1/100 inch scaled to them, text keeps to its
+			// label as in the preview. Mono hands every page the same Graphics, so the scale is set, not added.
+			g.PageUnit = GraphicsUnit.Point;
+			g.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
 
 			// HasMorePages is decided before drawing, from the sheet about to be printed.
 			if(count<endCount) {
