@@ -107,6 +107,12 @@ namespace Tests
                 string pdf = null;
                 editor.Answer<PrintPreviewView>(d =>
                 {
+                    // The window opens with all its buttons on the screen.
+                    foreach (string button in new[] { "buttonPrint", "buttonPreviewClose", "btnPrev", "btnNext" })
+                    {
+                        Control c = (Control)EditorSession.Field(d, button);
+                        Assert.True(Screen.PrimaryScreen.WorkingArea.Contains(c.RectangleToScreen(c.ClientRectangle)), button);
+                    }
                     // The sheet shown, painted by the preview at 100 %: 100 px an inch, as the printed page below.
                     using (Bitmap bmp = new Bitmap(1000, 1200))
                     using (Graphics g = Graphics.FromImage(bmp))

@@ -820,7 +820,7 @@ namespace LabelEditor
             }
 
             var dlg = new PrintPreviewView(this.pageObject);
-            dlg.StartPosition = FormStartPosition.CenterParent;
+            dlg.StartPosition = FormStartPosition.CenterScreen;
             this.IsPrintMode = true;
             dlg.pageNum = this.tabPreview.SelectedIndex + 1;
             dlg.ShowDialog(this);
@@ -839,7 +839,7 @@ namespace LabelEditor
             }
 
             var dlg = new PrintPreviewView(this.pageObject);
-            dlg.StartPosition = FormStartPosition.CenterParent;
+            dlg.StartPosition = FormStartPosition.CenterScreen;
             this.IsPrintMode = true;
             dlg.pageNum = this.tabPreview.SelectedIndex + 1;
             dlg.ShowDialog(this);

@@ -1484,7 +1484,7 @@ namespace LabelEditor.Dialog {
 			// PrintPreviewView
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.ClientSize = new System.Drawing.Size(screenWidth, screenHeight);
 			this.Controls.Add(this.panel1);
