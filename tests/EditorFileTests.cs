@@ -89,12 +89,15 @@ namespace Tests
                 editor.Run("닫기O_OnExecuteCommand");
                 // The start again: tips, then the start dialog's recent project.
                 editor.Answer<DlgToolTips>(d => d.Close());
+                object recent = null;
                 editor.Answer<SelectField>(d =>
                 {
+                    recent = ((ListBox)EditorSession.Field(d, "recentProjectListBox")).Items[0];
                     ((ListBox)EditorSession.Field(d, "recentProjectListBox")).SelectedIndex = 0;
                     EditorSession.Invoke(d, "RecentProejctBtn_Click");
                 });
                 editor.Run("MainForm_Shown");
+                Assert.Equal("start", recent);
                 Assert.Equal("1021", Page(editor).labelPageInfo.ID);
                 Assert.Equal(design, Design(editor));
             }
@@ -124,22 +127,34 @@ namespace Tests
         [Fact]
         public void OpenDialogAndRecentFilesMenuOpenSavedDesign()
         {
-            string path = Path.Combine(folder, "open.lbf");
+            string path = Path.Combine(folder, "open.lbf"), picture = Path.Combine(folder, "picture.png");
             using (EditorSession editor = new EditorSession("1021"))
             {
+                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(picture);
+                editor.Answer<LabelEditor.Controls.FormOpenFileDialog>(d =>
+                {
+                    Control box = (Control)EditorSession.Field(d, "textBoxFolder");
+                    box.Text = picture;
+                    EditorSession.Invoke(d, "textBoxFolder_KeyDown", box, new KeyEventArgs(Keys.Enter));
+                });
+                editor.Run("이미지I_OnExecuteCommand");
                 string design = SaveDesign(editor, path);
+                // The picture's source is gone: it comes from the copy kept in the file.
+                File.Delete(picture);
                 editor.Answer<Form>(d => ChooseFile(d, path));
                 editor.Run("열기O_OnExecuteCommand");
                 Assert.Equal(21, Page(editor).labelContainer.Count);
                 Assert.Equal(design, Design(editor));
+                Assert.NotNull(Items(editor).OfType<ItemImage>().Single().Image);
 
-                // The recent files menu is refilled with the opened file first; choosing it opens it again.
+                // The recent files menu is refilled with the opened file first; choosing it saves and opens it again.
                 ToolbarMenuButton recent = (ToolbarMenuButton)editor["toolbarMenuButtonRecentOpen"];
                 Assert.Equal(path, recent.PopupMenuButtons[0].Text);
                 editor.Run("Label_MouseDown");
-                Reply(editor, DialogResult.No);
+                Reply(editor, DialogResult.Yes);
                 ((ToolStripItem)EditorSession.Field(recent.PopupMenuButtons[0], "item")).PerformClick();
                 Assert.Equal(design, Design(editor));
+                Assert.NotNull(Items(editor).OfType<ItemImage>().Single().Image);
             }
         }
 

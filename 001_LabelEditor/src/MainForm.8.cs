@@ -352,7 +352,7 @@ namespace LabelEditor
 
                 try
                 {
-                    string newFile = pathImages + "\\" + fPath;
+                    string newFile = Path.Combine(pathImages, fPath);
                     Stream writeFs = new FileStream(newFile, FileMode.Create, FileAccess.ReadWrite);
                     writeFs.Write(buf, 0, length);
                     writeFs.Close();

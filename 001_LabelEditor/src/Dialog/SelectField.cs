@@ -137,11 +137,10 @@ namespace LabelEditor.Dialog
             if (settings.RecentFiles != null) {
                 foreach (String file in settings.RecentFiles)
                 {
-                    // Shows only the file name between the last backslash and the last dot, so
-                    // "dir\\name.ext" becomes "name". Each entry needs a dot after its last
-                    // backslash, or the length goes negative and Substring throws. Items are added
+                    // Shows only the file name without its folder and extension, so
+                    // "dir\\name.ext" becomes "name". Items are added
                     // in RecentFiles order, so a list index is also a RecentFiles index.
-                    recentProjectListBox.Items.Add(file.Substring(file.LastIndexOf("\\") + 1, file.LastIndexOf(".") - file.LastIndexOf("\\") - 1));
+                    recentProjectListBox.Items.Add(System.IO.Path.GetFileNameWithoutExtension(file));
                 }
             }
         }

@@ -325,7 +325,7 @@ namespace LabelEditor.FileClass
                     if (iVer >= 3)
                     {
                         System.IO.FileInfo fIn = new System.IO.FileInfo(item.FileName);
-                        string saveFileName = pathImages + "\\";
+                        string saveFileName = pathImages + Path.DirectorySeparatorChar;
 
                         // The index is the count of distinct names seen so far. Repeated file
                         // names therefore reuse one number, mirroring the de-duplication on save.
@@ -465,7 +465,7 @@ namespace LabelEditor.FileClass
 
                         alREFile = (string)lc.Dequeue(); //원래 파일명 리스트가 있으면 181.49
 
-                        string saveFileName = pathImages + "\\";
+                        string saveFileName = pathImages + Path.DirectorySeparatorChar;
 
                         string strIndex = (alMibFName.Count).ToString("D3");
                         item = new ItemImage(saveFileName + strIndex);
