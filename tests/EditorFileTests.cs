@@ -359,6 +359,14 @@ namespace Tests
                 editor.Run("MainForm_Shown");
                 Assert.Equal("1021", Page(editor).labelPageInfo.ID);
             }
+            // A restart builds the splash and the tips in English.
+            Thread.CurrentThread.CurrentUICulture = culture;
+            using (MainForm next = new MainForm(new string[0]))
+            using (Form logo = (Form)EditorSession.Field(next, "logoDlg"))
+            {
+                Assert.Equal("Label Editor", logo.Controls[0].Text);
+                Assert.Equal("Help", ((Form)EditorSession.Field(next, "dlgToolTips")).Text);
+            }
         }
 
         static void FolderChosen(Form dialog, string path)

@@ -35,8 +35,8 @@ namespace LabelEditor
 		private Panel cutPanel = new Panel();
 		protected String dataFileName = "";
 		private BCGSoft.Controls.Shared.PanelEx noPreviewPanel = new BCGSoft.Controls.Shared.PanelEx();
-		private Logo logoDlg = new Logo();
-		private LabelEditor.Dialog.DlgToolTips dlgToolTips = new DlgToolTips();
+		private Logo logoDlg;
+		private LabelEditor.Dialog.DlgToolTips dlgToolTips;
 		
 		public LabelPanel CurrentLabel
 		{ 
@@ -68,6 +68,11 @@ namespace LabelEditor
 			}
 			catch ( Exception )
 			{}
+
+			// The splash and the tips read their texts when built, so they are built in the chosen language.
+			System.Threading.Thread.CurrentThread.CurrentUICulture = setting.Lang == "en" ? enCulture : setting.Lang == "cn" ? zhCulture : koCulture;
+			logoDlg = new Logo();
+			dlgToolTips = new DlgToolTips();
 
 			// The logo stays up while InitializeComponent runs and is closed in MainForm_Shown, so
 			// it covers the whole construction and load phase.
