@@ -257,19 +257,21 @@ namespace Tests
             }
         }
 
-        // Opens the sample of the given name from the sample view of the editor's own command.
+        // Opens the last of the samples that the sample view of the editor's own command lists, which must be the given ones.
         static void OpenSample(EditorSession editor, params string[] samples)
         {
+            string[] listed = null;
             Reply(editor, DialogResult.Yes);
             editor.Answer<SampleDesignView>(d =>
             {
                 ListBox list = (ListBox)EditorSession.Field(d, "listBoxSample");
-                Assert.Equal(samples, list.Items.Cast<string>());
-                list.SelectedIndex = samples.Length - 1;
+                listed = list.Items.Cast<string>().ToArray();
+                list.SelectedIndex = list.Items.Count - 1;
                 EditorSession.Invoke(d, "buttonOk_Click");
             });
             Reply(editor, DialogResult.No);
             editor.Run("샘플디자인S_OnExecuteCommand");
+            Assert.Equal(samples, listed);
         }
 
         [Fact]
