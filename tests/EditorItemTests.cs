@@ -162,6 +162,15 @@ namespace Tests
             return bmp;
         }
 
+        // The item as the screen shows it.
+        static Bitmap OnScreen(Control item)
+        {
+            Bitmap bmp = new Bitmap(item.Width, item.Height);
+            using (Graphics g = Graphics.FromImage(bmp))
+                g.CopyFromScreen(item.PointToScreen(Point.Empty), Point.Empty, item.Size);
+            return bmp;
+        }
+
         static int Count(Bitmap bmp, System.Func<Color, bool> match)
         {
             int n = 0;
@@ -195,9 +204,12 @@ namespace Tests
                 Assert.False(((RadioButton)editor["radioButtonPostBarcode1"]).Enabled);
                 TextBox postText = (TextBox)editor["textBoxPostBarcodeText"];
                 Assert.Equal("000000", postText.Text);
+                EditorSession.Pump(() => true);
                 postText.Text = "12a34";
                 Assert.Equal("1234", postText.Text);
                 Assert.Equal("1234", post.strPostText);
+                EditorSession.Pump(() => true);
+                Assert.NotEqual(0, Count(OnScreen(post), c => c.R > 200 && c.G < 50));     // the label shows the new value
             }
         }
 

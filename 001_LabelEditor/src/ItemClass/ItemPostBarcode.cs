@@ -22,7 +22,8 @@ namespace LabelEditor.ItemClass
             strPostText = "000000";
         }
 
-        public string strPostText { get; set; }
+        string postText;
+        public string strPostText { get { return postText; } set { postText = value; Invalidate(); } }
 
         protected override void OnPaint(PaintEventArgs e)
         {
