@@ -221,6 +221,11 @@ namespace Tests
             return (T)editor["selectedItem"];
         }
 
+        static int Inked(Control item)
+        {
+            return Count(Drawn(item), c => c.A > 0 && c.R < 128);
+        }
+
         static void Choose(EditorSession editor, string combo, int index)
         {
             ((ComboBox)editor[combo]).SelectedIndex = index;
@@ -241,8 +246,14 @@ namespace Tests
                 Assert.Equal(3f, line.StrokeWidth);
                 ItemLine arrow = Insert<ItemLine>(editor, "화살표A_OnExecuteCommand");
                 Assert.Equal(2, arrow.endCap);
+                Choose(editor, "comboBoxLineDirect", 2);
+                Choose(editor, "comboBoxLineWidth", 4);
+                int head = Inked(arrow);
                 Choose(editor, "comboBoxStartCap", 3);
                 Assert.Equal(3, arrow.startCap);
+                int both = Inked(arrow);
+                Choose(editor, "comboBoxEndCap", 0);
+                Assert.True(both > head + 50 && both > Inked(arrow) + 50);      // the round anchor and the arrow head are drawn
                 Assert.Equal(LineDirections.Horizon, line.LineDirect);
 
                 ItemRect rect = Insert<ItemRect>(editor, "사각형R_OnExecuteCommand");

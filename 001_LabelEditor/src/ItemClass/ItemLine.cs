@@ -62,16 +62,18 @@ namespace LabelEditor.ItemClass
                 switch (startCap)
                 {
                     case 1: pen.CustomStartCap = new AdjustableArrowCap(4, 4, false); break;
-                    case 2: pen.StartCap = LineCap.ArrowAnchor; break;
-                    case 3: pen.StartCap = LineCap.RoundAnchor; break;
+                    case 2: pen.CustomStartCap = new AdjustableArrowCap(4, 4, true); break;
                 }
                 switch (endCap)
                 {
                     case 1: pen.CustomEndCap = new AdjustableArrowCap(4, 4, false); break;
-                    case 2: pen.EndCap = LineCap.ArrowAnchor; break;
-                    case 3: pen.EndCap = LineCap.RoundAnchor; break;
+                    case 2: pen.CustomEndCap = new AdjustableArrowCap(4, 4, true); break;
                 }
                 g.DrawLine(pen, from, to);
+                // Round anchor: a dot as wide as the arrow heads (libgdiplus draws no LineCap.RoundAnchor)
+                float d = 4 * System.Math.Max(1, StrokeWidth);
+                if (startCap == 3) g.FillEllipse(pen.Brush, from.X - d / 2, from.Y - d / 2, d, d);
+                if (endCap == 3) g.FillEllipse(pen.Brush, to.X - d / 2, to.Y - d / 2, d, d);
             }
             ShapeStyle.EndTurn(g, this, x, y);
         }
