@@ -221,6 +221,15 @@ namespace Tests
             return (T)editor["selectedItem"];
         }
 
+        // Clicks the control at the point on the display, as the user does.
+        static void ClickAt(Control control, Point point)
+        {
+            point = control.PointToScreen(point);
+            using (System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", "mousemove " + point.X + " " + point.Y + " click 1"))
+                xdotool.WaitForExit();
+            EditorSession.Pump(() => control.Focused);
+        }
+
         static int Inked(Control item)
         {
             return Count(Drawn(item), c => c.A > 0 && c.R < 128);
@@ -289,6 +298,12 @@ namespace Tests
                 panel.GetSelectPoint(ref begin, ref end);
                 Assert.Equal(2, table.GetRowNum());
                 Assert.Equal(new[] { new Point(0, 0), new Point(1, 1) }, new[] { begin, end });
+                // A click right after the one-digit column count, then Backspace, as typing starts.
+                TextBox columns = (TextBox)panel.numericUpDownCol.Controls[1];
+                ClickAt(columns, new Point(columns.GetPositionFromCharIndex(1).X, columns.Height / 2));
+                Assert.Equal(1, columns.SelectionStart);        // Mono put the caret past the digit, and the key threw
+                editor.Press("BackSpace");
+                Assert.Equal("", columns.Text);
 
                 ItemGrad grad = Insert<ItemGrad>(editor, "그라데이션_OnExecuteCommand");
                 Choose(editor, "comboBoxGradDirect", 3);

@@ -77,6 +77,16 @@ namespace LabelEditor.UiClass
             UpdateValues();
         }
 
+        // Mono's TextBox puts the caret past a one-digit text clicked right at its end, and typing in the
+        // box then reads past the text and throws. A double-click right there still throws: Mono places
+        // the caret again before it selects the word.
+        private void numericUpDown_MouseUp(object sender, MouseEventArgs e)
+        {
+            TextBox text = (TextBox)((Control)sender).Controls[1];
+            if (text.SelectionStart > text.TextLength)
+                text.Select(text.TextLength, 0);
+        }
+
         private RectangleF TableRect()
         {
             return new RectangleF(2, 2, pictureTable.Width - 5, pictureTable.Height - 5);
@@ -150,6 +160,7 @@ namespace LabelEditor.UiClass
             this.numericUpDownRow.TabIndex = 0;
             this.numericUpDownRow.Value = 3;
             this.numericUpDownRow.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
+            this.numericUpDownRow.MouseUp += new MouseEventHandler(this.numericUpDown_MouseUp);
             // 
             // label2, numericUpDownCol
             // 
@@ -165,6 +176,7 @@ namespace LabelEditor.UiClass
             this.numericUpDownCol.TabIndex = 1;
             this.numericUpDownCol.Value = 3;
             this.numericUpDownCol.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
+            this.numericUpDownCol.MouseUp += new MouseEventHandler(this.numericUpDown_MouseUp);
             // 
             // label4, numericUpDownWidth
             // 
@@ -179,6 +191,7 @@ namespace LabelEditor.UiClass
             this.numericUpDownWidth.Size = new Size(45, 21);
             this.numericUpDownWidth.TabIndex = 2;
             this.numericUpDownWidth.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
+            this.numericUpDownWidth.MouseUp += new MouseEventHandler(this.numericUpDown_MouseUp);
             // 
             // label3, numericUpDownHeight
             // 
@@ -193,6 +206,7 @@ namespace LabelEditor.UiClass
             this.numericUpDownHeight.Size = new Size(45, 21);
             this.numericUpDownHeight.TabIndex = 3;
             this.numericUpDownHeight.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
+            this.numericUpDownHeight.MouseUp += new MouseEventHandler(this.numericUpDown_MouseUp);
             // 
             // pictureTable
             // 
