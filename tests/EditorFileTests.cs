@@ -315,10 +315,15 @@ namespace Tests
                 // Turned to landscape the label becomes narrower than the rectangle: it is shrunk to fit.
                 editor.Form.selectLabel(1);
                 int height = first.Height;
+                Control preview = (Control)page.pageList[0];
+                int upright = preview.Width;
                 editor.Run("가로용지_OnExecuteCommand");
                 Assert.Equal(height, first.Width);
                 Assert.True(((ToolbarMenuButton)editor["toolbarMenuButtonPageRotate"]).Checked);
                 Assert.Equal(new[] { 5, first.Width - 5 }, new[] { rect.Left, rect.Right });
+                // The preview shows the whole turned sheet, as wide as the upright one was.
+                Assert.Equal(upright, preview.Width);
+                Assert.True(preview.Height < preview.Width);
             }
         }
 

@@ -15,7 +15,7 @@ namespace LabelEditor
 	public class PreviewPanel : Panel
 	{
 		private PageObject pageObject;
-		private float scale;
+		private float scale, uprightScale;
 		private MainForm owner;
 		private Bitmap thumbnail;
 		private int selectedLabel = -1;
@@ -42,11 +42,19 @@ namespace LabelEditor
 		public PreviewPanel(PageObject page, float scale, MainForm owner)
 		{
 			this.pageObject = page;
-			this.scale = scale;
+			this.uprightScale = scale;
 			this.owner = owner;
 			DoubleBuffered = true;
-			Size size = CoordSystem.MilliToPixel(page.labelPageInfo.DocumentSize);
-			Size = page.labelPageInfo.landScape
+			FitSheet();
+		}
+
+		// Sizes the thumbnail to the sheet as it is now; a turned sheet is shown as wide as the upright one, so
+		// the whole sheet stays in the preview tab.
+		private void FitSheet()
+		{
+			Size size = CoordSystem.MilliToPixel(pageObject.labelPageInfo.DocumentSize);
+			scale = pageObject.labelPageInfo.landScape ? uprightScale * size.Width / size.Height : uprightScale;
+			Size = pageObject.labelPageInfo.landScape
 				? new Size((int)(size.Height * scale), (int)(size.Width * scale))
 				: new Size((int)(size.Width * scale), (int)(size.Height * scale));
 		}
@@ -74,6 +82,7 @@ namespace LabelEditor
 				DrawSheet(g);
 				return;
 			}
+			FitSheet();
 			if (Width <= 0 || Height <= 0)
 				return;
 			Bitmap bmp = new Bitmap(Width, Height);
