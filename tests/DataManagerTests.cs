@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -72,7 +73,7 @@ namespace Tests
 
                 text.Text = "세종대로";
                 Call(dlg, "search_Click", null, EventArgs.Empty);
-                var found = new[] { "03154 서울특별시 종로구 세종대로 209", "04524 서울특별시 중구 세종대로 110" };
+                var found = new[] { "100744 서울특별시 중구 세종대로 110", "110760 서울특별시 종로구 세종대로 209" };
                 Assert.Equal(found, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text));
 
                 // an empty input is refused with a message box
@@ -85,6 +86,14 @@ namespace Tests
 
                 dlg.Close();
                 Assert.True(editor.Form.Enabled);
+
+                // A found code pasted into a post barcode draws bars, not the invalid-number text in red.
+                editor.Run("우편번호바코드P_OnExecuteCommand");
+                ((TextBox)editor["textBoxPostBarcodeText"]).Text = list.Items[0].SubItems[0].Text;
+                Control post = (Control)editor["selectedItem"];
+                Bitmap bars = new Bitmap(post.Width, post.Height);
+                post.DrawToBitmap(bars, new Rectangle(0, 0, post.Width, post.Height));
+                Assert.DoesNotContain(Enumerable.Range(0, bars.Width * bars.Height).Select(i => bars.GetPixel(i % bars.Width, i / bars.Width)), c => c.R > 200 && c.G < 50);
             }
         }
 
@@ -100,13 +109,13 @@ namespace Tests
                 PostSearchDialog dlg = Application.OpenForms.OfType<PostSearchDialog>().Single();
                 Assert.False(form.Enabled);
                 var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-                ((TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg)).Text = "금남로";
+                ((TextBox)typeof(PostSearchDialog).GetField("textAddress", flags).GetValue(dlg)).Text = "내방로";
                 Call(dlg, "search_Click", null, EventArgs.Empty);
                 ((ListView)typeof(PostSearchDialog).GetField("listResult", flags).GetValue(dlg)).Items[0].Selected = true;
                 Call(dlg, "listResult_DoubleClick", null, EventArgs.Empty);
 
                 Assert.True(form.Enabled);
-                Assert.Equal(new object[] { false, "", "61475", "광주광역시 동구 금남로 245", "" }, form.Data.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+                Assert.Equal(new object[] { false, "", "502701", "광주광역시 서구 내방로 111", "" }, form.Data.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
             }
         }
     }
