@@ -162,6 +162,15 @@ namespace Tests
             return bmp;
         }
 
+        // The item as the screen shows it.
+        static Bitmap OnScreen(Control item)
+        {
+            Bitmap bmp = new Bitmap(item.Width, item.Height);
+            using (Graphics g = Graphics.FromImage(bmp))
+                g.CopyFromScreen(item.PointToScreen(Point.Empty), Point.Empty, item.Size);
+            return bmp;
+        }
+
         static int Count(Bitmap bmp, System.Func<Color, bool> match)
         {
             int n = 0;
@@ -195,9 +204,12 @@ namespace Tests
                 Assert.False(((RadioButton)editor["radioButtonPostBarcode1"]).Enabled);
                 TextBox postText = (TextBox)editor["textBoxPostBarcodeText"];
                 Assert.Equal("000000", postText.Text);
+                EditorSession.Pump(() => true);
                 postText.Text = "12a34";
                 Assert.Equal("1234", postText.Text);
                 Assert.Equal("1234", post.strPostText);
+                EditorSession.Pump(() => true);
+                Assert.NotEqual(0, Count(OnScreen(post), c => c.R > 200 && c.G < 50));     // the label shows the new value
             }
         }
 
@@ -207,6 +219,20 @@ namespace Tests
             editor.Run("menu_Click");
             editor.Run(handler);
             return (T)editor["selectedItem"];
+        }
+
+        // Clicks the control at the point on the display, as the user does.
+        static void ClickAt(Control control, Point point)
+        {
+            point = control.PointToScreen(point);
+            using (System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", "mousemove " + point.X + " " + point.Y + " click 1"))
+                xdotool.WaitForExit();
+            EditorSession.Pump(() => control.Focused);
+        }
+
+        static int Inked(Control item)
+        {
+            return Count(Drawn(item), c => c.A > 0 && c.R < 128);
         }
 
         static void Choose(EditorSession editor, string combo, int index)
@@ -229,8 +255,14 @@ namespace Tests
                 Assert.Equal(3f, line.StrokeWidth);
                 ItemLine arrow = Insert<ItemLine>(editor, "화살표A_OnExecuteCommand");
                 Assert.Equal(2, arrow.endCap);
+                Choose(editor, "comboBoxLineDirect", 2);
+                Choose(editor, "comboBoxLineWidth", 4);
+                int head = Inked(arrow);
                 Choose(editor, "comboBoxStartCap", 3);
                 Assert.Equal(3, arrow.startCap);
+                int both = Inked(arrow);
+                Choose(editor, "comboBoxEndCap", 0);
+                Assert.True(both > head + 50 && both > Inked(arrow) + 50);      // the round anchor and the arrow head are drawn
                 Assert.Equal(LineDirections.Horizon, line.LineDirect);
 
                 ItemRect rect = Insert<ItemRect>(editor, "사각형R_OnExecuteCommand");
@@ -266,6 +298,12 @@ namespace Tests
                 panel.GetSelectPoint(ref begin, ref end);
                 Assert.Equal(2, table.GetRowNum());
                 Assert.Equal(new[] { new Point(0, 0), new Point(1, 1) }, new[] { begin, end });
+                // A click right after the one-digit column count, then Backspace, as typing starts.
+                TextBox columns = (TextBox)panel.numericUpDownCol.Controls[1];
+                ClickAt(columns, new Point(columns.GetPositionFromCharIndex(1).X, columns.Height / 2));
+                Assert.Equal(1, columns.SelectionStart);        // Mono put the caret past the digit, and the key threw
+                editor.Press("BackSpace");
+                Assert.Equal("", columns.Text);
 
                 ItemGrad grad = Insert<ItemGrad>(editor, "그라데이션_OnExecuteCommand");
                 Choose(editor, "comboBoxGradDirect", 3);
