@@ -149,6 +149,11 @@ namespace Tests
                 box.Select(0, 6);
                 editor.Press("ctrl+x");
                 Assert.Equal("sheetlabel ", box.Text);
+                box.Select(2, 0);                                                  // nothing selected: both keys leave all as it was
+                editor.Press("ctrl+c");
+                editor.Press("ctrl+x");
+                editor.Press("ctrl+v");
+                Assert.Equal("shlabel eetlabel ", box.Text);
                 Assert.Single(editor.Form.CurrentLabel.Controls.OfType<Tracker>());    // the item itself stays
             }
         }

@@ -605,10 +605,11 @@ namespace LabelEditor
             if (trManager.Trackers.Count <= 0)
                 return;
             // While inline text editing is active, only the selected text goes to the system
-            // clipboard, not the selected items.
+            // clipboard, not the selected items; with none selected nothing happens, as in a text box.
             if (inputText != null)
             {
-                Clipboard.SetText(inputText.SelectedText);
+                if (inputText.SelectionLength > 0)
+                    Clipboard.SetText(inputText.SelectedText);
                 return;
             }
             // Copy keeps references to the selected controls. pasteItems builds the pasted items
@@ -627,8 +628,11 @@ namespace LabelEditor
                 return;
             if (inputText != null)
             {
-                Clipboard.SetText(inputText.SelectedText);
-                inputText.Text = inputText.Text.Remove(inputText.SelectionStart, inputText.SelectionLength);
+                if (inputText.SelectionLength > 0)
+                {
+                    Clipboard.SetText(inputText.SelectedText);
+                    inputText.Text = inputText.Text.Remove(inputText.SelectionStart, inputText.SelectionLength);
+                }
                 return;
             }
             clipboardItem.Clear();

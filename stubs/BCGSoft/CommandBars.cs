@@ -128,7 +128,9 @@ namespace BCGSoft.ControlBars
 				ToolbarButton button = FindShortcut(bar.ItemCollection, key);
 				if (button != null)
 				{
-					button.Execute();
+					// A filter runs outside the message loop's exception handler: a command's exception goes where a click's goes.
+					try { button.Execute(); }
+					catch (Exception e) { Application.OnThreadException(e); }
 					return true;
 				}
 			}
