@@ -658,6 +658,9 @@ namespace MoBuilderTrackerControlLibrary
             rtOriginal = new Rectangle(new Point(Location.X + m_szGrab.Width, Location.Y + m_szGrab.Height), SelectedControl.Size);
             // e.Location is relative to whichever control raised the event.
             tpTrackerHandle = HitTest(e.Location);
+            // The move takes the press as relative to the hosted control; a press on the frame is made so too.
+            if (sender == this && tpTrackerHandle == TrackerHit.hitMiddle)
+                szMouseDown -= m_szGrab;
         }
 
         /// <summary>
