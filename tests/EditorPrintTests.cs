@@ -141,14 +141,28 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession("1014"))
             {
-                int pages = 0;
+                string pdf = null;
                 editor.Answer<PrintPreviewView>(d =>
                 {
-                    pages = Pages(Print(d, "buttonPrintTesting_Click"));
+                    pdf = Print(d, "buttonPrintTesting_Click");
                     d.Close();
                 });
                 editor.Run("인쇄미리보기V_OnExecuteCommand");
-                Assert.Equal(1, pages);
+                Assert.Equal(1, Pages(pdf));
+                string png = Path.GetTempFileName();
+                Run("gs", "-q -sDEVICE=png16m -r100 -o \"" + png + "\" \"" + pdf + "\"");
+                using (Bitmap page = new Bitmap(png))
+                {
+                    // The text, right and below the two lines at 30 mm (118 px), starts at 40 mm (157 px) and stays on the page.
+                    Rectangle text = Rectangle.Empty;
+                    for (int x = 125; x < page.Width; x++)
+                        for (int y = 125; y < page.Height; y++)
+                            if (page.GetPixel(x, y).GetBrightness() < 0.5f)
+                                text = text.IsEmpty ? new Rectangle(x, y, 1, 1) : Rectangle.Union(text, new Rectangle(x, y, 1, 1));
+                    Assert.InRange(text.Left, 150, 165);
+                    Assert.InRange(text.Top, 150, 165);
+                    Assert.InRange(text.Right, 400, page.Width - 20);
+                }
             }
         }
 

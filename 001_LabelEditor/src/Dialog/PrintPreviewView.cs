@@ -402,6 +402,9 @@ namespace LabelEditor.Dialog {
 		/// </summary>
 		protected void TestPageEvent(Object obj, PrintPageEventArgs pea) {
 			Graphics g = pea.Graphics;
+			// In points, scaled to 1/100 inch, as PrintPageEvent draws.
+			g.PageUnit = GraphicsUnit.Point;
+			g.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
 			int x = CoordSystem.MilliToPixel100(30);
 			int y = CoordSystem.MilliToPixel100(30);
 			x -= (int)hardMarginX;
