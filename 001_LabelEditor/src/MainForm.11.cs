@@ -287,10 +287,11 @@ namespace LabelEditor
 					pen.CustomStartCap = lineCap1;
 					break;
 				case 2:
-					pen.StartCap = LineCap.ArrowAnchor;
+					pen.CustomStartCap = new AdjustableArrowCap(4,4,true);
 					break;
 				case 3:
-					pen.StartCap = LineCap.RoundAnchor;
+					// A dot, as ItemLine draws the round anchor (libgdiplus draws no LineCap.RoundAnchor)
+					g.FillEllipse(pen.Brush, r.Left+3, r.Y + r.Height / 2 - 2, 4, 4);
 					break;
 			}
 
@@ -316,10 +317,11 @@ namespace LabelEditor
 					pen.CustomEndCap = lineCap1;
 					break;
 				case 2:
-					pen.EndCap = LineCap.ArrowAnchor;
+					pen.CustomEndCap = new AdjustableArrowCap(4,4,true);
 					break;
 				case 3:
-					pen.EndCap = LineCap.RoundAnchor;
+					// A dot, as ItemLine draws the round anchor (libgdiplus draws no LineCap.RoundAnchor)
+					g.FillEllipse(pen.Brush, r.Right-7, r.Y + r.Height / 2 - 2, 4, 4);
 					break;
 			}
 
