@@ -315,7 +315,7 @@ namespace Tests
         static string Picture(Color color, int width, int height)
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".png");
-            using (Bitmap bmp = new Bitmap(width, height))
+            using (Bitmap bmp = new Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format24bppRgb))     // 24-bit, as a JPEG or a plain RGB png
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                     g.Clear(color);
@@ -341,11 +341,13 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession())
             {
-                string red = Picture(Color.Red, 40, 20), green = Picture(Color.Lime, 30, 30);
+                string red = Picture(Color.Red, 40, 20), green = Picture(Color.Lime, 20, 40);
                 OpenFile(editor, red);
                 ItemImage image = Insert<ItemImage>(editor, "이미지I_OnExecuteCommand");
                 Assert.Equal(red, image.FileName);
                 Assert.Equal(new Size(40, 20), image.Size);
+                EditorSession.Pump(() => true);
+                Assert.NotEqual(0, Count(OnScreen(image), c => c.R > 200 && c.G < 50));     // the canvas shows the picture
 
                 editor.Run("이미지시계방향회전_OnExecuteCommand");
                 Assert.Equal(new Size(20, 40), image.Size);
@@ -365,7 +367,11 @@ namespace Tests
                 OpenFile(editor, green);
                 panel.buttonFileSel.PerformClick();
                 Assert.Equal(green, image.FileName);
-                Assert.Equal(new Size(30, 30), image.Image.Size);
+                Assert.Equal(new Size(20, 40), image.Image.Size);
+                panel.checkBoxGray.Checked = false;
+                panel.trackBarTransparent.Value = 10;
+                EditorSession.Pump(() => true);
+                Assert.NotEqual(0, Count(OnScreen(image), c => c.G > 200 && c.R < 50));     // the new picture, as large as the item, is on the canvas too
 
                 // A picture wider than the label is fitted into it, 5 px from each side.
                 OpenFile(editor, Picture(Color.Red, 1000, 30));

@@ -24,7 +24,13 @@ namespace LabelEditor.ItemClass
         }
 
         public string FileName { get; set; }
-        public Image Image { get; set; }
+        private Image image;
+        // Mono draws no 24bpp picture (a JPEG, an RGB png) in the double-buffered item, so other formats are kept as a 32bppArgb copy, cloned as Mono loses RotateFlip's flips on the bitmap new Bitmap drew into.
+        public Image Image
+        {
+            get { return image; }
+            set { image = value == null || value.PixelFormat == PixelFormat.Format32bppArgb ? value : (Image)new Bitmap(value).Clone(); }
+        }
 
         public bool bGray { get; set; }
         public bool bBlur { get; set; }
