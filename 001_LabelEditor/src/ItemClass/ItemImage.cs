@@ -25,7 +25,8 @@ namespace LabelEditor.ItemClass
 
         public string FileName { get; set; }
         private Image image;
-        // Mono draws no 24bpp picture (a JPEG, an RGB png) in the double-buffered item, so other formats are kept as a 32bppArgb copy, cloned as Mono loses RotateFlip's flips on the bitmap new Bitmap drew into.
+        // Mono draws no 24bpp picture (a JPEG, an RGB png) in the double-buffered item, so other formats are kept
+        // as a 32bppArgb copy; a clone of it, as Mono loses RotateFlip's flips on the bitmap new Bitmap drew into.
         public Image Image
         {
             get { return image; }
