@@ -327,14 +327,18 @@ namespace LabelEditor.Dialog {
 			}
 		}
 
+		// Mono draws text on the printer in points whatever the PageUnit, so in Display (1/100 inch), which lines
+		// follow, text came out 100/72 too large. In points, with the 1/100 inch scaled to them, text keeps to its
+		// label as in the preview. Mono hands every page the same Graphics, so the scale is set, not added.
+		static void DrawInHundredthsOfAnInch(Graphics g) {
+			g.PageUnit = GraphicsUnit.Point;
+			g.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+		}
+
 		protected void PrintPageEvent(Object obj, PrintPageEventArgs pea) {
 
 			Graphics g = pea.Graphics;
-			// Mono draws text on the printer in points whatever the PageUnit, so in Display (1/100 inch), which lines
-			// follow, text came out 100/72 too large. In points, with the 1/100 inch scaled to them, text keeps to its
-			// label as in the preview. Mono hands every page the same Graphics, so the scale is set, not added.
-			g.PageUnit = GraphicsUnit.Point;
-			g.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+			DrawInHundredthsOfAnInch(g);
 
 			// HasMorePages is decided before drawing, from the sheet about to be printed.
 			if(count<endCount) {
@@ -402,9 +406,7 @@ namespace LabelEditor.Dialog {
 		/// </summary>
 		protected void TestPageEvent(Object obj, PrintPageEventArgs pea) {
 			Graphics g = pea.Graphics;
-			// In points, scaled to 1/100 inch, as PrintPageEvent draws.
-			g.PageUnit = GraphicsUnit.Point;
-			g.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
+			DrawInHundredthsOfAnInch(g);
 			int x = CoordSystem.MilliToPixel100(30);
 			int y = CoordSystem.MilliToPixel100(30);
 			x -= (int)hardMarginX;
