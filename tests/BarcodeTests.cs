@@ -46,5 +46,14 @@ namespace Tests
                 Assert.False(Red(bmp));
             }
         }
+
+        [Fact]
+        public void UpcEWithSupplementTakesTheLastDigitsAsTheSupplement()
+        {
+            // A 7- or 8-digit UPC-E code followed by its 2 or 5 supplement digits.
+            foreach (string[] c in new[] { new[] { "UPC-E + 2", "012345612" }, new[] { "UPC-E + 2", "0123456512" }, new[] { "UPC-E + 5", "0123456512345" } })
+                using (Bitmap bmp = Draw(c[0], c[1]))
+                    Assert.False(Red(bmp), c[1]);
+        }
     }
 }

@@ -159,16 +159,17 @@ namespace LabelEditor.ItemClass
 				{
 					barcode.Symbology = Symbology.UpcE;
 					barcode.EanUpcSupplement = Supplement.Digits2;
-					// UPC-E also takes its main code from the first 11 characters.
-					barcode.Code = sCode.Substring(0, 11);
-					barcode.EanUpcSupplementCode = sCode.Substring(11, 2);
+					// UPC-E's main code is 7 or 8 digits (or the 11 or 12 of its UPC-A form), so the
+					// supplement is the last 2 characters and the main code all before them.
+					barcode.Code = sCode.Substring(0, sCode.Length - 2);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 2);
 				}
 				else if(symbology.Equals("UPC-E + 5"))
 				{
 					barcode.Symbology = Symbology.UpcE;
 					barcode.EanUpcSupplement = Supplement.Digits5;
-					barcode.Code = sCode.Substring(0, 11);
-					barcode.EanUpcSupplementCode = sCode.Substring(11, 5);
+					barcode.Code = sCode.Substring(0, sCode.Length - 5);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 5);
 				}
 				else if(symbology.Equals("EAN-13"))
 				{
