@@ -410,6 +410,9 @@ namespace Tests
                     Assert.True(item.Font.Bold);
                     Assert.Equal(StringAlignment.Center, item.Format.Alignment);
                 }
+                foreach (string typed in new[] { "x", "0" })                        // a size being typed or mistyped keeps the items' own
+                    ((ComboBox)editor["toolbarComboBoxSize"]).Text = typed;
+                Assert.Equal(20f, serial.Font.Size);
 
                 editor.Run("Label_MouseDown", editor.Form.CurrentLabel, null);
                 editor.Run("Item_MouseDown", first, null);

@@ -263,10 +263,11 @@ namespace LabelEditor
                     ComboBox cbox_font = toolbarComboBoxFont;
                     ComboBox cbox_size = toolbarComboBoxSize;
                     bool bVert = false; ;
-                    int size = 10;
+                    float size = 10;
                     string fontname = cbox_font.Text;
-                    if (cbox_size.Text != "")
-                        size = (int)float.Parse(cbox_size.Text);
+                    // A size that is not a positive number (still being typed, or mistyped) keeps the item's own.
+                    if (cbox_size.Text != "" && !(float.TryParse(cbox_size.Text, out size) && size > 0))
+                        size = tmpItem.Font.Size;
                     try
                     {
                         // A leading "@" marks a vertical font; it is removed from the family name
