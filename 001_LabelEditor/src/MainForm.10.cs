@@ -285,6 +285,7 @@ namespace LabelEditor
                     catch (Exception ex)
                     {
                         MessageBox.Show(getLang("errFont"));
+                        return;
                     }
 
                     System.Drawing.FontStyle fs = System.Drawing.FontStyle.Regular;
