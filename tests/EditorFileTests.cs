@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BCGSoft.ControlBars;
@@ -328,6 +330,9 @@ namespace Tests
                 Assert.Single(page.pageList);
                 Assert.Equal(1, ((TabControl)editor["tabPreview"]).TabCount);
                 Assert.Equal(first.Width - 5, rect.Right);
+                // A label kept from the old sheet runs its mouse handlers once per press, as before.
+                EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(first);
+                Assert.Single(events[typeof(Control).GetField("MouseDownEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)].GetInvocationList());
 
                 // Turned to landscape the label becomes narrower than the rectangle: it is shrunk to fit.
                 editor.Form.selectLabel(1);

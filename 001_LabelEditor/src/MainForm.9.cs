@@ -122,6 +122,10 @@ namespace LabelEditor
                         cont.Top = 0;
 
                     cont.BackColor = Color.Transparent;
+                    // A kept container has the handlers already; each is taken off first, so it runs once.
+                    cont.MouseDown -= Label_MouseDown;
+                    cont.MouseMove -= Label_MouseMove;
+                    cont.MouseUp -= Label_MouseUp;
                     cont.MouseDown += Label_MouseDown;
                     cont.MouseMove += Label_MouseMove;
                     cont.MouseUp += Label_MouseUp;
