@@ -154,6 +154,8 @@ namespace LabelEditor
 					(selectedItem as ItemImage).FileName = fofd.OpenDialog.FileName;
 					(selectedItem as ItemImage).Image = Image.FromFile(fofd.OpenDialog.FileName);
 					selectedItem.Invalidate();
+					updatePreviews();
+					bNeedSave = true;
 				}
 			}
 		}
