@@ -296,8 +296,8 @@ namespace LabelEditor.ItemClass
 
 		public void DrawItem(Graphics g,int x, int y)
 		{
-			// The message is always drawn at (0, 0) and is never rotated, whatever x, y or
-			// LandScape are.
+			// The message is drawn at (x, y), as the barcode is, and is never rotated, whatever
+			// LandScape is.
 			if(errorCode || imgBarcode == null)
 			{
                 // 다국어 적용
@@ -318,7 +318,8 @@ namespace LabelEditor.ItemClass
                 }
 
 
-                g.DrawString(strValue, new Font("Arial", 10), Brushes.Red, new PointF(0, 0));
+                using (Font msgFont = new Font("Arial", 10))
+                    g.DrawString(strValue, msgFont, Brushes.Red, new PointF(x, y));
 				return;
 			}
 
