@@ -133,6 +133,7 @@ namespace LabelEditor.ItemClass
             {
                 graphics.DrawImage(Image, rect, 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, attributes);
             }
+            attributes.Dispose();
 
             // Undo the translate first and then the rotation, in reverse order, so later drawing
             // on the same Graphics is not left rotated.
