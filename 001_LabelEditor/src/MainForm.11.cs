@@ -31,9 +31,9 @@ namespace LabelEditor
 			
 			Color cBk = Color.FromArgb(191, 219, 255);
 			Pen pen= new Pen(cBk, 2);
-			e.Graphics.DrawRectangle(
-                new Pen(new SolidBrush(cBk), 2),
-                r);
+			using (SolidBrush frameBrush = new SolidBrush(cBk))
+			using (Pen framePen = new Pen(frameBrush, 2))
+				e.Graphics.DrawRectangle(framePen, r);
 
 			// Each list entry previews a width one greater than its index, so entry 0 is drawn 1
 			// pixel wide. The widths applied by the SelectedIndexChanged handlers differ for entry
@@ -67,6 +67,7 @@ namespace LabelEditor
 			}
 
 			e.Graphics.DrawLine(pen, new Point(r.Left, r.Y + r.Height / 2),new Point(r.Right, r.Y + r.Height / 2));
+			pen.Dispose();
 		}
 
 		private void comboBoxStrokeWidth2_SelectedIndexChanged(object sender, System.EventArgs e)
