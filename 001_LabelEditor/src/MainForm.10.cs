@@ -717,32 +717,34 @@ namespace LabelEditor
         // Index is -1 when there is no item to draw, and then only the save flag is set.
         if (e.Index >= 0)
         {
-            g.DrawRectangle(new System.Drawing.Pen(new System.Drawing.SolidBrush(framecolor), 4), rect);
+            using (System.Drawing.SolidBrush frameBrush = new System.Drawing.SolidBrush(framecolor))
+            using (System.Drawing.Pen framePen = new System.Drawing.Pen(frameBrush, 4))
+                g.DrawRectangle(framePen, rect);
 
             // List position is the pattern number stored in fillShape: 0 white, then horizontal,
             // vertical, forward diagonal, backward diagonal, cross and diagonal cross hatches.
             switch (e.Index)
             {
                 case 0:
-                    g.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
                 case 1:
-                    g.FillRectangle(new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Horizontal, framecolor, System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Horizontal, framecolor, System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
                 case 2:
-                    g.FillRectangle(new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Vertical, framecolor, System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Vertical, framecolor, System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
                 case 3:
-                    g.FillRectangle(new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.ForwardDiagonal, framecolor, System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.ForwardDiagonal, framecolor, System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
                 case 4:
-                    g.FillRectangle(new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.BackwardDiagonal, framecolor, System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.BackwardDiagonal, framecolor, System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
                 case 5:
-                    g.FillRectangle(new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Cross, framecolor, System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.Cross, framecolor, System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
                 case 6:
-                    g.FillRectangle(new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.DiagonalCross, framecolor, System.Drawing.Color.White), rect);
+                    using (System.Drawing.Brush brush = new System.Drawing.Drawing2D.HatchBrush(System.Drawing.Drawing2D.HatchStyle.DiagonalCross, framecolor, System.Drawing.Color.White)) g.FillRectangle(brush, rect);
                     break;
             }
 
@@ -758,7 +760,9 @@ namespace LabelEditor
         {
             System.Drawing.Pen pen = new System.Drawing.Pen(framecolor, 2);
             
-            g.DrawRectangle(new System.Drawing.Pen(new System.Drawing.SolidBrush(framecolor), 4), rect);
+            using (System.Drawing.SolidBrush frameBrush = new System.Drawing.SolidBrush(framecolor))
+            using (System.Drawing.Pen framePen = new System.Drawing.Pen(frameBrush, 4))
+                g.DrawRectangle(framePen, rect);
 
             // Index 0 and any index not listed keep the default solid pen.
             switch (e.Index)
@@ -777,6 +781,7 @@ namespace LabelEditor
                     break;
             }
             g.DrawLine(pen, new System.Drawing.Point(rect.Left, rect.Y + rect.Height / 2), new System.Drawing.Point(rect.Right, rect.Y + rect.Height / 2));
+            pen.Dispose();
         }
     }
 
