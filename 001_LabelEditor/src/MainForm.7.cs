@@ -208,8 +208,9 @@ namespace LabelEditor
 
                 this.panelPropTable.Visible = true;
                 this.panelPropTable.SetItem(sender as ItemClass.ItemTable);
-                // Validated is attached again each time a table is selected, so repeated
-                // selections stack extra handlers.
+                // Validated is taken off before it is attached, so repeated selections keep one
+                // handler.
+                this.panelPropTable.Validated -= new EventHandler(panelPropTable_Validated);
                 this.panelPropTable.Validated += new EventHandler(panelPropTable_Validated);
                 updatePreviews();
                 // The table panel's height is set to 180 after SetItem and the host height is
