@@ -495,6 +495,7 @@ namespace LabelEditor
                     item.FileName = filename;
                     item.Location = CoordSystem.MilliToPixel(new Point(5, 5));
 
+                    panelPropImage.eventOnUpdate -= OnImagePanelPropUpdated;
                     panelPropImage.eventOnUpdate += OnImagePanelPropUpdated;
                     registNewItem(item);
                 }
