@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using LabelEditor.ItemClass;
 using Xunit;
 
@@ -54,6 +55,19 @@ namespace Tests
             foreach (string[] c in new[] { new[] { "UPC-E + 2", "012345612" }, new[] { "UPC-E + 2", "0123456512" }, new[] { "UPC-E + 5", "0123456512345" } })
                 using (Bitmap bmp = Draw(c[0], c[1]))
                     Assert.False(Red(bmp), c[1]);
+        }
+
+        [Fact]
+        public void MainCodeGivenWithItsCheckDigitKeepsTheSupplement()
+        {
+            // The same code and supplement, the main code once with and once without its check digit.
+            foreach (string[] c in new[] { new[] { "UPC-A + 2", "03600029145212", "0360002914512" }, new[] { "EAN-13 + 5", "400638133393112345", "40063813339312345" }, new[] { "EAN-8 + 2", "9638507412", "963850712" } })
+                using (Bitmap full = Draw(c[0], c[1]))
+                using (Bitmap bmp = Draw(c[0], c[2]))
+                {
+                    Assert.False(Red(bmp), c[2]);
+                    Assert.True(Enumerable.Range(0, bmp.Width).All(x => bmp.GetPixel(x, bmp.Height / 2) == full.GetPixel(x, full.Height / 2)), c[1]);
+                }
         }
     }
 }

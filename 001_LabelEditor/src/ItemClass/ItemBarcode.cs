@@ -137,18 +137,17 @@ namespace LabelEditor.ItemClass
 				{
 					barcode.Symbology = Symbology.UpcA;
 					barcode.EanUpcSupplement = Supplement.Digits2;
-					// The first 11 characters are the main code and the next 2 are the supplement.
-					// The code needs at least 13 characters or Substring throws; anything past 13
-					// is ignored.
-					barcode.Code = sCode.Substring(0, 11);
-					barcode.EanUpcSupplementCode = sCode.Substring(11, 2);
+					// The last 2 characters are the supplement and all before them the main code
+					// (11 digits, or 12 with the check digit). Fewer than 2 make Substring throw.
+					barcode.Code = sCode.Substring(0, sCode.Length - 2);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 2);
 				}
 				else if(symbology.Equals("UPC-A + 5"))
 				{
 					barcode.Symbology = Symbology.UpcA;
 					barcode.EanUpcSupplement = Supplement.Digits5;
-					barcode.Code = sCode.Substring(0, 11);
-					barcode.EanUpcSupplementCode = sCode.Substring(11, 5);
+					barcode.Code = sCode.Substring(0, sCode.Length - 5);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 5);
 				}
 				else if(symbology.Equals("UPC-E"))
 				{
@@ -180,16 +179,17 @@ namespace LabelEditor.ItemClass
 				{
 					barcode.Symbology = Symbology.Ean13;
 					barcode.EanUpcSupplement = Supplement.Digits2;
-					// EAN-13 splits after 12 characters, and EAN-8 below splits after 7.
-					barcode.Code = sCode.Substring(0 , 12);
-					barcode.EanUpcSupplementCode = sCode.Substring(12, 2);
+					// EAN-13 (12 or 13 digits) and EAN-8 below (7 or 8) split off the supplement in
+					// the same way.
+					barcode.Code = sCode.Substring(0 , sCode.Length - 2);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 2);
 				}
 				else if(symbology.Equals("EAN-13 + 5"))
 				{
 					barcode.Symbology = Symbology.Ean13;
 					barcode.EanUpcSupplement = Supplement.Digits5;
-					barcode.Code = sCode.Substring(0 , 12);
-					barcode.EanUpcSupplementCode = sCode.Substring(12, 5);
+					barcode.Code = sCode.Substring(0 , sCode.Length - 5);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 5);
 				}
 				else if(symbology.Equals("EAN-8"))
 				{
@@ -200,15 +200,15 @@ namespace LabelEditor.ItemClass
 				{
 					barcode.Symbology = Symbology.Ean8;
 					barcode.EanUpcSupplement = Supplement.Digits2;
-					barcode.Code = sCode.Substring(0, 7);
-					barcode.EanUpcSupplementCode = sCode.Substring(7, 2);
+					barcode.Code = sCode.Substring(0, sCode.Length - 2);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 2);
 				}
 				else if(symbology.Equals("EAN-8 + 5"))
 				{
 					barcode.Symbology = Symbology.Ean8;
 					barcode.EanUpcSupplement = Supplement.Digits5;
-					barcode.Code = sCode.Substring(0, 7);
-					barcode.EanUpcSupplementCode = sCode.Substring(7, 5);
+					barcode.Code = sCode.Substring(0, sCode.Length - 5);
+					barcode.EanUpcSupplementCode = sCode.Substring(sCode.Length - 5);
 				}
 				else if(symbology.Equals("EAN-128 A"))
 				{
