@@ -59,14 +59,14 @@ namespace Tests
             page.dbManager.Items.Add(new ListViewItem(new[] { "▶", "Kim", "123456" }));
             page.dbManager.Items.Add(new ListViewItem(new[] { " ", "Lee", "654321" }));
 
-            // Save and open as the editor does.
+            // Save and open as the editor does (only the types a design holds are read back).
             SavePageObject saved = new SavePageObject();
             FileConverter.ObjectToByte(page, saved);
             MemoryStream file = new MemoryStream();
             new BinaryFormatter().Serialize(file, saved);
             file.Position = 0;
             PageObject opened = new PageObject();
-            FileConverter.ByteToObject((SavePageObject)new BinaryFormatter().Deserialize(file), opened, Path.GetTempPath());
+            FileConverter.ByteToObject((SavePageObject)new BinaryFormatter { Binder = new SavePageObjectBinder() }.Deserialize(file), opened, Path.GetTempPath());
 
             Assert.Equal("A001", opened.labelPageInfo.ID);
             Assert.Equal(new object[] { png }, saved.arrImgFName.ToArray());

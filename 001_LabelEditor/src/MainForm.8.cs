@@ -342,6 +342,7 @@ namespace LabelEditor
             for (int i = 0; i < intNum; i++)
             {
                 var formatter = new BinaryFormatter();
+                formatter.Binder = new SavePageObjectBinder();
                 string fPath = (string)formatter.Deserialize(fs);
                 var fInfo = new FileInfo(fPath);
                 fPath = i.ToString("D3") + fInfo.Extension;
@@ -381,16 +382,17 @@ namespace LabelEditor
                 this.bNeedSave = true;
 
                 var formatter = new BinaryFormatter();
-                Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-                sobj = (SavePageObject)formatter.Deserialize(fs);
+                formatter.Binder = new SavePageObjectBinder();
+                using (Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
+                {
+                    sobj = (SavePageObject)formatter.Deserialize(fs);
 
-                string pathImages;
-                this.LoadAndCopyImageFiles(fs, filePath, out pathImages);
+                    string pathImages;
+                    this.LoadAndCopyImageFiles(fs, filePath, out pathImages);
 
-                this.pageObject = new PageObject();
-                FileConverter.ByteToObject(sobj, this.pageObject, pathImages);
-
-                fs.Close();
+                    this.pageObject = new PageObject();
+                    FileConverter.ByteToObject(sobj, this.pageObject, pathImages);
+                }
 
                 if (this.setting.RecentFiles == null)
                 {
