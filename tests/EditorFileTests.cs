@@ -222,6 +222,16 @@ namespace Tests
                 Assert.Equal(other, Page(editor).filePathName);
                 ToolbarMenuButton recent = (ToolbarMenuButton)editor["toolbarMenuButtonRecentOpen"];
                 Assert.Equal(new[] { other, path }, recent.PopupMenuButtons.Select(b => b.Text));
+
+                // A save that fails (the design's folder is gone) says so and leaves the changes unsaved.
+                string gone = Directory.CreateDirectory(Path.Combine(folder, "gone")).FullName;
+                editor.Answer<Form>(d => ChooseFile(d, Path.Combine(gone, "third.lbf")));
+                editor.Run("다른이름으로저장V_OnExecuteCommand");
+                Directory.Delete(gone, true);
+                editor.Run("사각형R_OnExecuteCommand");
+                Reply(editor, DialogResult.OK);
+                editor.Run("저장S_OnExecuteCommand");
+                Assert.True((bool)editor["bNeedSave"]);
             }
         }
 
@@ -233,6 +243,11 @@ namespace Tests
             {
                 editor.Run("사각형R_OnExecuteCommand");
                 Reply(editor, DialogResult.Cancel);
+                editor.Run("닫기O_OnExecuteCommand");
+                Assert.NotNull(editor["pageObject"]);
+                // Yes, then Cancel in the save dialog: nothing saved, nothing closed.
+                Reply(editor, DialogResult.Yes);
+                editor.Answer<Form>(d => EditorSession.Invoke(EditorSession.Field(d, "owner"), "OnClickCancelButton"));
                 editor.Run("닫기O_OnExecuteCommand");
                 Assert.NotNull(editor["pageObject"]);
 

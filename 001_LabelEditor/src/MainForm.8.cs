@@ -256,6 +256,11 @@ namespace LabelEditor
                 if (result == DialogResult.Yes)
                 {
                     this.저장S_OnExecuteCommand(null, null);
+                    // The save dialog cancelled or the save failed: the project stays open.
+                    if (this.bNeedSave)
+                    {
+                        return DialogResult.Cancel;
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -516,6 +521,7 @@ namespace LabelEditor
             catch (Exception)
             {
                 MessageBox.Show(this.getLang("errSave"));
+                return;
             }
 
             this.bNeedSave = false;
@@ -545,7 +551,6 @@ namespace LabelEditor
             this.setting.Save();
             this.pageObject.filePathName = filePath;
             this.저장S_OnExecuteCommand(null, null);
-            this.bNeedSave = false;
         }
         #endregion
 
