@@ -197,6 +197,17 @@ namespace Tests
                 typeof(MainForm).GetMethod("LoadAndCopyImageFiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor.Form, args);
                 Assert.Equal(Path.Combine(folder, "design"), args[2]);
                 Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "design", "000.png")));
+
+                // A listed picture that cannot be read (gone since) is saved with no bytes: the next one still comes back.
+                SavePageObject saved = new SavePageObject();
+                saved.arrImgFName.Add(Path.Combine(folder, "gone.png"));
+                saved.arrImgFName.Add(Path.Combine(folder, "design", "000.png"));
+                MemoryStream file = new MemoryStream();
+                EditorSession.Invoke(editor.Form, "SaveImageFiles", file, saved);
+                file.Position = 0;
+                args = new object[] { file, Path.Combine(folder, "copy.lbf"), null };
+                EditorSession.Invoke(editor.Form, "LoadAndCopyImageFiles", args);
+                Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "copy", "001.png")));
             }
         }
 

@@ -458,6 +458,8 @@ namespace LabelEditor
                 }
                 catch
                 {
+                    // A picture that cannot be read is saved with no bytes, so the ones after it stay readable.
+                    fs.Write(BitConverter.GetBytes(0), 0, 4);
                 }
             }
         }
