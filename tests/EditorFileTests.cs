@@ -283,8 +283,9 @@ namespace Tests
             }
         }
 
-        // Opens the last of the samples that the sample view of the editor's own command lists, which must be the given ones.
-        static void OpenSample(EditorSession editor, params string[] samples)
+        // Chooses the last of the samples that the sample view of the editor's own command lists, which must be the given ones;
+        // the save prompt that follows gets saveAnswer (No opens the sample, Cancel keeps the design).
+        static void OpenSample(EditorSession editor, DialogResult saveAnswer, params string[] samples)
         {
             string[] listed = null;
             Reply(editor, DialogResult.Yes);
@@ -295,7 +296,7 @@ namespace Tests
                 list.SelectedIndex = list.Items.Count - 1;
                 EditorSession.Invoke(d, "buttonOk_Click");
             });
-            Reply(editor, DialogResult.No);
+            Reply(editor, saveAnswer);
             editor.Run("샘플디자인S_OnExecuteCommand");
             Assert.Equal(samples, listed);
         }
@@ -305,8 +306,13 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession("1021"))
             {
+                // Cancel at the save prompt keeps the design on the canvas.
+                editor.Run("사각형R_OnExecuteCommand");
+                OpenSample(editor, DialogResult.Cancel, "Address", "Sender");
+                Assert.Equal("ItemRect", Items(editor).Single().GetType().Name);
+
                 // By default (SamplePath "null") the sheet's samples come from the program's sample folder.
-                OpenSample(editor, "Address", "Sender");
+                OpenSample(editor, DialogResult.No, "Address", "Sender");
                 Assert.Equal(5, Items(editor).Length);
 
                 // A sample saved into the sample folder named in the options.
@@ -326,7 +332,7 @@ namespace Tests
                 editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1021"));
                 editor.Run("새로만들기_OnExecuteCommand");
                 Assert.Empty(Items(editor));
-                OpenSample(editor, "sample");
+                OpenSample(editor, DialogResult.No, "sample");
                 Assert.Equal(design, Design(editor));
             }
         }

@@ -650,7 +650,11 @@ namespace LabelEditor
             dlg.StartPosition = FormStartPosition.CenterParent;
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
-                this.closeProject();
+                if (this.closeProject() == DialogResult.Cancel)
+                {
+                    return;
+                }
+
                 this.fileOpen(dlg.samplePath, false);
             }
         }
