@@ -269,7 +269,7 @@ namespace LabelEditor
             }
 
             this.tabPreview.Controls.Clear();
-            for (int j = 0; j < this.mainPanel.Controls.Count; j++)
+            for (int j = this.mainPanel.Controls.Count - 1; j >= 0; j--)
             {
                 this.mainPanel.Controls.RemoveAt(j);
             }
