@@ -745,6 +745,10 @@ namespace LabelEditor
                         {
                             item.SubItems.Add(cell.Value.ToString());
                         }
+                        else
+                        {
+                            item.SubItems.Add(string.Empty);
+                        }
                     }
 
                     i++;
