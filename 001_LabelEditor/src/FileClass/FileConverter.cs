@@ -327,9 +327,10 @@ namespace LabelEditor.FileClass
                         System.IO.FileInfo fIn = new System.IO.FileInfo(item.FileName);
                         string saveFileName = pathImages + Path.DirectorySeparatorChar;
 
-                        // The index is the count of distinct names seen so far. Repeated file
-                        // names therefore reuse one number, mirroring the de-duplication on save.
-                        string strIndex = (alMibFName.Count).ToString("D3");
+                        // A new name takes the count of distinct names seen so far; a repeated file
+                        // name reuses its first number, mirroring the de-duplication on save.
+                        int iImg = alMibFName.IndexOf(item.FileName);
+                        string strIndex = (iImg < 0 ? alMibFName.Count : iImg).ToString("D3");
 
                         if (item.Image == null)
                         {
