@@ -199,6 +199,17 @@ namespace Tests
                 typeof(MainForm).GetMethod("LoadAndCopyImageFiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor.Form, args);
                 Assert.Equal(Path.Combine(folder, "design"), args[2]);
                 Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "design", "000.png")));
+
+                // A listed picture that cannot be read (gone since) is saved with no bytes: the next one still comes back.
+                SavePageObject saved = new SavePageObject();
+                saved.arrImgFName.Add(Path.Combine(folder, "gone.png"));
+                saved.arrImgFName.Add(Path.Combine(folder, "design", "000.png"));
+                MemoryStream file = new MemoryStream();
+                EditorSession.Invoke(editor.Form, "SaveImageFiles", file, saved);
+                file.Position = 0;
+                args = new object[] { file, Path.Combine(folder, "copy.lbf"), null };
+                EditorSession.Invoke(editor.Form, "LoadAndCopyImageFiles", args);
+                Assert.Equal(picture, File.ReadAllBytes(Path.Combine(folder, "copy", "001.png")));
             }
         }
 
@@ -224,6 +235,16 @@ namespace Tests
                 Assert.Equal(other, Page(editor).filePathName);
                 ToolbarMenuButton recent = (ToolbarMenuButton)editor["toolbarMenuButtonRecentOpen"];
                 Assert.Equal(new[] { other, path }, recent.PopupMenuButtons.Select(b => b.Text));
+
+                // A save that fails (the design's folder is gone) says so and leaves the changes unsaved.
+                string gone = Directory.CreateDirectory(Path.Combine(folder, "gone")).FullName;
+                editor.Answer<Form>(d => ChooseFile(d, Path.Combine(gone, "third.lbf")));
+                editor.Run("다른이름으로저장V_OnExecuteCommand");
+                Directory.Delete(gone, true);
+                editor.Run("사각형R_OnExecuteCommand");
+                Reply(editor, DialogResult.OK);
+                editor.Run("저장S_OnExecuteCommand");
+                Assert.True((bool)editor["bNeedSave"]);
             }
         }
 
@@ -235,6 +256,11 @@ namespace Tests
             {
                 editor.Run("사각형R_OnExecuteCommand");
                 Reply(editor, DialogResult.Cancel);
+                editor.Run("닫기O_OnExecuteCommand");
+                Assert.NotNull(editor["pageObject"]);
+                // Yes, then Cancel in the save dialog: nothing saved, nothing closed.
+                Reply(editor, DialogResult.Yes);
+                editor.Answer<Form>(d => EditorSession.Invoke(EditorSession.Field(d, "owner"), "OnClickCancelButton"));
                 editor.Run("닫기O_OnExecuteCommand");
                 Assert.NotNull(editor["pageObject"]);
 
@@ -259,8 +285,9 @@ namespace Tests
             }
         }
 
-        // Opens the last of the samples that the sample view of the editor's own command lists, which must be the given ones.
-        static void OpenSample(EditorSession editor, params string[] samples)
+        // Chooses the last of the samples that the sample view of the editor's own command lists, which must be the given ones;
+        // the save prompt that follows gets saveAnswer (No opens the sample, Cancel keeps the design).
+        static void OpenSample(EditorSession editor, DialogResult saveAnswer, params string[] samples)
         {
             string[] listed = null;
             Reply(editor, DialogResult.Yes);
@@ -271,7 +298,7 @@ namespace Tests
                 list.SelectedIndex = list.Items.Count - 1;
                 EditorSession.Invoke(d, "buttonOk_Click");
             });
-            Reply(editor, DialogResult.No);
+            Reply(editor, saveAnswer);
             editor.Run("샘플디자인S_OnExecuteCommand");
             Assert.Equal(samples, listed);
         }
@@ -281,8 +308,13 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession("1021"))
             {
+                // Cancel at the save prompt keeps the design on the canvas.
+                editor.Run("사각형R_OnExecuteCommand");
+                OpenSample(editor, DialogResult.Cancel, "Address", "Sender");
+                Assert.Equal("ItemRect", Items(editor).Single().GetType().Name);
+
                 // By default (SamplePath "null") the sheet's samples come from the program's sample folder.
-                OpenSample(editor, "Address", "Sender");
+                OpenSample(editor, DialogResult.No, "Address", "Sender");
                 Assert.Equal(5, Items(editor).Length);
 
                 // A sample saved into the sample folder named in the options.
@@ -302,7 +334,7 @@ namespace Tests
                 editor.Answer<CreateProjectView>(d => ChooseSheet(d, "1021"));
                 editor.Run("새로만들기_OnExecuteCommand");
                 Assert.Empty(Items(editor));
-                OpenSample(editor, "sample");
+                OpenSample(editor, DialogResult.No, "sample");
                 Assert.Equal(design, Design(editor));
             }
         }

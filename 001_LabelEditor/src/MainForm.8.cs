@@ -256,6 +256,11 @@ namespace LabelEditor
                 if (result == DialogResult.Yes)
                 {
                     this.저장S_OnExecuteCommand(null, null);
+                    // The save dialog cancelled or the save failed: the project stays open.
+                    if (this.bNeedSave)
+                    {
+                        return DialogResult.Cancel;
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -264,7 +269,7 @@ namespace LabelEditor
             }
 
             this.tabPreview.Controls.Clear();
-            for (int j = 0; j < this.mainPanel.Controls.Count; j++)
+            for (int j = this.mainPanel.Controls.Count - 1; j >= 0; j--)
             {
                 this.mainPanel.Controls.RemoveAt(j);
             }
@@ -342,6 +347,7 @@ namespace LabelEditor
             for (int i = 0; i < intNum; i++)
             {
                 var formatter = new BinaryFormatter();
+                formatter.Binder = new SavePageObjectBinder();
                 string fPath = (string)formatter.Deserialize(fs);
                 var fInfo = new FileInfo(fPath);
                 fPath = i.ToString("D3") + fInfo.Extension;
@@ -381,16 +387,17 @@ namespace LabelEditor
                 this.bNeedSave = true;
 
                 var formatter = new BinaryFormatter();
-                Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-                sobj = (SavePageObject)formatter.Deserialize(fs);
+                formatter.Binder = new SavePageObjectBinder();
+                using (Stream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
+                {
+                    sobj = (SavePageObject)formatter.Deserialize(fs);
 
-                string pathImages;
-                this.LoadAndCopyImageFiles(fs, filePath, out pathImages);
+                    string pathImages;
+                    this.LoadAndCopyImageFiles(fs, filePath, out pathImages);
 
-                this.pageObject = new PageObject();
-                FileConverter.ByteToObject(sobj, this.pageObject, pathImages);
-
-                fs.Close();
+                    this.pageObject = new PageObject();
+                    FileConverter.ByteToObject(sobj, this.pageObject, pathImages);
+                }
 
                 if (this.setting.RecentFiles == null)
                 {
@@ -451,6 +458,8 @@ namespace LabelEditor
                 }
                 catch
                 {
+                    // A picture that cannot be read is saved with no bytes, so the ones after it stay readable.
+                    fs.Write(BitConverter.GetBytes(0), 0, 4);
                 }
             }
         }
@@ -514,6 +523,7 @@ namespace LabelEditor
             catch (Exception)
             {
                 MessageBox.Show(this.getLang("errSave"));
+                return;
             }
 
             this.bNeedSave = false;
@@ -543,7 +553,6 @@ namespace LabelEditor
             this.setting.Save();
             this.pageObject.filePathName = filePath;
             this.저장S_OnExecuteCommand(null, null);
-            this.bNeedSave = false;
         }
         #endregion
 
@@ -641,7 +650,11 @@ namespace LabelEditor
             dlg.StartPosition = FormStartPosition.CenterParent;
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
-                this.closeProject();
+                if (this.closeProject() == DialogResult.Cancel)
+                {
+                    return;
+                }
+
                 this.fileOpen(dlg.samplePath, false);
             }
         }
@@ -731,6 +744,10 @@ namespace LabelEditor
                         if (cell.Value != null)
                         {
                             item.SubItems.Add(cell.Value.ToString());
+                        }
+                        else
+                        {
+                            item.SubItems.Add(string.Empty);
                         }
                     }
 
