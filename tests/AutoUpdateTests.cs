@@ -30,6 +30,9 @@ namespace Tests
             {
                 Assert.Equal(new[] { "_LabelEditor.exe", "version.dat", "mdb\\LabelPageInfo.mdb" }, u.Needed(List, "1.0.0.0"));
                 Assert.Equal(new[] { "mdb\\LabelPageInfo.mdb", "version.dat" }, u.Needed(List, "1.0.0.5"));
+                List<string> major = new List<string> { "[Start:2.0.0.0]", "[Update:_LabelEditor.exe]", "[Start:3.0.0.0]", "[Update:version.dat]" };
+                Assert.Equal(new[] { "version.dat" }, u.Needed(major, "2.5.0.0"));
+                Assert.Empty(u.Needed(major, "3.0.0.0"));
             }
         }
 

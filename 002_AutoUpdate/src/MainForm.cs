@@ -138,18 +138,18 @@ namespace AutoUpdate
 
                     char []c = new char[] { '.' };
 
-                    int iUpdateListVersion;
-                    int iClientVersion;
+                    long iUpdateListVersion;
+                    long iClientVersion;
 
                     string[] strValues;
                     strValues = pstrClientVersion.Split(c);
-                    iClientVersion = int.Parse(strValues[0]) * 1000 * 1000 * 1000;
+                    iClientVersion = long.Parse(strValues[0]) * 1000 * 1000 * 1000;
                     iClientVersion += int.Parse(strValues[1]) * 1000 * 1000;
                     iClientVersion += int.Parse(strValues[2]) * 1000;
                     iClientVersion += int.Parse(strValues[3]);
 
                     strValues = strDate.Split(c);
-                    iUpdateListVersion = int.Parse(strValues[0]) * 1000 * 1000 * 1000;
+                    iUpdateListVersion = long.Parse(strValues[0]) * 1000 * 1000 * 1000;
                     iUpdateListVersion += int.Parse(strValues[1]) * 1000 * 1000;
                     iUpdateListVersion += int.Parse(strValues[2]) * 1000;
                     iUpdateListVersion += int.Parse(strValues[3]);
