@@ -38,10 +38,12 @@ namespace Tests
 
         // Label.exe runs in a copy folder against the update server stand-in (stubs/updateserver/: after 1.0.0.1 only
         // version.dat changes, 1.0.1.0 is the newest); the editor there is a copy of the msiexec stand-in, whose output line shows its start.
+        // A server with the list alone fails the download: the client keeps its files and version.
         [Theory]
-        [InlineData("1.0.0.1", "version.dat")]
-        [InlineData("1.0.1.0")]
-        public async Task ClientDownloadsWhatItsVersionLacksThenStartsTheEditorOnce(string version, params string[] downloads)
+        [InlineData("1.0.0.1", false, "version.dat")]
+        [InlineData("1.0.1.0", false)]
+        [InlineData("1.0.0.1", true)]
+        public async Task ClientDownloadsWhatItsVersionLacksThenStartsTheEditorOnce(string version, bool listOnly, params string[] downloads)
         {
             string bin = Path.Combine(Paths.Root, "bin"), dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
@@ -53,8 +55,14 @@ namespace Tests
             foreach (string f in Directory.GetFiles(dir))
                 File.SetLastWriteTimeUtc(f, copied.AddHours(-1));
 
-            string stubs = Path.Combine(Paths.Root, "stubs", "updateserver");
-            Process server = Start("python3", "\"" + Path.Combine(stubs, "updateserver.py") + "\" \"" + Path.Combine(stubs, "content") + "\"", stubs, null);
+            string stubs = Path.Combine(Paths.Root, "stubs", "updateserver"), content = Path.Combine(stubs, "content");
+            if (listOnly)
+            {
+                content = dir + "-server";
+                Directory.CreateDirectory(Path.Combine(content, "software", "LabelEditor"));
+                File.Copy(Path.Combine(stubs, "content", "software", "LabelEditor", "_UpdateList.txt"), Path.Combine(content, "software", "LabelEditor", "_UpdateList.txt"));
+            }
+            Process server = Start("python3", "\"" + Path.Combine(stubs, "updateserver.py") + "\" \"" + content + "\"", stubs, null);
             Process updater = null;
             try
             {
@@ -65,13 +73,14 @@ namespace Tests
                 Assert.Single(Regex.Matches(await output, "msiexec stand-in asked for"));
                 Assert.Equal(downloads, Directory.GetFiles(dir, "*", SearchOption.AllDirectories)
                     .Where(f => File.GetLastWriteTimeUtc(f) > copied).Select(f => f.Substring(dir.Length + 1)));
-                Assert.Equal("1.0.1.0", File.ReadAllText(Path.Combine(dir, "version.dat")).Trim());
+                Assert.Equal(listOnly ? version : "1.0.1.0", File.ReadAllText(Path.Combine(dir, "version.dat")).Trim());
             }
             finally
             {
                 foreach (Process p in new[] { updater, server })
                     if (p != null && !p.HasExited) p.Kill();
                 Directory.Delete(dir, true);
+                if (listOnly) Directory.Delete(content, true);
             }
         }
 

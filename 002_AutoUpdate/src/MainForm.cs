@@ -57,21 +57,37 @@ namespace AutoUpdate
         private void DownloadProgressChanged(Object sender, DownloadProgressChangedEventArgs e)
         {
             progressBarFile.Value = e.ProgressPercentage;       // 다운로드중인 파일의 진행 상태
-            
-            // 다운로드가 완료된 경우
-            if (e.TotalBytesToReceive == e.BytesReceived)
+        }
+
+        private void DownloadFileCompleted(Object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            // 다운로드가 완료된 경우 (응답에 길이가 없어도 옴)
+            try
             {
-                if (index < strListUpdateNeed.Count)
-                {
-                   progressBarFile.Value = 0;
-                }
-                else
-                {
-                    LbFileName.Text = "업데이트 완료";
-                    SetStatus(3);
-                }
-                timer.Start();
+                if (e.Error != null)
+                    throw e.Error;
+                File.Copy(e.UserState + ".download", (string)e.UserState, true);     // 다 받은 파일만 설치된 파일 위에 씀
+                File.Delete(e.UserState + ".download");
             }
+            catch (System.Exception ex)
+            {
+                ex.ToString();
+                File.Delete(e.UserState + ".download");
+                WinExec("_LabelEditor.exe", 1);     // 프로그램 구동
+                Application.Exit();
+                return;
+            }
+
+            if (index < strListUpdateNeed.Count)
+            {
+               progressBarFile.Value = 0;
+            }
+            else
+            {
+                LbFileName.Text = "업데이트 완료";
+                SetStatus(3);
+            }
+            timer.Start();
         }
 
         private bool FileDownLoadOneFileAsync(int pIndex)
@@ -99,7 +115,8 @@ namespace AutoUpdate
                 LbFileName.Text = "파일 명: " + strListUpdateNeed[pIndex];
 
                 webClientDownLoader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressChanged);
-                webClientDownLoader.DownloadFileAsync(url, strDestFilePath);
+                webClientDownLoader.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(DownloadFileCompleted);
+                webClientDownLoader.DownloadFileAsync(url, strDestFilePath + ".download", strDestFilePath);      // 받는 중에는 설치된 파일을 그대로 둠
 
                 progressBarTotal.Value = pIndex+1;
             }
