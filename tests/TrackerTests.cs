@@ -50,15 +50,19 @@ namespace Tests
                 Drag(tracker, new Point(20, 2), new Point(0, 2));      // press on the frame between handles: move by (-20, 0)
                 Application.DoEvents();
                 Assert.Equal(new Point(95, 55), tracker.Location);
+                Drag(item, new Point(2, 2), new Point(22, 12));        // press on the item by its top-left corner: move by (20, 10)
+                Application.DoEvents();
+                Assert.Equal(new Point(115, 65), tracker.Location);
+                Assert.Equal(new Size(80, 30), item.Size);
 
                 Drag(tracker, new Point(87, 37), new Point(107, 47));  // bottom-right handle: grow by (20, 10)
                 Application.DoEvents();
                 Assert.Equal(new Size(100, 40), item.Size);
-                Assert.Equal(3, changed);
+                Assert.Equal(4, changed);
 
                 tracker.ReturnContols();
                 Assert.Same(parent, item.Parent);
-                Assert.Equal(new Point(100, 60), item.Location);
+                Assert.Equal(new Point(120, 70), item.Location);
             }
         }
     }

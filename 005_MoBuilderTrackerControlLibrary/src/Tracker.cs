@@ -656,8 +656,8 @@ namespace MoBuilderTrackerControlLibrary
             // Hosted control's bounds in parent client coordinates at the press: tracker location
             // plus border.
             rtOriginal = new Rectangle(new Point(Location.X + m_szGrab.Width, Location.Y + m_szGrab.Height), SelectedControl.Size);
-            // e.Location is relative to whichever control raised the event.
-            tpTrackerHandle = HitTest(e.Location);
+            // e.Location is relative to whichever control raised the event; the handles are tested in tracker coordinates.
+            tpTrackerHandle = HitTest(PointToClient(((Control)sender).PointToScreen(e.Location)));
             // The move takes the press as relative to the hosted control; a press on the frame is made so too.
             if (sender == this && tpTrackerHandle == TrackerHit.hitMiddle)
                 szMouseDown -= m_szGrab;
