@@ -23,6 +23,12 @@ namespace Tests
             up.Invoke(target, new object[] { new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0) });
         }
 
+        static void Xdotool(string args)
+        {
+            using (System.Diagnostics.Process xdotool = System.Diagnostics.Process.Start("xdotool", args))
+                xdotool.WaitForExit();
+        }
+
         [Fact]
         public void DraggingFrameMovesAndHandleResizesThenControlReturns()
         {
@@ -58,11 +64,26 @@ namespace Tests
                 Drag(tracker, new Point(87, 37), new Point(107, 47));  // bottom-right handle: grow by (20, 10)
                 Application.DoEvents();
                 Assert.Equal(new Size(100, 40), item.Size);
-                Assert.Equal(4, changed);
+
+                // top-left handle with Shift held on the display: width 100 -> 150 keeps the ratio, height 40 -> 60 over the same bottom edge
+                Cursor.Position = tracker.PointToScreen(new Point(2, 2));
+                Xdotool("keydown shift");
+                try
+                {
+                    for (int i = 0; i < 50 && Control.ModifierKeys != Keys.Shift; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                    Drag(tracker, new Point(2, 2), new Point(-48, 2));
+                }
+                finally
+                {
+                    Xdotool("keyup shift");
+                }
+                Application.DoEvents();
+                Assert.Equal(new Size(150, 60), item.Size);
+                Assert.Equal(5, changed);
 
                 tracker.ReturnContols();
                 Assert.Same(parent, item.Parent);
-                Assert.Equal(new Point(120, 70), item.Location);
+                Assert.Equal(new Point(70, 50), item.Location);
             }
         }
     }

@@ -360,8 +360,8 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((ptForm.X * rtOriginal.Y) / rtOriginal.X))));
-                            ptForm = new Point(ptForm.X, nNewSize);
+                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Height * (rtOriginal.Right - ptForm.X)) / rtOriginal.Width))));
+                            ptForm = new Point(ptForm.X, rtOriginal.Bottom - nNewSize);
                         }
                         // Clamp the moving edge to the parent's client area, and pull it back one
                         // pixel inside the opposite edge when it crosses past it.
