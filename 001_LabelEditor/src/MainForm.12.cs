@@ -581,6 +581,7 @@ namespace LabelEditor
 			{
 				// With no recent-file list, a single placeholder entry is added; it has no
 				// ExecuteCommand handler.
+				this.toolbarMenuButtonRecentOpen.PopupMenuButtons.Clear();
 				ToolbarMenuButton t = new ToolbarMenuButton();
 				t.ID = 999;
 				t.CommandName = "open";
