@@ -247,7 +247,7 @@ namespace LabelEditor {
             // toolbarMenuButton13a
             // 
             this.toolbarMenuButton13a.CmdBarManager = this.commandBarManager;
-            this.toolbarMenuButton13a.ID = 196;
+            this.toolbarMenuButton13a.ID = 220;
             this.toolbarMenuButton13a.CanExecuteDefaultCommand = true;
             this.toolbarMenuButton13a.CommandDescription = LabelEditor.Language.file;
             this.toolbarMenuButton13a.CommandName = "동영상 도움말";
