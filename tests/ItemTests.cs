@@ -29,6 +29,32 @@ namespace Tests
             return true;
         }
 
+        static Bitmap DrawText(string text, Font font)
+        {
+            using (ItemText item = new ItemText())
+            {
+                item.Font = font;
+                item.Text = text;
+                item.Size = new Size(40, 120);
+                Bitmap bmp = new Bitmap(item.Width, item.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    item.DrawItem(g, 0, 0, null);
+                }
+                return bmp;
+            }
+        }
+
+        [Fact]
+        public void TextWrapsEveryCharacterIntoTheBox()
+        {
+            // The box holds two of the 16 px wide characters, upright or in a vertical font.
+            foreach (bool vertical in new[] { false, true })
+                using (Font font = new Font("DejaVu Sans Mono", 20, FontStyle.Regular, GraphicsUnit.Point, 1, vertical))
+                    Assert.True(Same(DrawText("ABCDE", font), DrawText("AB\nCD\nE", font)), "vertical: " + vertical);
+        }
+
         [Fact]
         public void PostBarcodeDrawsTheBoundFormLikeItsDigits()
         {

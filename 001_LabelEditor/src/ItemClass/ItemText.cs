@@ -257,15 +257,18 @@ namespace LabelEditor.ItemClass
                 }
 
                 // When adding character i makes the line too wide, the text so far (lastStr) is
-                // closed as a line and character i starts the next one. A single character wider
-                // than the box still gives an empty line before it.
+                // closed as a line and character i starts the next one, its size counted as the
+                // new line's. A single character wider than the box still gives an empty line
+                // before it.
                 if (oneSize.Width > width)
                 {
                     retAry.Add(lastStr);
                     lastPos = i;
-                    oneStr = "";
-                    lastStr = "";
-                    oneSize = new SizeF(0, 0);
+                    oneStr = str.Substring(i, 1);
+                    lastStr = oneStr;
+                    oneSize = g.MeasureString(oneStr, font);
+                    if (this.Font.GdiVerticalFont == true && (str[i] & 0x8000) != 0)
+                        oneSize.Width = oneSize.Height;
                 }
                 else
                 {
