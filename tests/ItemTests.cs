@@ -56,6 +56,22 @@ namespace Tests
         }
 
         [Fact]
+        public void TableCellColourFillsItsCellWhereTheTableIsDrawn()
+        {
+            using (ItemTable table = new ItemTable())
+            using (Bitmap bmp = new Bitmap(160, 160))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                table.Size = new Size(90, 90);
+                table.SetSeletedCellColor(new Point(0, 0), new Point(0, 0), Color.Blue);
+                g.Clear(Color.White);
+                table.DrawItem(g, 60, 60);         // drawn at an offset of 60, 60
+                Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(75, 75).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(15, 15).ToArgb());
+            }
+        }
+
+        [Fact]
         public void PostBarcodeDrawsTheBoundFormLikeItsDigits()
         {
             Bitmap plain = Draw("123456"), bound = Draw("{2}123-456"), other = Draw("123457"), invalid = Draw("{2}12345");

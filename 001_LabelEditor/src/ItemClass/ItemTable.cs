@@ -237,8 +237,8 @@ namespace LabelEditor.ItemClass
         }
 
         /// <summary>
-        /// Sums the widths and heights of the cells before (x, y) to get the offset, then truncates
-        /// the offset and the size to whole pixels. sizeNoFixedCell must already be current, so the
+        /// Sums the widths and heights of the cells before (x, y) to get the offset from the bounds
+        /// origin, then truncates the position and the size to whole pixels. sizeNoFixedCell must already be current, so the
         /// caller recalculates it first.
         /// </summary>
         public void GetCellRectangle(ref Rectangle rect, int x, int y, RectangleF boundRectF)
@@ -263,8 +263,8 @@ namespace LabelEditor.ItemClass
                     lfHeight += this.fHeight[i];
             }
 
-            xWidth = (int)lfWidth;
-            yHeight = (int)lfHeight;
+            xWidth = (int)(boundRectF.Left + lfWidth);
+            yHeight = (int)(boundRectF.Top + lfHeight);
 
             if (this.fWidth[x] == -1)
                 width = (int)this.sizeNoFixedCell.Width;
