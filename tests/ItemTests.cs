@@ -72,6 +72,30 @@ namespace Tests
         }
 
         [Fact]
+        public void CircleWordArtRunsOverTheTopWithAFontLargeForTheCircle()
+        {
+            // The circle's 120 px are less than 2.8 times the 50 pt font.
+            using (ItemWordArt art = new ItemWordArt())
+            using (Font font = new Font("DejaVu Sans", 50))
+            using (Bitmap bmp = new Bitmap(120, 120))
+            {
+                art.Text = "Hi";
+                art.Font = font;
+                art.Size = bmp.Size;
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    art.DrawItem(g, 0, 0, null);
+                }
+                int[] inked = new int[2];
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        if (bmp.GetPixel(x, y).R < 128) inked[y * 2 / bmp.Height]++;
+                Assert.True(inked[0] > 0 && inked[1] == 0, "ink in the upper and lower half: " + inked[0] + ", " + inked[1]);
+            }
+        }
+
+        [Fact]
         public void PostBarcodeDrawsTheBoundFormLikeItsDigits()
         {
             Bitmap plain = Draw("123456"), bound = Draw("{2}123-456"), other = Draw("123457"), invalid = Draw("{2}12345");

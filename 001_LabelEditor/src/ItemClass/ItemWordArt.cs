@@ -82,9 +82,9 @@ namespace LabelEditor.ItemClass
                 radius = rectF.Height / 2f;
             }
             marginContainer = radius;
-            // Once Font.Size * 1.414 reaches radius, marginContainer is zero or negative.
-            // textAngle then becomes infinite or reverses sign.
-            marginContainer -= Font.Size * 1.414f;
+            // The margin takes at most half the radius, so marginContainer stays positive and
+            // textAngle finite and forward when the font is large for the circle.
+            marginContainer -= Math.Min(Font.Size * 1.414f, radius / 2);
             // The glyph centres sit midway between the outer edge and the inner margin.
             AcRadian = (marginContainer + radius) / 2 ;
             SizeF strSize = g.MeasureString(this.Text, this.Font);
