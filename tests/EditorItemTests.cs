@@ -151,6 +151,9 @@ namespace Tests
                 ((CheckBox)editor["checkBoxZipCodeLine"]).Checked = true;
                 Assert.Equal("222", fields[0].Text);
                 Assert.True(fields[0].ZipCodeLine);
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.True(label.Controls.OfType<ItemField>().Last().ZipCodeLine);         // the pasted copy keeps the post-code frame
             }
         }
 
@@ -434,6 +437,9 @@ namespace Tests
                 byte[] spaced = Sheet(editor);
                 ((NumericUpDown)editor["lineSpace"]).Value = 10;
                 Assert.NotEqual(spaced, Sheet(editor));                             // the typed lines move apart
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.Equal(10, editor.Form.CurrentLabel.Controls.OfType<ItemText>().Last().LineSpace);      // and so do the pasted copy's
             }
         }
 
