@@ -287,12 +287,12 @@ namespace LabelEditor.ItemClass
             // sizes.
             this.sizeNoFixedCell = ReCalcNoFixedCellSize(boundRectF);
             //색깔 입히기
-            for (int i = 0; i <= this.iColumnNum; i++ )
+            for (int i = 0; i < this.iColumnNum; i++ )
             {
                 if (colorCell == null)
                     break;
                     
-                for (int j = 0; j <= this.iRowNum; j++)
+                for (int j = 0; j < this.iRowNum; j++)
                 {
                     Rectangle rect = new Rectangle((int)(boundRectF.Left + i * boundRectF.Width / this.iColumnNum)
                         , (int)(boundRectF.Top + j * boundRectF.Height / this.iRowNum)
