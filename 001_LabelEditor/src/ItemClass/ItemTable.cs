@@ -299,6 +299,7 @@ namespace LabelEditor.ItemClass
                        , (int)(boundRectF.Width / this.iColumnNum + 0.5), (int)(boundRectF.Height / this.iRowNum + 0.5));
                     Brush brush = new SolidBrush(colorCell[i, j]);
                     g.FillRectangle(brush, rect);
+                    brush.Dispose();
                 }
             }
 
@@ -309,6 +310,7 @@ namespace LabelEditor.ItemClass
             for (int i = 0; i <= this.iRowNum; i++)
                 g.DrawLine(pen, new Point((int)boundRectF.Left, (int)(boundRectF.Top + i * boundRectF.Height / this.iRowNum)),
                    new Point((int)(boundRectF.Right), (int)(boundRectF.Top + i * boundRectF.Height / this.iRowNum)));
+            pen.Dispose();
         }
 
         public void DrawItem(Graphics g, RectangleF boundRectF)
@@ -332,6 +334,7 @@ namespace LabelEditor.ItemClass
                     GetCellRectangle(ref rect, i, j, boundRectF);
                     Brush brush = new SolidBrush(colorCell[i, j]);
                     g.FillRectangle(brush, rect); 
+                    brush.Dispose();
                 }
             }
 
@@ -363,7 +366,7 @@ namespace LabelEditor.ItemClass
                 else
                     height += this.fHeight[i];
             }
-
+            pen.Dispose();
         }
 
 
@@ -400,7 +403,7 @@ namespace LabelEditor.ItemClass
                     g.FillRectangle(Brushes.Aquamarine, rect);
                 }
             }
-
+            pen.Dispose();
         }
 
         /// <summary>
