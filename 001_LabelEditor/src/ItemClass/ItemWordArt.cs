@@ -102,9 +102,9 @@ namespace LabelEditor.ItemClass
             // For empty text, no glyphs are drawn and the transform is left as it was.
             if (this.Text.Length > 0)
             {
-                Matrix mx = new Matrix();
+                Matrix mx;
                 //기본행렬 백업
-                mx = g.Transform.Clone();
+                mx = g.Transform;
                 double dcAngle;
                 for (int i = 0; i < this.Text.Length; i++)
                 {
@@ -119,7 +119,7 @@ namespace LabelEditor.ItemClass
                     dcAngle += Angle * Math.PI / 180;
                     //Y축이 지름이도로 -90을 더해준다
                     dcAngle -= Math.PI / 2;
-                    Matrix mxCircle = new Matrix();
+                    Matrix mxCircle;
                     //각도에 의한 값은 원형 행렬을 구한다
                     mxCircle = mx.Clone();
                     //원형좌표 잡기
@@ -143,8 +143,10 @@ namespace LabelEditor.ItemClass
                     mxCircle.Dispose();
                 }
                 //기본 행렬로 되돌린다
-                g.Transform = mx.Clone();
+                g.Transform = mx;
+                mx.Dispose();
             }//if End
+            pen.Dispose();
         }
 
         /// <summary>
@@ -163,9 +165,9 @@ namespace LabelEditor.ItemClass
             Acp.Y = recDraw.Height / 2f;
 
             //기본행렬를 보관
-            Matrix mx = new Matrix();
-            mx = g.Transform.Clone();
-            Matrix textMatrix = new Matrix();
+            Matrix mx;
+            mx = g.Transform;
+            Matrix textMatrix;
             textMatrix = mx.Clone();
             //이동
             textMatrix.Translate(x + Acp.X, y + Acp.Y);
@@ -178,8 +180,11 @@ namespace LabelEditor.ItemClass
             //출력
             Pen pen = new Pen(StrokeColor);
             g.DrawString(this.Text, this.Font, pen.Brush, 0, 0);
+            pen.Dispose();
+            textMatrix.Dispose();
             //기본 행렬로 복귀
-            g.Transform = mx.Clone();
+            g.Transform = mx;
+            mx.Dispose();
         }
 
         public void DrawItem(Graphics g)
@@ -228,6 +233,7 @@ namespace LabelEditor.ItemClass
                 g.TranslateTransform(-(y - x), -(-y - x - Width));
                 g.RotateTransform(-90);
             }
+            pen.Dispose();
         }
 
         [CategoryAttribute("WordArt"), Bindable(false), DefaultValue(1), Description("0:직선, 1: 원형")]
