@@ -68,11 +68,11 @@ namespace LabelEditor.ItemClass
         {
             // The entry transform is kept so it can be put back after scaling and clipping. Later
             // drawing on the same Graphics must not inherit the print scale.
-            Matrix mtxOrg = new Matrix();
-            mtxOrg = g.Transform.Clone();
+            Matrix mtxOrg;
+            mtxOrg = g.Transform;
 
-            Matrix mtx = new Matrix();
-            mtx = g.Transform.Clone();
+            Matrix mtx;
+            mtx = g.Transform;
             // In print mode the whole item is drawn at a fixed reduced scale. DrawItem(g, x, y,
             // str) then widens its bounds by its own factor while isPrintMode is set.
             if (isPrintMode)
@@ -81,14 +81,15 @@ namespace LabelEditor.ItemClass
             }
 
             RectangleF outArea = new RectangleF(0, 0, Width, Height);
-            g.Transform = mtx.Clone();
+            g.Transform = mtx;
+            mtx.Dispose();
             // The clip is saved and restored around the draw, so the clip to this item's area does
             // not stay on the shared Graphics.
             Region oldClip = g.Clip;
             g.Clip = new Region(outArea);
             DrawItem(g, 0, 0, null);
             g.Clip = oldClip;
-            g.Transform = mtxOrg.Clone();
+            g.Transform = mtxOrg;
 
             mtxOrg.Dispose();
         }
@@ -192,8 +193,8 @@ namespace LabelEditor.ItemClass
         {
 
             Pen p = new Pen(base.StrokeColor);
-            Matrix mtxOrg = new Matrix();
-            mtxOrg = g.Transform.Clone();
+            Matrix mtxOrg;
+            mtxOrg = g.Transform;
             for (int i = 0; i < str.Length; i++)
             {
                 char code = str[i];
@@ -201,7 +202,7 @@ namespace LabelEditor.ItemClass
                 SizeF oneSize = g.MeasureString(sFind, this.Font);
                 // Each character is turned -90 degrees about its own centre. The pen then moves by
                 // the glyph's height, because that is its width once rotated.
-                Matrix mtxDraw = new Matrix();
+                Matrix mtxDraw;
                 mtxDraw = mtxOrg.Clone();
                 mtxDraw.Translate(point.X, point.Y);
                 mtxDraw.Translate(oneSize.Width / 2, oneSize.Height / 2);
@@ -215,6 +216,8 @@ namespace LabelEditor.ItemClass
             // Restores the transform in use on entry, so the caller's transform is unchanged after
             // every character has been drawn.
             g.Transform = mtxOrg;
+            mtxOrg.Dispose();
+            p.Dispose();
         }
 
         private string[] SplitStringInWidth(Graphics g, string str, Font font, float width)
@@ -402,6 +405,7 @@ namespace LabelEditor.ItemClass
                             {
                                 g.DrawRectangle(p, tableRect);
                             }
+                            p.Dispose();
                             drawPoint.X += charSize.Width + cellWidth * 3;
                         }
                     }
@@ -476,6 +480,7 @@ namespace LabelEditor.ItemClass
                 g.RotateTransform(-90);
             }
             g.Clip = oldClip;
+            p.Dispose();
         }
 
         public override object Clone()
