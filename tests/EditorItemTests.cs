@@ -487,6 +487,9 @@ namespace Tests
                 Bitmap drawn = Drawn(table);
                 Assert.Equal(Color.Blue.ToArgb(), drawn.GetPixel(5, 5).ToArgb());
                 Assert.NotEqual(Color.Blue.ToArgb(), drawn.GetPixel(table.Width - 5, table.Height - 5).ToArgb());
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.Equal(Color.Blue.ToArgb(), Drawn(editor.Form.CurrentLabel.Controls.OfType<ItemTable>().Last()).GetPixel(5, 5).ToArgb());    // the pasted copy keeps its cell colours
             }
         }
     }

@@ -505,8 +505,8 @@ namespace LabelEditor.ItemClass
         }
 
         /// <summary>
-        /// Copies the appearance and the row and column counts. The copy's widths, heights and cell
-        /// colors are the constructor defaults: all automatic and the default color.
+        /// Copies the appearance, the row and column counts, and into arrays of its own the widths,
+        /// heights and cell colors.
         /// </summary>
         public override object Clone()
         {
@@ -527,6 +527,9 @@ namespace LabelEditor.ItemClass
             newItem.endCap = this.endCap;
             newItem.iRowNum = this.iRowNum;
             newItem.iColumnNum = this.iColumnNum;
+            newItem.fWidth = (float[])this.fWidth.Clone();
+            newItem.fHeight = (float[])this.fHeight.Clone();
+            newItem.colorCell = (Color[,])this.colorCell.Clone();
           
             return newItem;
         }
