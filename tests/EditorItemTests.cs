@@ -151,6 +151,9 @@ namespace Tests
                 ((CheckBox)editor["checkBoxZipCodeLine"]).Checked = true;
                 Assert.Equal("222", fields[0].Text);
                 Assert.True(fields[0].ZipCodeLine);
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.True(label.Controls.OfType<ItemField>().Last().ZipCodeLine);         // the pasted copy keeps the post-code frame
             }
         }
 
@@ -437,6 +440,9 @@ namespace Tests
                 byte[] spaced = Sheet(editor);
                 ((NumericUpDown)editor["lineSpace"]).Value = 10;
                 Assert.NotEqual(spaced, Sheet(editor));                             // the typed lines move apart
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.Equal(10, editor.Form.CurrentLabel.Controls.OfType<ItemText>().Last().LineSpace);      // and so do the pasted copy's
             }
         }
 
@@ -484,6 +490,9 @@ namespace Tests
                 Bitmap drawn = Drawn(table);
                 Assert.Equal(Color.Blue.ToArgb(), drawn.GetPixel(5, 5).ToArgb());
                 Assert.NotEqual(Color.Blue.ToArgb(), drawn.GetPixel(table.Width - 5, table.Height - 5).ToArgb());
+                editor.Run("복사_OnExecuteCommand");
+                editor.Run("붙혀넣_OnExecuteCommand");
+                Assert.Equal(Color.Blue.ToArgb(), Drawn(editor.Form.CurrentLabel.Controls.OfType<ItemTable>().Last()).GetPixel(5, 5).ToArgb());    // the pasted copy keeps its cell colours
             }
         }
     }

@@ -237,8 +237,8 @@ namespace LabelEditor.ItemClass
         }
 
         /// <summary>
-        /// Sums the widths and heights of the cells before (x, y) to get the offset, then truncates
-        /// the offset and the size to whole pixels. sizeNoFixedCell must already be current, so the
+        /// Sums the widths and heights of the cells before (x, y) to get the offset from the bounds
+        /// origin, then truncates the position and the size to whole pixels. sizeNoFixedCell must already be current, so the
         /// caller recalculates it first.
         /// </summary>
         public void GetCellRectangle(ref Rectangle rect, int x, int y, RectangleF boundRectF)
@@ -263,8 +263,8 @@ namespace LabelEditor.ItemClass
                     lfHeight += this.fHeight[i];
             }
 
-            xWidth = (int)lfWidth;
-            yHeight = (int)lfHeight;
+            xWidth = (int)(boundRectF.Left + lfWidth);
+            yHeight = (int)(boundRectF.Top + lfHeight);
 
             if (this.fWidth[x] == -1)
                 width = (int)this.sizeNoFixedCell.Width;
@@ -287,18 +287,19 @@ namespace LabelEditor.ItemClass
             // sizes.
             this.sizeNoFixedCell = ReCalcNoFixedCellSize(boundRectF);
             //색깔 입히기
-            for (int i = 0; i <= this.iColumnNum; i++ )
+            for (int i = 0; i < this.iColumnNum; i++ )
             {
                 if (colorCell == null)
                     break;
                     
-                for (int j = 0; j <= this.iRowNum; j++)
+                for (int j = 0; j < this.iRowNum; j++)
                 {
                     Rectangle rect = new Rectangle((int)(boundRectF.Left + i * boundRectF.Width / this.iColumnNum)
                         , (int)(boundRectF.Top + j * boundRectF.Height / this.iRowNum)
                        , (int)(boundRectF.Width / this.iColumnNum + 0.5), (int)(boundRectF.Height / this.iRowNum + 0.5));
                     Brush brush = new SolidBrush(colorCell[i, j]);
                     g.FillRectangle(brush, rect);
+                    brush.Dispose();
                 }
             }
 
@@ -309,6 +310,7 @@ namespace LabelEditor.ItemClass
             for (int i = 0; i <= this.iRowNum; i++)
                 g.DrawLine(pen, new Point((int)boundRectF.Left, (int)(boundRectF.Top + i * boundRectF.Height / this.iRowNum)),
                    new Point((int)(boundRectF.Right), (int)(boundRectF.Top + i * boundRectF.Height / this.iRowNum)));
+            pen.Dispose();
         }
 
         public void DrawItem(Graphics g, RectangleF boundRectF)
@@ -332,6 +334,7 @@ namespace LabelEditor.ItemClass
                     GetCellRectangle(ref rect, i, j, boundRectF);
                     Brush brush = new SolidBrush(colorCell[i, j]);
                     g.FillRectangle(brush, rect); 
+                    brush.Dispose();
                 }
             }
 
@@ -363,7 +366,7 @@ namespace LabelEditor.ItemClass
                 else
                     height += this.fHeight[i];
             }
-
+            pen.Dispose();
         }
 
 
@@ -400,7 +403,7 @@ namespace LabelEditor.ItemClass
                     g.FillRectangle(Brushes.Aquamarine, rect);
                 }
             }
-
+            pen.Dispose();
         }
 
         /// <summary>
@@ -502,8 +505,8 @@ namespace LabelEditor.ItemClass
         }
 
         /// <summary>
-        /// Copies the appearance and the row and column counts. The copy's widths, heights and cell
-        /// colors are the constructor defaults: all automatic and the default color.
+        /// Copies the appearance, the row and column counts, and into arrays of its own the widths,
+        /// heights and cell colors.
         /// </summary>
         public override object Clone()
         {
@@ -524,6 +527,9 @@ namespace LabelEditor.ItemClass
             newItem.endCap = this.endCap;
             newItem.iRowNum = this.iRowNum;
             newItem.iColumnNum = this.iColumnNum;
+            newItem.fWidth = (float[])this.fWidth.Clone();
+            newItem.fHeight = (float[])this.fHeight.Clone();
+            newItem.colorCell = (Color[,])this.colorCell.Clone();
           
             return newItem;
         }
