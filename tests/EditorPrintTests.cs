@@ -189,6 +189,23 @@ namespace Tests
                 Assert.Equal("2", shown);
                 Assert.Equal(2, Pages(pdf));
                 Assert.Equal("11 12 13 14 15 16 17 18 19 20", Numbers(pdf, 2));
+
+                // The paper changed to the CD sheet leaves fewer labels than the list's 20 rows: the range still reaches them.
+                editor.Answer<Form>(box => box.DialogResult = DialogResult.Yes);
+                editor.Answer<CreateProjectView>(d =>
+                {
+                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 4;                // 2002
+                    EditorSession.Invoke(d, "CreateProjectBtn_Click");
+                });
+                editor.Run("용지변경P_OnExecuteCommand");
+                decimal last = 0;
+                editor.Answer<PrintPreviewView>(d =>
+                {
+                    last = ((NumericUpDown)EditorSession.Field(d, "maxLabelNum")).Value;
+                    d.Close();
+                });
+                editor.Run("인쇄P_OnExecuteCommand");
+                Assert.Equal(20, last);
             }
         }
 

@@ -119,7 +119,9 @@ namespace LabelEditor.Dialog {
 
 			// Maximum is set before Value because NumericUpDown rejects a Value outside
 			// Minimum..Maximum.
-			this.maxLabelNum.Maximum = Convert.ToDecimal(pageObject.labelContainer.Count);
+			// With a dbManager the range counts its items, which can outnumber the labels (the paper changed after the
+			// import): label n prints item n on the first label's design.
+			this.maxLabelNum.Maximum = Convert.ToDecimal(pageObject.dbManager == null ? pageObject.labelContainer.Count : pageObject.dbManager.Items.Count);
 
 			if(pageObject.dbManager == null) {
 				maxLabelNum.Value = Convert.ToDecimal(pageObject.labelContainer.Count);
