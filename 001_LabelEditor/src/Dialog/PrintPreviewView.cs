@@ -44,6 +44,10 @@ namespace LabelEditor.Dialog {
 			UpdateUI();
 
 			pageNum = 1;
+			// Without a page to print the start row and column keep the designer's limits.
+			if(pageObject == null) {
+				return;
+			}
 			if(pageObject.labelPageInfo.landScape) {
 				PrintRow.Maximum = (decimal)pageObject.labelPageInfo.Column;
 				PrintCol.Maximum = (decimal)pageObject.labelPageInfo.Row;
