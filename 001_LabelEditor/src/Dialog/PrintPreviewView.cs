@@ -303,6 +303,8 @@ namespace LabelEditor.Dialog {
 			} catch(Exception exception) {
 				MessageBox.Show(exception.Message);
 			}
+			// pd_BeginPrint left endCount at the last sheet's index; the preview pages up to its total again.
+			UpdateData();
 		}
 
 		private void pd_BeginPrint(object sender, PrintEventArgs ev) {
@@ -426,7 +428,9 @@ namespace LabelEditor.Dialog {
 			y = CoordSystem.MilliToPixel100(40);
 
 			String text = "프린터 여백 조절을 도와주는 페이지입니다.\n왼쪽여백 30mm, 위쪽여백 30mm 두 선을 인쇄했습니다.\n문구용 자를 이용하여 왼쪽여백과 위쪽여백을 재어 보십시요.\n그리고 그 차이를 여백 조정란에 입력하십시오.\n예를 들어, 실제 인쇄된 이 용지의 왼쪽여백이 28mm이고, 위쪽여백이 31mm라면\n여백조정의 왼쪽여백에 2를 입력하시고, (30 - 28 = 2)\n위쪽여백에는 -1을 입력하시면 됩니다. (30 - 31 = -1)\n확인을 위하여 다시 한번 '여백 조정 시험인쇄'를 확인하십시요.";
-			g.DrawString(text, new Font("굴림체", 10), Brushes.Black, x, y);
+			using(Font font = new Font("굴림체", 10)) {
+				g.DrawString(text, font, Brushes.Black, x, y);
+			}
 		}
 
 		private void checkBoxLabelFrame_CheckedChanged(object sender, EventArgs e) {
