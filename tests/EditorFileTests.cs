@@ -383,6 +383,23 @@ namespace Tests
                 editor.Answer<DlgToolTips>(d => d.Close());
                 editor.Run("MainForm_Shown");
                 Assert.Equal("1021", Page(editor).labelPageInfo.ID);
+
+                // A folder typed into the box is stored too.
+                string typed = Paths.Root, start = null;
+                editor.Answer<OptionDialog>(d => d.BeginInvoke((Action)delegate
+                {
+                    ((TextBox)EditorSession.Field(d, "textBoxSavePath")).Text = typed;
+                    EditorSession.Invoke(d, "buttonOk_Click");
+                }));
+                editor.Run("환경설정T_OnExecuteCommand");
+                editor.Answer<Form>(d =>
+                {
+                    FileDialog save = (FileDialog)EditorSession.Field(d, "owner");
+                    start = save.InitialDirectory;
+                    EditorSession.Invoke(save, "OnClickCancelButton");
+                });
+                editor.Run("저장S_OnExecuteCommand");
+                Assert.Equal(typed, start);
             }
             // A restart builds the splash and the tips in English.
             Thread.CurrentThread.CurrentUICulture = culture;

@@ -161,6 +161,9 @@ namespace LabelEditor.Dialog
                 setting.Lang = "cn";
             }
 
+            // The folders as the boxes show them, picked or typed.
+            setting.SavePath = textBoxSavePath.Text;
+            setting.SamplePath = textBoxSamplePath.Text;
             setting.Save();
             DialogResult = DialogResult.OK;
             Close();
@@ -190,23 +193,26 @@ namespace LabelEditor.Dialog
 
         private void btnOpenSavePathDlg_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog OFD = new FolderBrowserDialog();
-            if (OFD.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog OFD = new FolderBrowserDialog())
             {
-                // Only a folder picked here reaches setting, because text typed into the box is
-                // never read back.
-                textBoxSavePath.Text = OFD.SelectedPath;
-                setting.SavePath = OFD.SelectedPath;
+                if (OFD.ShowDialog() == DialogResult.OK)
+                {
+                    // The box shows the folder picked; buttonOk_Click stores what the box holds.
+                    textBoxSavePath.Text = OFD.SelectedPath;
+                    setting.SavePath = OFD.SelectedPath;
+                }
             }
         }
 
         private void btnOpenSamplePathDlg_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog OFD = new FolderBrowserDialog();
-            if (OFD.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog OFD = new FolderBrowserDialog())
             {
-                textBoxSamplePath.Text = OFD.SelectedPath;
-                setting.SamplePath = OFD.SelectedPath;
+                if (OFD.ShowDialog() == DialogResult.OK)
+                {
+                    textBoxSamplePath.Text = OFD.SelectedPath;
+                    setting.SamplePath = OFD.SelectedPath;
+                }
             }
         }
 
