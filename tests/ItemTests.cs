@@ -1,4 +1,5 @@
 using System.Drawing;
+using LabelEditor;
 using LabelEditor.ItemClass;
 using Xunit;
 
@@ -36,6 +37,13 @@ namespace Tests
             Assert.True(Same(plain, bound));
             Assert.False(Same(plain, other));
             Assert.False(Same(plain, invalid));
+        }
+
+        [Fact]
+        public void MillimetresTurnedToPixelsAndBackKeepTheirLength()
+        {
+            // The rulers take the label's place in pixels back to millimetres.
+            Assert.Equal(100, CoordSystem.PixelToMilli(CoordSystem.MilliToPixel(100f)), 0);
         }
     }
 }

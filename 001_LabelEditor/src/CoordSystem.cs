@@ -50,7 +50,8 @@ namespace LabelEditor
 		//화면 Pixel을 Millimeter에 대한 값으로 바꾸어준다
 		public static float PixelToMilli(int px)
 		{
-			return px / 3.7795277f;
+			// The inverse of MilliToPixel, at the same 100 px per inch.
+			return px / 3.937008f;
 		}
 	}
 }
