@@ -124,6 +124,89 @@ namespace Tests
             }
         }
 
+        // Counts the message boxes that come up, each closed, while a sheet dialog paints with its sheet list missing;
+        // from the second box on the list is back, so that a run of boxes ends.
+        static int BoxesWhileTheSheetListIsMissing(Form dialog)
+        {
+            System.Reflection.FieldInfo name = dialog.GetType().GetField("mdbName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            object list = name.GetValue(dialog);
+            name.SetValue(dialog, "missing.mdb");
+            int boxes = 0;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f != dialog && !(f is MainForm)).ToList())
+                    {
+                        if (++boxes > 1)
+                            name.SetValue(dialog, list);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                dialog.Invalidate(true);
+                DateTime end = DateTime.Now.AddSeconds(2);
+                EditorSession.Pump(() => DateTime.Now > end);
+            }
+            return boxes;
+        }
+
+        // Whether the sheet dialog's preview panel shows a sheet after it repaints alone, as when a window over it goes.
+        static bool PreviewRepaintsAlone(Form dialog)
+        {
+            Control preview = (Control)EditorSession.Field(dialog, "preview");
+            preview.Invalidate();
+            preview.Update();
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(preview.Width, preview.Height))
+            {
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(preview.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, preview.Size);
+                // The sheet is white on the panel's WhiteSmoke.
+                return shot.GetPixel(2, 2).ToArgb() == System.Drawing.Color.White.ToArgb();
+            }
+        }
+
+        [Fact]
+        public void SheetDialogsKeepTheirPreviewAndReportAMissingSheetListOnce()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                bool drawn = false;
+                int boxes = 0;
+                Reply(editor, DialogResult.No);
+                editor.Answer<CreateProjectView>(d =>
+                {
+                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 0;
+                    DateTime shown = DateTime.Now.AddSeconds(1);
+                    EditorSession.Pump(() => DateTime.Now > shown);
+                    drawn = PreviewRepaintsAlone(d);
+                    boxes = BoxesWhileTheSheetListIsMissing(d);
+                    d.Close();
+                });
+                editor.Run("새로만들기_OnExecuteCommand");
+                Assert.True(drawn);
+                Assert.Equal(1, boxes);
+
+                // The start dialog likewise.
+                drawn = false;
+                Reply(editor, DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                editor.Answer<DlgToolTips>(d => d.Close());
+                editor.Answer<SelectField>(d =>
+                {
+                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 0;
+                    DateTime shown = DateTime.Now.AddSeconds(1);
+                    EditorSession.Pump(() => DateTime.Now > shown);
+                    drawn = PreviewRepaintsAlone(d);
+                    boxes = BoxesWhileTheSheetListIsMissing(d);
+                    d.Close();
+                });
+                editor.Run("MainForm_Shown");
+                Assert.True(drawn);
+                Assert.Equal(1, boxes);
+            }
+        }
+
         [Fact]
         public void OpenDialogAndRecentFilesMenuOpenSavedDesign()
         {

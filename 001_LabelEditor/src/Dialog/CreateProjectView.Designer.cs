@@ -510,6 +510,7 @@ namespace LabelEditor.Dialog
             this.preview.Name = "preview";
             this.preview.Size = new System.Drawing.Size(231, 297);
             this.preview.TabIndex = 1;
+            this.preview.Paint += new System.Windows.Forms.PaintEventHandler(this.CreateProjectView_Paint);
             // 
             // textBox1
             // 

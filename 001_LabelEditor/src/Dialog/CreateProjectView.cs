@@ -41,6 +41,10 @@ namespace LabelEditor.Dialog
         /// index if the database could not be read.
         /// </summary>
         int formListIDCount = -1;
+        /// <summary>
+        /// Set once Paint has shown its error: the box makes the dialog paint again, which would show it again.
+        /// </summary>
+        bool paintErrorShown;
 
         public LabelPageInfo pageInfo
         {
@@ -319,7 +323,8 @@ namespace LabelEditor.Dialog
                 if (rd.Read())
                 {
                     // Drawing goes onto the preview panel through its own Graphics from the form's
-                    // Paint event, so it is redrawn whenever the form repaints or is invalidated.
+                    // and the panel's Paint events, so it is redrawn whenever either repaints or the
+                    // form is invalidated.
                     using (Graphics g = preview.CreateGraphics())
                     {
                         g.Clear(Color.WhiteSmoke);
@@ -424,7 +429,11 @@ namespace LabelEditor.Dialog
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.ToString());
+                if (!paintErrorShown)
+                {
+                    paintErrorShown = true;
+                    MessageBox.Show(err.ToString());
+                }
             }
             finally
             {

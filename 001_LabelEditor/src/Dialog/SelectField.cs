@@ -21,6 +21,8 @@ namespace LabelEditor.Dialog
 
         int[] formListID = new int[1024];
         int formListIDCount = -1;
+        // Set once Paint has shown its error: the box makes the dialog paint again, which would show it again.
+        bool paintErrorShown;
         ResourceManager resourceManager = new ResourceManager("LabelEditor.Language", Assembly.GetExecutingAssembly());
 
         CultureInfo koCulture = new CultureInfo("ko-KR");
@@ -316,7 +318,7 @@ namespace LabelEditor.Dialog
 
         /// <summary>
         /// Draws the sheet layout onto the preview panel through CreateGraphics whenever the form
-        /// paints. Database values are used directly as pixels, one unit per pixel, with no scaling
+        /// or the panel paints. Database values are used directly as pixels, one unit per pixel, with no scaling
         /// to the panel. With no selection the ID is -1, and only a row with that ID would be
         /// drawn.
         /// </summary>
@@ -439,7 +441,11 @@ namespace LabelEditor.Dialog
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString());
+                    if (!paintErrorShown)
+                    {
+                        paintErrorShown = true;
+                        MessageBox.Show(ex.ToString());
+                    }
 
                 }
             }
