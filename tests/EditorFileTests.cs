@@ -208,6 +208,29 @@ namespace Tests
         }
 
         [Fact]
+        public void StartDialogGivesTheSheetsInnerOutlineByOkAndByDoubleClick()
+        {
+            using (EditorSession editor = new EditorSession("3008"))
+            {
+                // The name-card CD sheet's hole, inset from the label's edges as its record and the new project dialog give it.
+                LabelPageInfo info = Page(editor).labelPageInfo;
+                Assert.Equal(new[] { 35f, 21.5f }, new[] { info.InnerWidth, info.InnerHeight });
+                Reply(editor, DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                editor.Answer<DlgToolTips>(d => d.Close());
+                editor.Answer<SelectField>(d =>
+                {
+                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 5;
+                    EditorSession.Invoke(d, "formListBox_DoubleClick");
+                });
+                editor.Run("MainForm_Shown");
+                info = Page(editor).labelPageInfo;
+                Assert.Equal("3008", info.ID);
+                Assert.Equal(new[] { 35f, 21.5f }, new[] { info.InnerWidth, info.InnerHeight });
+            }
+        }
+
+        [Fact]
         public void OpenDialogAndRecentFilesMenuOpenSavedDesign()
         {
             string path = Path.Combine(folder, "open.lbf"), picture = Path.Combine(folder, "picture.png");

@@ -221,10 +221,10 @@ namespace LabelEditor.Dialog
                         labelPageInfo.LabelWidth = float.Parse(rs["labelWidth"].ToString());
                         labelPageInfo.LabelHeight = float.Parse(rs["labelHeight"].ToString());
 
-                        // The inner area is the label less CDInnerWidth on each side. For example,
-                        // labelWidth 120 and CDInnerWidth 20 give InnerWidth 80.
-                        labelPageInfo.InnerWidth = float.Parse(rs["labelWidth"].ToString()) - float.Parse(rs["CDInnerWidth"].ToString()) * 2;
-                        labelPageInfo.InnerHeight = float.Parse(rs["labelHeight"].ToString()) - float.Parse(rs["CDInnerHeight"].ToString()) * 2;
+                        // InnerWidth and InnerHeight take the CDInner columns as stored: the inner
+                        // outline's inset from the label's edges, as the label panel draws it.
+                        labelPageInfo.InnerWidth = float.Parse(rs["CDInnerWidth"].ToString());
+                        labelPageInfo.InnerHeight = float.Parse(rs["CDInnerHeight"].ToString());
 
                         labelPageInfo.MarginVertical = float.Parse(rs["LabelMarginVertical"].ToString());
                         labelPageInfo.MarginHorizen = float.Parse(rs["LabelMarginHorizen"].ToString());
@@ -520,9 +520,7 @@ namespace LabelEditor.Dialog
                         labelPageInfo.LabelWidth = float.Parse(rs["labelWidth"].ToString());
                         labelPageInfo.LabelHeight = float.Parse(rs["labelHeight"].ToString());
 
-                        // Here InnerWidth and InnerHeight take the CDInner columns as stored.
-                        // CreateProjectBtn_Click instead stores the label size less twice those
-                        // values.
+                        // Here too InnerWidth and InnerHeight take the CDInner columns as stored.
                         labelPageInfo.InnerWidth = float.Parse(rs["CDInnerWidth"].ToString());
                         labelPageInfo.InnerHeight = float.Parse(rs["CDInnerHeight"].ToString());
 
