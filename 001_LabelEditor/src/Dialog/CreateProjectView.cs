@@ -251,6 +251,8 @@ namespace LabelEditor.Dialog
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString());
+                // The dialog stays open, for another sheet or Cancel.
+                return;
             }
             finally
             {
@@ -259,7 +261,7 @@ namespace LabelEditor.Dialog
                     cn.Close();
                 }
             }
-            // The dialog closes with OK after the try block whether or not a row was read.
+            // Without a failure the dialog closes with OK, whether or not a row was read.
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -381,7 +383,10 @@ namespace LabelEditor.Dialog
                                 switch (int.Parse(rd["labelShape"].ToString()))
                                 {
                                     case (int)LabelShapes.Rounded:
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(rl, lineWidth));
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        {
+                                            g.DrawPath(Pens.Black, outline);
+                                        }
                                         break;
                                     case (int)LabelShapes.Rectangle:
                                         g.DrawRectangle(Pens.Black, float.Parse(rd["DocMarginLeft"].ToString())
@@ -398,12 +403,19 @@ namespace LabelEditor.Dialog
                                         g.DrawEllipse(Pens.Black, ri);
                                         break;
                                     case (int)LabelShapes.RoundedCircle:
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(rl, lineWidth));
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        {
+                                            g.DrawPath(Pens.Black, outline);
+                                        }
                                         g.DrawEllipse(Pens.Black, ri);
                                         break;
                                     case (int)LabelShapes.RoundedRounded:
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(rl, lineWidth));
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(ri, lineWidth));
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        using (GraphicsPath innerOutline = GetRoundedRectPath(ri, lineWidth))
+                                        {
+                                            g.DrawPath(Pens.Black, outline);
+                                            g.DrawPath(Pens.Black, innerOutline);
+                                        }
                                         break;
                                 }
                             }
@@ -422,6 +434,9 @@ namespace LabelEditor.Dialog
 
                         g.DrawString((int.Parse(rd["Rows"].ToString()) * int.Parse(rd["Cols"].ToString())).ToString()
                                     , drawFont, drawBrush, drawRect, drawFormat);
+                        drawFont.Dispose();
+                        drawBrush.Dispose();
+                        drawFormat.Dispose();
 
                     }
                 }
@@ -531,6 +546,7 @@ namespace LabelEditor.Dialog
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString());
+                return;
             }
             finally
             {

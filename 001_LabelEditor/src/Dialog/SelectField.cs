@@ -245,12 +245,13 @@ namespace LabelEditor.Dialog
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
-
+                    // The dialog stays open, for another sheet or Cancel.
+                    return;
                 }
             }
 
-            // This is reached even after an exception or when no row matched. The caller then gets
-            // pageInfo with whatever values it held before.
+            // This is reached when no row matched too. The caller then gets pageInfo with whatever
+            // values it held before.
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -339,101 +340,115 @@ namespace LabelEditor.Dialog
 
                     if (rs.Read())
                     {
-                        Graphics g = preview.CreateGraphics();
-                        g.Clear(Color.WhiteSmoke);
-                        g.FillRectangle(Brushes.White, 
-                        0, 
-                        0, 
-                        int.Parse(rs["docWidth"].ToString()), 
-                        int.Parse(rs["docHeight"].ToString()));
-                        
-                        // Each label sits at DocMargin plus (gap + label size) times its column or
-                        // row index. For example, DocMarginLeft 10, LabelMarginHorizen 5 and
-                        // labelWidth 60 put column 2 at x = 10 + 65 * 2 = 140.
-                        for (int i = 0; i < int.Parse(rs["Rows"].ToString()); i++)
+                        using (Graphics g = preview.CreateGraphics())
                         {
-                            for (int j = 0; j < int.Parse(rs["Cols"].ToString()); j++)
+                            g.Clear(Color.WhiteSmoke);
+                            g.FillRectangle(Brushes.White, 
+                            0, 
+                            0, 
+                            int.Parse(rs["docWidth"].ToString()), 
+                            int.Parse(rs["docHeight"].ToString()));
+                        
+                            // Each label sits at DocMargin plus (gap + label size) times its column or
+                            // row index. For example, DocMarginLeft 10, LabelMarginHorizen 5 and
+                            // labelWidth 60 put column 2 at x = 10 + 65 * 2 = 140.
+                            for (int i = 0; i < int.Parse(rs["Rows"].ToString()); i++)
                             {
-                                RectangleF rectangle = new System.Drawing.RectangleF(
-                                    float.Parse(rs["DocMarginLeft"].ToString()) + 
-                                    (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j, 
-                                    float.Parse(rs["DocMarginTop"].ToString()) +
-                                    (float.Parse(rs["LabelMarginVertical"].ToString()) +float.Parse(rs["labelHeight"].ToString())) * i,
-                                    float.Parse(rs["labelWidth"].ToString()), 
-                                    float.Parse(rs["labelHeight"].ToString()));
-                                RectangleF inside = new System.Drawing.RectangleF(
-                                    float.Parse(rs["DocMarginLeft"].ToString()) +
-                                    (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j + float.Parse(rs["CDInnerWidth"].ToString()),
-                                    float.Parse(rs["DocMarginTop"].ToString()) +
-                                    (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i + (int)float.Parse(rs["CDInnerHeight"].ToString()),
-                                    float.Parse(rs["labelWidth"].ToString()) - float.Parse(rs["CDInnerWidth"].ToString()) * 2,
-                                    float.Parse(rs["labelHeight"].ToString()) - float.Parse(rs["CDInnerHeight"].ToString()) * 2
-                                    );
-                                // This is integer division before the float assignment, so fewer
-                                // cells give rounder corners. A 2 x 2 sheet gives 12 / 4 = 3, and
-                                // 3 x 5 gives 0, which the clamp raises to 1. Rows or Cols of 0
-                                // throw DivideByZeroException, and the catch shows it.
-                                float labelRoundBy = 12 /
-                                        (int.Parse(rs["Rows"].ToString()) *
-                                        int.Parse(rs["Cols"].ToString()));
-                                if (labelRoundBy < 1)
+                                for (int j = 0; j < int.Parse(rs["Cols"].ToString()); j++)
                                 {
-                                    labelRoundBy = 1;
-                                }
-                                // Shape 0 is a rounded label, 1 a plain rectangle, and 2 an outer
-                                // and inner ellipse. Shape 3 is a rounded label with an inner
-                                // ellipse, and 4 a rounded label with an inner rounded rectangle.
-                                // Any other value draws no outline.
-                                switch (int.Parse(rs["labelShape"].ToString()))
+                                    RectangleF rectangle = new System.Drawing.RectangleF(
+                                        float.Parse(rs["DocMarginLeft"].ToString()) + 
+                                        (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j, 
+                                        float.Parse(rs["DocMarginTop"].ToString()) +
+                                        (float.Parse(rs["LabelMarginVertical"].ToString()) +float.Parse(rs["labelHeight"].ToString())) * i,
+                                        float.Parse(rs["labelWidth"].ToString()), 
+                                        float.Parse(rs["labelHeight"].ToString()));
+                                    RectangleF inside = new System.Drawing.RectangleF(
+                                        float.Parse(rs["DocMarginLeft"].ToString()) +
+                                        (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j + float.Parse(rs["CDInnerWidth"].ToString()),
+                                        float.Parse(rs["DocMarginTop"].ToString()) +
+                                        (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i + (int)float.Parse(rs["CDInnerHeight"].ToString()),
+                                        float.Parse(rs["labelWidth"].ToString()) - float.Parse(rs["CDInnerWidth"].ToString()) * 2,
+                                        float.Parse(rs["labelHeight"].ToString()) - float.Parse(rs["CDInnerHeight"].ToString()) * 2
+                                        );
+                                    // This is integer division before the float assignment, so fewer
+                                    // cells give rounder corners. A 2 x 2 sheet gives 12 / 4 = 3, and
+                                    // 3 x 5 gives 0, which the clamp raises to 1. Rows or Cols of 0
+                                    // throw DivideByZeroException, and the catch shows it.
+                                    float labelRoundBy = 12 /
+                                            (int.Parse(rs["Rows"].ToString()) *
+                                            int.Parse(rs["Cols"].ToString()));
+                                    if (labelRoundBy < 1)
                                     {
-                                        case 0:
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                    rectangle, 
-                                                    labelRoundBy));
-                                            break;
-                                        case 1:
-                                            g.DrawRectangle(Pens.Black, 
-                                                float.Parse(rs["DocMarginLeft"].ToString()) +
-                                                (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j,
-                                                float.Parse(rs["DocMarginTop"].ToString()) +
-                                                (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i,
-                                                float.Parse(rs["labelWidth"].ToString()),
-                                                float.Parse(rs["labelHeight"].ToString())
-                                                    );
-                                            break;
-                                        case 2: //원형
-                                            g.DrawEllipse(Pens.Black, rectangle);
-                                            g.DrawEllipse(Pens.Black, inside);
-                                            break;
-                                        case 3:
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                     rectangle,
-                                                    labelRoundBy));
-                                            g.DrawEllipse(Pens.Black, inside);
-                                            break;
-                                        case 4:
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                     rectangle,
-                                                    labelRoundBy));
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                     inside,
-                                                    labelRoundBy));
-                                            break;
+                                        labelRoundBy = 1;
                                     }
-                            }
-                       }
-                        Font font = new Font("Sanserif", 30, FontStyle.Bold );
-                        SolidBrush fillBrush = new SolidBrush( Color.Blue);
-                        // The cell count, for example 3 x 2 = "6", is placed at one third of the
-                        // sheet width and 1/2.5 of its height. NoClip lets the text run past the
-                        // 200 x 50 box.
-                        RectangleF rect = new RectangleF((int.Parse(rs["docWidth"].ToString()) / 3f),
-                            (int.Parse(rs["docHeight"].ToString()) / 2.5f), 200, 50);
-                        StringFormat format = new StringFormat();
-                        format.FormatFlags = StringFormatFlags.NoClip;
-                         g.DrawString((int.Parse(rs["Rows"].ToString()) *
-                                        int.Parse(rs["Cols"].ToString())).ToString(), font, fillBrush, rect, format);
-                        g.Dispose();
+                                    // Shape 0 is a rounded label, 1 a plain rectangle, and 2 an outer
+                                    // and inner ellipse. Shape 3 is a rounded label with an inner
+                                    // ellipse, and 4 a rounded label with an inner rounded rectangle.
+                                    // Any other value draws no outline.
+                                    switch (int.Parse(rs["labelShape"].ToString()))
+                                        {
+                                            case 0:
+                                                using (GraphicsPath outline = GetRoundedRectPath(
+                                                        rectangle, 
+                                                        labelRoundBy))
+                                                {
+                                                    g.DrawPath(Pens.Black, outline);
+                                                }
+                                                break;
+                                            case 1:
+                                                g.DrawRectangle(Pens.Black, 
+                                                    float.Parse(rs["DocMarginLeft"].ToString()) +
+                                                    (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j,
+                                                    float.Parse(rs["DocMarginTop"].ToString()) +
+                                                    (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i,
+                                                    float.Parse(rs["labelWidth"].ToString()),
+                                                    float.Parse(rs["labelHeight"].ToString())
+                                                        );
+                                                break;
+                                            case 2: //원형
+                                                g.DrawEllipse(Pens.Black, rectangle);
+                                                g.DrawEllipse(Pens.Black, inside);
+                                                break;
+                                            case 3:
+                                                using (GraphicsPath outline = GetRoundedRectPath(
+                                                         rectangle,
+                                                        labelRoundBy))
+                                                {
+                                                    g.DrawPath(Pens.Black, outline);
+                                                }
+                                                g.DrawEllipse(Pens.Black, inside);
+                                                break;
+                                            case 4:
+                                                using (GraphicsPath outline = GetRoundedRectPath(
+                                                         rectangle,
+                                                        labelRoundBy))
+                                                using (GraphicsPath innerOutline = GetRoundedRectPath(
+                                                         inside,
+                                                        labelRoundBy))
+                                                {
+                                                    g.DrawPath(Pens.Black, outline);
+                                                    g.DrawPath(Pens.Black, innerOutline);
+                                                }
+                                                break;
+                                        }
+                                }
+                           }
+                            Font font = new Font("Sanserif", 30, FontStyle.Bold );
+                            SolidBrush fillBrush = new SolidBrush( Color.Blue);
+                            // The cell count, for example 3 x 2 = "6", is placed at one third of the
+                            // sheet width and 1/2.5 of its height. NoClip lets the text run past the
+                            // 200 x 50 box.
+                            RectangleF rect = new RectangleF((int.Parse(rs["docWidth"].ToString()) / 3f),
+                                (int.Parse(rs["docHeight"].ToString()) / 2.5f), 200, 50);
+                            StringFormat format = new StringFormat();
+                            format.FormatFlags = StringFormatFlags.NoClip;
+                             g.DrawString((int.Parse(rs["Rows"].ToString()) *
+                                            int.Parse(rs["Cols"].ToString())).ToString(), font, fillBrush, rect, format);
+                            font.Dispose();
+                            fillBrush.Dispose();
+                            format.Dispose();
+                        }
                     }
 
                     rs.Close();
@@ -544,7 +559,7 @@ namespace LabelEditor.Dialog
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
-
+                    return;
                 }
             }
 
