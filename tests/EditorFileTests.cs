@@ -124,10 +124,26 @@ namespace Tests
             }
         }
 
-        // Counts the message boxes that come up, each closed, while a sheet dialog paints with its sheet list missing;
-        // from the second box on the list is back, so that a run of boxes ends.
-        static int BoxesWhileTheSheetListIsMissing(Form dialog)
+        // Picks the first sheet in a sheet dialog and tells whether its preview is drawn again when the panel repaints
+        // alone (as when a window over it goes), then how many boxes come up, each closed, while the dialog paints with
+        // its sheet list missing (from the second box on the list is back, so that a run of boxes ends).
+        static string PreviewAndBoxes(Form dialog)
         {
+            ((ListBox)EditorSession.Field(dialog, "formListBox")).SelectedIndex = 0;
+            DateTime shown = DateTime.Now.AddSeconds(1);
+            EditorSession.Pump(() => DateTime.Now > shown);
+            Control preview = (Control)EditorSession.Field(dialog, "preview");
+            preview.Invalidate();
+            preview.Update();
+            bool drawn;
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(preview.Width, preview.Height))
+            {
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(preview.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, preview.Size);
+                // The sheet is white on the panel's WhiteSmoke.
+                drawn = shot.GetPixel(2, 2).ToArgb() == System.Drawing.Color.White.ToArgb();
+            }
+
             System.Reflection.FieldInfo name = dialog.GetType().GetField("mdbName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             object list = name.GetValue(dialog);
             name.SetValue(dialog, "missing.mdb");
@@ -148,22 +164,8 @@ namespace Tests
                 DateTime end = DateTime.Now.AddSeconds(2);
                 EditorSession.Pump(() => DateTime.Now > end);
             }
-            return boxes;
-        }
-
-        // Whether the sheet dialog's preview panel shows a sheet after it repaints alone, as when a window over it goes.
-        static bool PreviewRepaintsAlone(Form dialog)
-        {
-            Control preview = (Control)EditorSession.Field(dialog, "preview");
-            preview.Invalidate();
-            preview.Update();
-            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(preview.Width, preview.Height))
-            {
-                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot))
-                    g.CopyFromScreen(preview.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, preview.Size);
-                // The sheet is white on the panel's WhiteSmoke.
-                return shot.GetPixel(2, 2).ToArgb() == System.Drawing.Color.White.ToArgb();
-            }
+            dialog.Close();
+            return (drawn ? "preview drawn, " : "preview blank, ") + boxes + " box(es)";
         }
 
         [Fact]
@@ -171,39 +173,16 @@ namespace Tests
         {
             using (EditorSession editor = new EditorSession("1014"))
             {
-                bool drawn = false;
-                int boxes = 0;
+                string create = null, start = null;
                 Reply(editor, DialogResult.No);
-                editor.Answer<CreateProjectView>(d =>
-                {
-                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 0;
-                    DateTime shown = DateTime.Now.AddSeconds(1);
-                    EditorSession.Pump(() => DateTime.Now > shown);
-                    drawn = PreviewRepaintsAlone(d);
-                    boxes = BoxesWhileTheSheetListIsMissing(d);
-                    d.Close();
-                });
+                editor.Answer<CreateProjectView>(d => create = PreviewAndBoxes(d));
                 editor.Run("새로만들기_OnExecuteCommand");
-                Assert.True(drawn);
-                Assert.Equal(1, boxes);
-
-                // The start dialog likewise.
-                drawn = false;
                 Reply(editor, DialogResult.No);
                 editor.Run("닫기O_OnExecuteCommand");
                 editor.Answer<DlgToolTips>(d => d.Close());
-                editor.Answer<SelectField>(d =>
-                {
-                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 0;
-                    DateTime shown = DateTime.Now.AddSeconds(1);
-                    EditorSession.Pump(() => DateTime.Now > shown);
-                    drawn = PreviewRepaintsAlone(d);
-                    boxes = BoxesWhileTheSheetListIsMissing(d);
-                    d.Close();
-                });
+                editor.Answer<SelectField>(d => start = PreviewAndBoxes(d));
                 editor.Run("MainForm_Shown");
-                Assert.True(drawn);
-                Assert.Equal(1, boxes);
+                Assert.Equal(new[] { "preview drawn, 1 box(es)", "preview drawn, 1 box(es)" }, new[] { create, start });
             }
         }
 
