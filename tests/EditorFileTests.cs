@@ -126,6 +126,91 @@ namespace Tests
             }
         }
 
+        // Picks the first sheet in a sheet dialog and tells whether its preview is drawn again when the panel repaints
+        // alone (as when a window over it goes), then how many boxes come up, each closed, while the dialog paints with
+        // its sheet list missing (from the second box on the list is back, so that a run of boxes ends).
+        static string PreviewAndBoxes(Form dialog)
+        {
+            ((ListBox)EditorSession.Field(dialog, "formListBox")).SelectedIndex = 0;
+            DateTime shown = DateTime.Now.AddSeconds(1);
+            EditorSession.Pump(() => DateTime.Now > shown);
+            Control preview = (Control)EditorSession.Field(dialog, "preview");
+            preview.Invalidate();
+            preview.Update();
+            bool drawn;
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(preview.Width, preview.Height))
+            {
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(preview.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, preview.Size);
+                // The sheet is white on the panel's WhiteSmoke.
+                drawn = shot.GetPixel(2, 2).ToArgb() == System.Drawing.Color.White.ToArgb();
+            }
+
+            System.Reflection.FieldInfo name = dialog.GetType().GetField("mdbName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            object list = name.GetValue(dialog);
+            name.SetValue(dialog, "missing.mdb");
+            int boxes = 0;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f != dialog && !(f is MainForm)).ToList())
+                    {
+                        if (++boxes > 1)
+                            name.SetValue(dialog, list);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                dialog.Invalidate(true);
+                DateTime end = DateTime.Now.AddSeconds(2);
+                EditorSession.Pump(() => DateTime.Now > end);
+            }
+            dialog.Close();
+            return (drawn ? "preview drawn, " : "preview blank, ") + boxes + " box(es)";
+        }
+
+        [Fact]
+        public void SheetDialogsKeepTheirPreviewAndReportAMissingSheetListOnce()
+        {
+            using (EditorSession editor = new EditorSession("1014"))
+            {
+                string create = null, start = null;
+                Reply(editor, DialogResult.No);
+                editor.Answer<CreateProjectView>(d => create = PreviewAndBoxes(d));
+                editor.Run("새로만들기_OnExecuteCommand");
+                Reply(editor, DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                editor.Answer<DlgToolTips>(d => d.Close());
+                editor.Answer<SelectField>(d => start = PreviewAndBoxes(d));
+                editor.Run("MainForm_Shown");
+                Assert.Equal(new[] { "preview drawn, 1 box(es)", "preview drawn, 1 box(es)" }, new[] { create, start });
+            }
+        }
+
+        [Fact]
+        public void StartDialogGivesTheSheetsInnerOutlineByOkAndByDoubleClick()
+        {
+            using (EditorSession editor = new EditorSession("3008"))
+            {
+                // The name-card CD sheet's hole, inset from the label's edges as its record and the new project dialog give it.
+                LabelPageInfo info = Page(editor).labelPageInfo;
+                Assert.Equal(new[] { 35f, 21.5f }, new[] { info.InnerWidth, info.InnerHeight });
+                Reply(editor, DialogResult.No);
+                editor.Run("닫기O_OnExecuteCommand");
+                editor.Answer<DlgToolTips>(d => d.Close());
+                editor.Answer<SelectField>(d =>
+                {
+                    ((ListBox)EditorSession.Field(d, "formListBox")).SelectedIndex = 5;
+                    EditorSession.Invoke(d, "formListBox_DoubleClick");
+                });
+                editor.Run("MainForm_Shown");
+                info = Page(editor).labelPageInfo;
+                Assert.Equal("3008", info.ID);
+                Assert.Equal(new[] { 35f, 21.5f }, new[] { info.InnerWidth, info.InnerHeight });
+            }
+        }
+
         [Fact]
         public void OpenDialogAndRecentFilesMenuOpenSavedDesign()
         {
@@ -420,6 +505,23 @@ namespace Tests
                 editor.Answer<DlgToolTips>(d => d.Close());
                 editor.Run("MainForm_Shown");
                 Assert.Equal("1021", Page(editor).labelPageInfo.ID);
+
+                // A folder typed into the box is stored too.
+                string typed = Paths.Root, start = null;
+                editor.Answer<OptionDialog>(d => d.BeginInvoke((Action)delegate
+                {
+                    ((TextBox)EditorSession.Field(d, "textBoxSavePath")).Text = typed;
+                    EditorSession.Invoke(d, "buttonOk_Click");
+                }));
+                editor.Run("환경설정T_OnExecuteCommand");
+                editor.Answer<Form>(d =>
+                {
+                    FileDialog save = (FileDialog)EditorSession.Field(d, "owner");
+                    start = save.InitialDirectory;
+                    EditorSession.Invoke(save, "OnClickCancelButton");
+                });
+                editor.Run("저장S_OnExecuteCommand");
+                Assert.Equal(typed, start);
             }
             // A restart builds the splash and the tips in English.
             Thread.CurrentThread.CurrentUICulture = culture;

@@ -41,6 +41,10 @@ namespace LabelEditor.Dialog
         /// index if the database could not be read.
         /// </summary>
         int formListIDCount = -1;
+        /// <summary>
+        /// Set once Paint has shown its error: the box makes the dialog paint again, which would show it again.
+        /// </summary>
+        bool paintErrorShown;
 
         public LabelPageInfo pageInfo
         {
@@ -247,6 +251,8 @@ namespace LabelEditor.Dialog
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString());
+                // The dialog stays open, for another sheet or Cancel.
+                return;
             }
             finally
             {
@@ -255,7 +261,7 @@ namespace LabelEditor.Dialog
                     cn.Close();
                 }
             }
-            // The dialog closes with OK after the try block whether or not a row was read.
+            // Without a failure the dialog closes with OK, whether or not a row was read.
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -319,7 +325,8 @@ namespace LabelEditor.Dialog
                 if (rd.Read())
                 {
                     // Drawing goes onto the preview panel through its own Graphics from the form's
-                    // Paint event, so it is redrawn whenever the form repaints or is invalidated.
+                    // and the panel's Paint events, so it is redrawn whenever either repaints or the
+                    // form is invalidated.
                     using (Graphics g = preview.CreateGraphics())
                     {
                         g.Clear(Color.WhiteSmoke);
@@ -376,7 +383,10 @@ namespace LabelEditor.Dialog
                                 switch (int.Parse(rd["labelShape"].ToString()))
                                 {
                                     case (int)LabelShapes.Rounded:
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(rl, lineWidth));
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        {
+                                            g.DrawPath(Pens.Black, outline);
+                                        }
                                         break;
                                     case (int)LabelShapes.Rectangle:
                                         g.DrawRectangle(Pens.Black, float.Parse(rd["DocMarginLeft"].ToString())
@@ -393,12 +403,19 @@ namespace LabelEditor.Dialog
                                         g.DrawEllipse(Pens.Black, ri);
                                         break;
                                     case (int)LabelShapes.RoundedCircle:
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(rl, lineWidth));
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        {
+                                            g.DrawPath(Pens.Black, outline);
+                                        }
                                         g.DrawEllipse(Pens.Black, ri);
                                         break;
                                     case (int)LabelShapes.RoundedRounded:
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(rl, lineWidth));
-                                        g.DrawPath(Pens.Black, GetRoundedRectPath(ri, lineWidth));
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        using (GraphicsPath innerOutline = GetRoundedRectPath(ri, lineWidth))
+                                        {
+                                            g.DrawPath(Pens.Black, outline);
+                                            g.DrawPath(Pens.Black, innerOutline);
+                                        }
                                         break;
                                 }
                             }
@@ -417,6 +434,9 @@ namespace LabelEditor.Dialog
 
                         g.DrawString((int.Parse(rd["Rows"].ToString()) * int.Parse(rd["Cols"].ToString())).ToString()
                                     , drawFont, drawBrush, drawRect, drawFormat);
+                        drawFont.Dispose();
+                        drawBrush.Dispose();
+                        drawFormat.Dispose();
 
                     }
                 }
@@ -424,7 +444,11 @@ namespace LabelEditor.Dialog
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.ToString());
+                if (!paintErrorShown)
+                {
+                    paintErrorShown = true;
+                    MessageBox.Show(err.ToString());
+                }
             }
             finally
             {
@@ -522,6 +546,7 @@ namespace LabelEditor.Dialog
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString());
+                return;
             }
             finally
             {

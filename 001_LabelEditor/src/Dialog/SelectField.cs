@@ -21,6 +21,8 @@ namespace LabelEditor.Dialog
 
         int[] formListID = new int[1024];
         int formListIDCount = -1;
+        // Set once Paint has shown its error: the box makes the dialog paint again, which would show it again.
+        bool paintErrorShown;
         ResourceManager resourceManager = new ResourceManager("LabelEditor.Language", Assembly.GetExecutingAssembly());
 
         CultureInfo koCulture = new CultureInfo("ko-KR");
@@ -219,10 +221,10 @@ namespace LabelEditor.Dialog
                         labelPageInfo.LabelWidth = float.Parse(rs["labelWidth"].ToString());
                         labelPageInfo.LabelHeight = float.Parse(rs["labelHeight"].ToString());
 
-                        // The inner area is the label less CDInnerWidth on each side. For example,
-                        // labelWidth 120 and CDInnerWidth 20 give InnerWidth 80.
-                        labelPageInfo.InnerWidth = float.Parse(rs["labelWidth"].ToString()) - float.Parse(rs["CDInnerWidth"].ToString()) * 2;
-                        labelPageInfo.InnerHeight = float.Parse(rs["labelHeight"].ToString()) - float.Parse(rs["CDInnerHeight"].ToString()) * 2;
+                        // InnerWidth and InnerHeight take the CDInner columns as stored: the inner
+                        // outline's inset from the label's edges, as the label panel draws it.
+                        labelPageInfo.InnerWidth = float.Parse(rs["CDInnerWidth"].ToString());
+                        labelPageInfo.InnerHeight = float.Parse(rs["CDInnerHeight"].ToString());
 
                         labelPageInfo.MarginVertical = float.Parse(rs["LabelMarginVertical"].ToString());
                         labelPageInfo.MarginHorizen = float.Parse(rs["LabelMarginHorizen"].ToString());
@@ -243,12 +245,13 @@ namespace LabelEditor.Dialog
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
-
+                    // The dialog stays open, for another sheet or Cancel.
+                    return;
                 }
             }
 
-            // This is reached even after an exception or when no row matched. The caller then gets
-            // pageInfo with whatever values it held before.
+            // This is reached when no row matched too. The caller then gets pageInfo with whatever
+            // values it held before.
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -316,7 +319,7 @@ namespace LabelEditor.Dialog
 
         /// <summary>
         /// Draws the sheet layout onto the preview panel through CreateGraphics whenever the form
-        /// paints. Database values are used directly as pixels, one unit per pixel, with no scaling
+        /// or the panel paints. Database values are used directly as pixels, one unit per pixel, with no scaling
         /// to the panel. With no selection the ID is -1, and only a row with that ID would be
         /// drawn.
         /// </summary>
@@ -337,101 +340,115 @@ namespace LabelEditor.Dialog
 
                     if (rs.Read())
                     {
-                        Graphics g = preview.CreateGraphics();
-                        g.Clear(Color.WhiteSmoke);
-                        g.FillRectangle(Brushes.White, 
-                        0, 
-                        0, 
-                        int.Parse(rs["docWidth"].ToString()), 
-                        int.Parse(rs["docHeight"].ToString()));
-                        
-                        // Each label sits at DocMargin plus (gap + label size) times its column or
-                        // row index. For example, DocMarginLeft 10, LabelMarginHorizen 5 and
-                        // labelWidth 60 put column 2 at x = 10 + 65 * 2 = 140.
-                        for (int i = 0; i < int.Parse(rs["Rows"].ToString()); i++)
+                        using (Graphics g = preview.CreateGraphics())
                         {
-                            for (int j = 0; j < int.Parse(rs["Cols"].ToString()); j++)
+                            g.Clear(Color.WhiteSmoke);
+                            g.FillRectangle(Brushes.White, 
+                            0, 
+                            0, 
+                            int.Parse(rs["docWidth"].ToString()), 
+                            int.Parse(rs["docHeight"].ToString()));
+                        
+                            // Each label sits at DocMargin plus (gap + label size) times its column or
+                            // row index. For example, DocMarginLeft 10, LabelMarginHorizen 5 and
+                            // labelWidth 60 put column 2 at x = 10 + 65 * 2 = 140.
+                            for (int i = 0; i < int.Parse(rs["Rows"].ToString()); i++)
                             {
-                                RectangleF rectangle = new System.Drawing.RectangleF(
-                                    float.Parse(rs["DocMarginLeft"].ToString()) + 
-                                    (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j, 
-                                    float.Parse(rs["DocMarginTop"].ToString()) +
-                                    (float.Parse(rs["LabelMarginVertical"].ToString()) +float.Parse(rs["labelHeight"].ToString())) * i,
-                                    float.Parse(rs["labelWidth"].ToString()), 
-                                    float.Parse(rs["labelHeight"].ToString()));
-                                RectangleF inside = new System.Drawing.RectangleF(
-                                    float.Parse(rs["DocMarginLeft"].ToString()) +
-                                    (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j + float.Parse(rs["CDInnerWidth"].ToString()),
-                                    float.Parse(rs["DocMarginTop"].ToString()) +
-                                    (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i + (int)float.Parse(rs["CDInnerHeight"].ToString()),
-                                    float.Parse(rs["labelWidth"].ToString()) - float.Parse(rs["CDInnerWidth"].ToString()) * 2,
-                                    float.Parse(rs["labelHeight"].ToString()) - float.Parse(rs["CDInnerHeight"].ToString()) * 2
-                                    );
-                                // This is integer division before the float assignment, so fewer
-                                // cells give rounder corners. A 2 x 2 sheet gives 12 / 4 = 3, and
-                                // 3 x 5 gives 0, which the clamp raises to 1. Rows or Cols of 0
-                                // throw DivideByZeroException, and the catch shows it.
-                                float labelRoundBy = 12 /
-                                        (int.Parse(rs["Rows"].ToString()) *
-                                        int.Parse(rs["Cols"].ToString()));
-                                if (labelRoundBy < 1)
+                                for (int j = 0; j < int.Parse(rs["Cols"].ToString()); j++)
                                 {
-                                    labelRoundBy = 1;
-                                }
-                                // Shape 0 is a rounded label, 1 a plain rectangle, and 2 an outer
-                                // and inner ellipse. Shape 3 is a rounded label with an inner
-                                // ellipse, and 4 a rounded label with an inner rounded rectangle.
-                                // Any other value draws no outline.
-                                switch (int.Parse(rs["labelShape"].ToString()))
+                                    RectangleF rectangle = new System.Drawing.RectangleF(
+                                        float.Parse(rs["DocMarginLeft"].ToString()) + 
+                                        (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j, 
+                                        float.Parse(rs["DocMarginTop"].ToString()) +
+                                        (float.Parse(rs["LabelMarginVertical"].ToString()) +float.Parse(rs["labelHeight"].ToString())) * i,
+                                        float.Parse(rs["labelWidth"].ToString()), 
+                                        float.Parse(rs["labelHeight"].ToString()));
+                                    RectangleF inside = new System.Drawing.RectangleF(
+                                        float.Parse(rs["DocMarginLeft"].ToString()) +
+                                        (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j + float.Parse(rs["CDInnerWidth"].ToString()),
+                                        float.Parse(rs["DocMarginTop"].ToString()) +
+                                        (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i + (int)float.Parse(rs["CDInnerHeight"].ToString()),
+                                        float.Parse(rs["labelWidth"].ToString()) - float.Parse(rs["CDInnerWidth"].ToString()) * 2,
+                                        float.Parse(rs["labelHeight"].ToString()) - float.Parse(rs["CDInnerHeight"].ToString()) * 2
+                                        );
+                                    // This is integer division before the float assignment, so fewer
+                                    // cells give rounder corners. A 2 x 2 sheet gives 12 / 4 = 3, and
+                                    // 3 x 5 gives 0, which the clamp raises to 1. Rows or Cols of 0
+                                    // throw DivideByZeroException, and the catch shows it.
+                                    float labelRoundBy = 12 /
+                                            (int.Parse(rs["Rows"].ToString()) *
+                                            int.Parse(rs["Cols"].ToString()));
+                                    if (labelRoundBy < 1)
                                     {
-                                        case 0:
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                    rectangle, 
-                                                    labelRoundBy));
-                                            break;
-                                        case 1:
-                                            g.DrawRectangle(Pens.Black, 
-                                                float.Parse(rs["DocMarginLeft"].ToString()) +
-                                                (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j,
-                                                float.Parse(rs["DocMarginTop"].ToString()) +
-                                                (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i,
-                                                float.Parse(rs["labelWidth"].ToString()),
-                                                float.Parse(rs["labelHeight"].ToString())
-                                                    );
-                                            break;
-                                        case 2: //원형
-                                            g.DrawEllipse(Pens.Black, rectangle);
-                                            g.DrawEllipse(Pens.Black, inside);
-                                            break;
-                                        case 3:
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                     rectangle,
-                                                    labelRoundBy));
-                                            g.DrawEllipse(Pens.Black, inside);
-                                            break;
-                                        case 4:
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                     rectangle,
-                                                    labelRoundBy));
-                                            g.DrawPath(Pens.Black, GetRoundedRectPath(
-                                                     inside,
-                                                    labelRoundBy));
-                                            break;
+                                        labelRoundBy = 1;
                                     }
-                            }
-                       }
-                        Font font = new Font("Sanserif", 30, FontStyle.Bold );
-                        SolidBrush fillBrush = new SolidBrush( Color.Blue);
-                        // The cell count, for example 3 x 2 = "6", is placed at one third of the
-                        // sheet width and 1/2.5 of its height. NoClip lets the text run past the
-                        // 200 x 50 box.
-                        RectangleF rect = new RectangleF((int.Parse(rs["docWidth"].ToString()) / 3f),
-                            (int.Parse(rs["docHeight"].ToString()) / 2.5f), 200, 50);
-                        StringFormat format = new StringFormat();
-                        format.FormatFlags = StringFormatFlags.NoClip;
-                         g.DrawString((int.Parse(rs["Rows"].ToString()) *
-                                        int.Parse(rs["Cols"].ToString())).ToString(), font, fillBrush, rect, format);
-                        g.Dispose();
+                                    // Shape 0 is a rounded label, 1 a plain rectangle, and 2 an outer
+                                    // and inner ellipse. Shape 3 is a rounded label with an inner
+                                    // ellipse, and 4 a rounded label with an inner rounded rectangle.
+                                    // Any other value draws no outline.
+                                    switch (int.Parse(rs["labelShape"].ToString()))
+                                        {
+                                            case 0:
+                                                using (GraphicsPath outline = GetRoundedRectPath(
+                                                        rectangle, 
+                                                        labelRoundBy))
+                                                {
+                                                    g.DrawPath(Pens.Black, outline);
+                                                }
+                                                break;
+                                            case 1:
+                                                g.DrawRectangle(Pens.Black, 
+                                                    float.Parse(rs["DocMarginLeft"].ToString()) +
+                                                    (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j,
+                                                    float.Parse(rs["DocMarginTop"].ToString()) +
+                                                    (float.Parse(rs["LabelMarginVertical"].ToString()) + float.Parse(rs["labelHeight"].ToString())) * i,
+                                                    float.Parse(rs["labelWidth"].ToString()),
+                                                    float.Parse(rs["labelHeight"].ToString())
+                                                        );
+                                                break;
+                                            case 2: //원형
+                                                g.DrawEllipse(Pens.Black, rectangle);
+                                                g.DrawEllipse(Pens.Black, inside);
+                                                break;
+                                            case 3:
+                                                using (GraphicsPath outline = GetRoundedRectPath(
+                                                         rectangle,
+                                                        labelRoundBy))
+                                                {
+                                                    g.DrawPath(Pens.Black, outline);
+                                                }
+                                                g.DrawEllipse(Pens.Black, inside);
+                                                break;
+                                            case 4:
+                                                using (GraphicsPath outline = GetRoundedRectPath(
+                                                         rectangle,
+                                                        labelRoundBy))
+                                                using (GraphicsPath innerOutline = GetRoundedRectPath(
+                                                         inside,
+                                                        labelRoundBy))
+                                                {
+                                                    g.DrawPath(Pens.Black, outline);
+                                                    g.DrawPath(Pens.Black, innerOutline);
+                                                }
+                                                break;
+                                        }
+                                }
+                           }
+                            Font font = new Font("Sanserif", 30, FontStyle.Bold );
+                            SolidBrush fillBrush = new SolidBrush( Color.Blue);
+                            // The cell count, for example 3 x 2 = "6", is placed at one third of the
+                            // sheet width and 1/2.5 of its height. NoClip lets the text run past the
+                            // 200 x 50 box.
+                            RectangleF rect = new RectangleF((int.Parse(rs["docWidth"].ToString()) / 3f),
+                                (int.Parse(rs["docHeight"].ToString()) / 2.5f), 200, 50);
+                            StringFormat format = new StringFormat();
+                            format.FormatFlags = StringFormatFlags.NoClip;
+                             g.DrawString((int.Parse(rs["Rows"].ToString()) *
+                                            int.Parse(rs["Cols"].ToString())).ToString(), font, fillBrush, rect, format);
+                            font.Dispose();
+                            fillBrush.Dispose();
+                            format.Dispose();
+                        }
                     }
 
                     rs.Close();
@@ -439,7 +456,11 @@ namespace LabelEditor.Dialog
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.ToString());
+                    if (!paintErrorShown)
+                    {
+                        paintErrorShown = true;
+                        MessageBox.Show(ex.ToString());
+                    }
 
                 }
             }
@@ -514,9 +535,7 @@ namespace LabelEditor.Dialog
                         labelPageInfo.LabelWidth = float.Parse(rs["labelWidth"].ToString());
                         labelPageInfo.LabelHeight = float.Parse(rs["labelHeight"].ToString());
 
-                        // Here InnerWidth and InnerHeight take the CDInner columns as stored.
-                        // CreateProjectBtn_Click instead stores the label size less twice those
-                        // values.
+                        // Here too InnerWidth and InnerHeight take the CDInner columns as stored.
                         labelPageInfo.InnerWidth = float.Parse(rs["CDInnerWidth"].ToString());
                         labelPageInfo.InnerHeight = float.Parse(rs["CDInnerHeight"].ToString());
 
@@ -540,7 +559,7 @@ namespace LabelEditor.Dialog
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
-
+                    return;
                 }
             }
 
