@@ -13,7 +13,7 @@ namespace Tests
     {
         class Updater : AutoUpdate.MainForm
         {
-            public List<string> Needed(List<string> list, string version) { return GetUpdateNeededIndex(list, version); }
+            public List<string> Needed(List<string> list, string version) { return GetUpdateNeededFiles(list, version); }
         }
 
         static readonly List<string> List = new List<string>

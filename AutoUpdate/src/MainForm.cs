@@ -138,7 +138,7 @@ namespace AutoUpdate
             FileDownLoadOneFileAsync(0);
         }
 
-        protected List<string> GetUpdateNeededIndex(List<string> pstrListUpdateHis, string pstrClientVersion)
+        protected List<string> GetUpdateNeededFiles(List<string> pstrListUpdateHis, string pstrClientVersion)
         {
             List<string> strListDownloadTarget = new List<string>();     //업데이트해야할 파일 리스트
 
@@ -146,12 +146,12 @@ namespace AutoUpdate
             for (; i < pstrListUpdateHis.Count; i++)
             {
                 string str = pstrListUpdateHis[i];
-                string strDate = "";
+                string strStartVersion = "";
 
                 int iIndex = str.IndexOf("[Start:");
                 if (iIndex >= 0)    // 시작시점 찾기
                 {
-                    strDate = str.Substring(7, str.Length - 7 - 1);
+                    strStartVersion = str.Substring(7, str.Length - 7 - 1);
 
                     char []c = new char[] { '.' };
 
@@ -165,7 +165,7 @@ namespace AutoUpdate
                     iClientVersion += int.Parse(strValues[2]) * 1000;
                     iClientVersion += int.Parse(strValues[3]);
 
-                    strValues = strDate.Split(c);
+                    strValues = strStartVersion.Split(c);
                     iUpdateListVersion = long.Parse(strValues[0]) * 1000 * 1000 * 1000;
                     iUpdateListVersion += int.Parse(strValues[1]) * 1000 * 1000;
                     iUpdateListVersion += int.Parse(strValues[2]) * 1000;
@@ -207,7 +207,7 @@ namespace AutoUpdate
                     strListUpdateHistory.Add(reader.ReadLine().Trim());
                 }
 
-                strListUpdateNeed = GetUpdateNeededIndex(strListUpdateHistory, strClientVersion);
+                strListUpdateNeed = GetUpdateNeededFiles(strListUpdateHistory, strClientVersion);
                 if (strListUpdateNeed.Count > 0)
                 {
                     StartDownload();
