@@ -246,56 +246,56 @@ namespace MoBuilderTrackerControlLibrary
         /// <summary>
         /// マウスのグラブラーの位置
         /// </summary>
-        /// <param name="ptScreen">マウスイベントの渡されたLocation</param>
+        /// <param name="ptClient">マウスイベントの渡されたLocation</param>
         /// <returns>先の位置を返す</returns>
-        public TrackerHit HitTest(Point ptScreen)
+        public TrackerHit HitTest(Point ptClient)
         {
             if (SelectedControl == null) return TrackerHit.hitNothing;
-             // Bounds are in tracker client coordinates, so ptScreen must be too. The handle
+             // Bounds are in tracker client coordinates, so ptClient must be too. The handle
              // rectangles lie in the border outside these bounds.
              Rectangle rect = SelectedControl.Bounds;
             // Corner handles are tested before the middle handles; the first match wins.
-            if (GetTopLeftGrabRect(rect).Contains(ptScreen))
+            if (GetTopLeftGrabRect(rect).Contains(ptClient))
             {
                 return TrackerHit.hitTopLeft;
             }
 
-            if (GetTopGrabRect(rect).Contains(ptScreen))
+            if (GetTopGrabRect(rect).Contains(ptClient))
             {
                 return TrackerHit.hitTop;
             }
-            if (GetTopRightGrabRect(rect).Contains(ptScreen))
+            if (GetTopRightGrabRect(rect).Contains(ptClient))
             {
                 return TrackerHit.hitTopRight;
             }
-            if (GetLeftGrabRect(rect).Contains(ptScreen))
+            if (GetLeftGrabRect(rect).Contains(ptClient))
             {
                 return TrackerHit.hitLeft;
             }
-            if (GetRightGrabRect(rect).Contains(ptScreen))
+            if (GetRightGrabRect(rect).Contains(ptClient))
             {
                 return TrackerHit.hitRight;
             }
-            if (GetBottomLeftGrabRect(rect).Contains(ptScreen))
+            if (GetBottomLeftGrabRect(rect).Contains(ptClient))
             {
 
                 return TrackerHit.hitBottomLeft;
             }
-            if (GetBottomGrabRect(rect).Contains(ptScreen))
+            if (GetBottomGrabRect(rect).Contains(ptClient))
             {
                 return TrackerHit.hitBottom;
             }
-            if (GetBottomRightGrabRect(rect).Contains(ptScreen)) // 最後に来るのはElseifでつなぐ必要がない
+            if (GetBottomRightGrabRect(rect).Contains(ptClient)) // 最後に来るのはElseifでつなぐ必要がない
             {
                 return TrackerHit.hitBottomRight;
             }
-            if (rect.Contains(ptScreen))
+            if (rect.Contains(ptClient))
             {
                 return TrackerHit.hitMiddle;
             }
             // Any other point with non-negative coordinates, such as the frame between handles,
             // starts a move; only negative coordinates give hitNothing.
-            if (ptScreen.X >= 0 && ptScreen.Y >= 0) // 上記条件に当てはまらない場合、移動型
+            if (ptClient.X >= 0 && ptClient.Y >= 0) // 上記条件に当てはまらない場合、移動型
             {
                 return TrackerHit.hitMiddle;
             }
@@ -329,8 +329,8 @@ namespace MoBuilderTrackerControlLibrary
         private void Tracker_MouseMove(object sender, MouseEventArgs e)
         {
 
-            Point rtOriginLocation = Location;
-            Size rtOriginSize = Size;
+            Point ptOriginLocation = Location;
+            Size szOriginSize = Size;
             // The cursor's screen position is used instead of e.Location so the result is the same
             // whether the tracker or the hosted control raised the event.
             Point ptCurPos = Cursor.Position;
@@ -360,7 +360,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Height * (rtOriginal.Right - ptForm.X)) / rtOriginal.Width))));
+                            int nNewSize = (rtOriginal.Height * (rtOriginal.Right - ptForm.X)) / rtOriginal.Width;
                             ptForm = new Point(ptForm.X, rtOriginal.Bottom - nNewSize);
                         }
                         // Clamp the moving edge to the parent's client area, and pull it back one
@@ -399,7 +399,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Width * szReSized.Height) / rtOriginal.Height))));
+                            int nNewSize = (rtOriginal.Width * szReSized.Height) / rtOriginal.Height;
                             szReSized = new Size(nNewSize, szReSized.Height);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(ptForm, szReSized));
@@ -427,7 +427,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Width * szReSized.Height) / rtOriginal.Height))));
+                            int nNewSize = (rtOriginal.Width * szReSized.Height) / rtOriginal.Height;
                             szReSized = new Size(nNewSize, szReSized.Height);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(new Point(rtSelectedControl.X, ptForm.Y), szReSized));
@@ -447,7 +447,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Height * szReSized.Width) / rtOriginal.Width))));
+                            int nNewSize = (rtOriginal.Height * szReSized.Width) / rtOriginal.Width;
                             szReSized = new Size(szReSized.Width,nNewSize);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(ptForm, szReSized));
@@ -467,7 +467,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Height * szReSized.Width) / rtOriginal.Width))));
+                            int nNewSize = (rtOriginal.Height * szReSized.Width) / rtOriginal.Width;
                             szReSized = new Size(szReSized.Width, nNewSize);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(new Point(rtSelectedControl.X, ptForm.Y), szReSized));
@@ -495,7 +495,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Height * szReSized.Width) / rtOriginal.Width))));
+                            int nNewSize = (rtOriginal.Height * szReSized.Width) / rtOriginal.Width;
                             szReSized = new Size(szReSized.Width, nNewSize);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(new Point(ptForm.X, rtSelectedControl.Y), szReSized));
@@ -515,7 +515,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Width * szReSized.Height) / rtOriginal.Height))));
+                            int nNewSize = (rtOriginal.Width * szReSized.Height) / rtOriginal.Height;
                             szReSized = new Size(nNewSize, szReSized.Height);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(new Point(rtSelectedControl.X, rtSelectedControl.Y), szReSized));
@@ -543,7 +543,7 @@ namespace MoBuilderTrackerControlLibrary
                         if (bKeepAspectRatio)
                         {
                             //縦横比を一定に
-                            int nNewSize = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(((rtOriginal.Height * szReSized.Width) / rtOriginal.Width))));
+                            int nNewSize = (rtOriginal.Height * szReSized.Width) / rtOriginal.Width;
                             szReSized = new Size(szReSized.Width, nNewSize);
                         }
                         rtCurrentTracker = Parent.RectangleToScreen(new Rectangle(new Point(rtSelectedControl.X, rtSelectedControl.Y), szReSized));
@@ -564,7 +564,7 @@ namespace MoBuilderTrackerControlLibrary
                     if (TrackerMoving != null && !rtPreTracker.Equals(rtCurrentTracker))
                     {
                         Rectangle rtClient = Parent.RectangleToClient(rtCurrentTracker);
-                        Point ptOffset = new Point(rtClient.X - rtOriginLocation.X, rtClient.Y - rtOriginLocation.Y);
+                        Point ptOffset = new Point(rtClient.X - ptOriginLocation.X, rtClient.Y - ptOriginLocation.Y);
                         TrackerMoving(new TrackerMovingEventArgs(this, ptOffset));
                     }
                 }
@@ -573,11 +573,11 @@ namespace MoBuilderTrackerControlLibrary
                     if (TrackerResizing != null && !rtPreTracker.Equals(rtCurrentTracker))
                     {
                         Rectangle rtClient = Parent.RectangleToClient(rtCurrentTracker);
-                        Point ptOffset = new Point(rtClient.X - rtOriginLocation.X, rtClient.Y - rtOriginLocation.Y);
-                        // rtOriginSize includes the border on both sides and the frame does not,
+                        Point ptOffset = new Point(rtClient.X - ptOriginLocation.X, rtClient.Y - ptOriginLocation.Y);
+                        // szOriginSize includes the border on both sides and the frame does not,
                         // so adding it back gives the change in the hosted control's size: tracker
                         // 90x40 and frame 100x30 give (20, 0).
-                        Size size = new Size((rtCurrentTracker.Size.Width - rtOriginSize.Width)+(m_szGrab.Width * 2), (rtCurrentTracker.Height - rtOriginSize.Height)+(m_szGrab.Height*2));
+                        Size size = new Size((rtCurrentTracker.Size.Width - szOriginSize.Width)+(m_szGrab.Width * 2), (rtCurrentTracker.Height - szOriginSize.Height)+(m_szGrab.Height*2));
                         TrackerResizing(new TrackerResizingEventArgs(this,new Rectangle(ptOffset,size)));
                     }
                     
@@ -723,9 +723,7 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetTopLeftGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X - m_szGrab.Width, rtSelectedControl.Location.Y - m_szGrab.Height), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X - m_szGrab.Width, rtSelectedControl.Location.Y - m_szGrab.Height), m_szGrab);
         }
 
         /// <summary>
@@ -735,11 +733,9 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetTopGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
             // Only the location of the argument is used; the size comes from SelectedControl. For
             // x 5 and width 80 the handle starts at 40.
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X + Convert.ToInt32(SelectedControl.Size.Width / 2) - m_szGrab.Width, rtSelectedControl.Location.Y - m_szGrab.Height), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X + SelectedControl.Size.Width / 2 - m_szGrab.Width, rtSelectedControl.Location.Y - m_szGrab.Height), m_szGrab);
         }
 
         /// <summary>
@@ -749,9 +745,7 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetTopRightGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X + SelectedControl.Size.Width, rtSelectedControl.Location.Y - m_szGrab.Height), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X + SelectedControl.Size.Width, rtSelectedControl.Location.Y - m_szGrab.Height), m_szGrab);
         }
 
         /// <summary>
@@ -761,11 +755,9 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetLeftGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
             // m_szGrab.Height / 2 is integer division; for height 30 at y 5 and a 5-pixel grab the
             // handle starts at 5 + 15 - 2 = 18.
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X - m_szGrab.Width, Convert.ToInt32(rtSelectedControl.Location.Y + Convert.ToInt32(SelectedControl.Size.Height / 2) - Math.Floor(Convert.ToDouble(m_szGrab.Height / 2)))), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X - m_szGrab.Width, rtSelectedControl.Location.Y + SelectedControl.Size.Height / 2 - m_szGrab.Height / 2), m_szGrab);
         }
 
         /// <summary>
@@ -775,9 +767,7 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetRightGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X + SelectedControl.Size.Width, Convert.ToInt32(rtSelectedControl.Location.Y + Convert.ToInt32(SelectedControl.Size.Height / 2) - Math.Floor(Convert.ToDouble(m_szGrab.Height / 2)))), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X + SelectedControl.Size.Width, rtSelectedControl.Location.Y + SelectedControl.Size.Height / 2 - m_szGrab.Height / 2), m_szGrab);
         }
 
         /// <summary>
@@ -787,9 +777,7 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetBottomLeftGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X - m_szGrab.Width, rtSelectedControl.Location.Y + SelectedControl.Size.Height), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X - m_szGrab.Width, rtSelectedControl.Location.Y + SelectedControl.Size.Height), m_szGrab);
         }
 
         /// <summary>
@@ -799,9 +787,7 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetBottomGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
-            Rectangle rectangle = new Rectangle(new Point(ptOrigin.X + Convert.ToInt32(SelectedControl.Size.Width / 2) - m_szGrab.Width, rtSelectedControl.Location.Y + SelectedControl.Size.Height), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point(rtSelectedControl.Location.X + SelectedControl.Size.Width / 2 - m_szGrab.Width, rtSelectedControl.Location.Y + SelectedControl.Size.Height), m_szGrab);
         }
 
         /// <summary>
@@ -811,9 +797,7 @@ namespace MoBuilderTrackerControlLibrary
         /// <returns></returns>
         private Rectangle GetBottomRightGrabRect(Rectangle rtSelectedControl)
         {
-            Point ptOrigin = rtSelectedControl.Location;
-            Rectangle rectangle = new Rectangle(new Point((ptOrigin.X + SelectedControl.Size.Width), (rtSelectedControl.Location.Y + SelectedControl.Size.Height)), m_szGrab);
-            return rectangle;
+            return new Rectangle(new Point((rtSelectedControl.Location.X + SelectedControl.Size.Width), (rtSelectedControl.Location.Y + SelectedControl.Size.Height)), m_szGrab);
         }
         #endregion
         #region Component Designer generated code
