@@ -290,7 +290,7 @@ namespace DataManager
 
         #region 레코드, 필드, 선택
 
-        // 새 레코드는 선택되지 않은 상태, 필드는 빈 문자열 (편집기는 값이 null 인 칸을 건너뛴다)
+        // 새 레코드는 선택되지 않은 상태, 필드는 빈 문자열
         private int AddRecord(string[] values)
         {
             int r = this.grid.Rows.Add();
