@@ -281,7 +281,7 @@ namespace LabelEditor
             this.dbListView.Clear();
             this.hideAllProperty();
             this.hideDBList();
-            this.disenableMenus();
+            this.disableMenus();
 
             this.bNeedSave = false;
 
@@ -324,7 +324,7 @@ namespace LabelEditor
 
         protected void LoadAndCopyImageFiles(Stream fs, string filePath, out string pathImages)
         {
-            int intNum;
+            int imageCount;
             byte[] bA4 = new byte[4];
             this.bNeedSave = true;
             string dir = filePath.Substring(0, filePath.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
@@ -343,8 +343,8 @@ namespace LabelEditor
             }
 
             fs.Read(bA4, 0, 4);
-            intNum = BitConverter.ToInt32(bA4, 0);
-            for (int i = 0; i < intNum; i++)
+            imageCount = BitConverter.ToInt32(bA4, 0);
+            for (int i = 0; i < imageCount; i++)
             {
                 var formatter = new BinaryFormatter();
                 formatter.Binder = new SavePageObjectBinder();

@@ -80,7 +80,6 @@ namespace LabelEditor
         {
             if (!(selectedItem is LabelEditor.ItemClass.ItemText))
                 return null;
-            System.Drawing.FontFamily fontfamily = null;
             ComboBox cbox_font=toolbarComboBoxFont;
             ComboBox cbox_size = toolbarComboBoxSize;
             int size = 12;
@@ -96,8 +95,7 @@ namespace LabelEditor
                 {
                     fontname = fontname.Substring(1, fontname.Length - 1);
                 }
-                fontfamily = new System.Drawing.FontFamily(fontname);
-                return fontfamily;
+                return new System.Drawing.FontFamily(fontname);
             }
             catch (Exception ex)
             {
@@ -355,14 +353,13 @@ namespace LabelEditor
         LabelEditor.ItemClass.ItemText tmpItem = selectedItem as LabelEditor.ItemClass.ItemText;
         // Alignment is read before the combo boxes change, so the buttons reflect the item's own
         // values and not any side effect of refreshing the font fields.
-        StringAlignment alla = tmpItem.Format.Alignment;
-        StringAlignment alli = tmpItem.Format.LineAlignment;
-        StringAlignment tempmsa = tmpItem.Format.Alignment;
-        StringAlignment tempmsv = tmpItem.Format.LineAlignment;
-        lineSpace.Value = (decimal)tmpItem.LineSpace;
+        StringAlignment alignment = tmpItem.Format.Alignment;
+        StringAlignment lineAlignment = tmpItem.Format.LineAlignment;
+        StringAlignment savedAlignment = tmpItem.Format.Alignment;
+        StringAlignment savedLineAlignment = tmpItem.Format.LineAlignment;
+        lineSpace.Value = tmpItem.LineSpace;
             // Enabled here because initFontToolBar disables it while nothing is selected.
             toolbarText.Enabled = true;
-        string tmp;
             toolbarComboBoxFont.SelectedIndexChanged -= new System.EventHandler(this.toolbarComboBoxFont_SelectedIndexChanged);
             if (tmpItem is LabelEditor.ItemClass.ItemSerial)
             {
@@ -372,7 +369,7 @@ namespace LabelEditor
                 toolbarComboBoxSize.TextChanged -= new System.EventHandler(this.toolbarComboBoxSize_TextChanged);
                 // Round half up for serial items so the box shows a whole number, e.g. 10.5 shows
                 // as 11 and 10.4 as 10.
-                toolbarComboBoxSize.Text = ((System.Double)(System.Math.Floor((tmpItem.Font.Size + 0.5f)))).ToString();
+                toolbarComboBoxSize.Text = System.Math.Floor(tmpItem.Font.Size + 0.5f).ToString();
                 this.toolbarComboBoxSize.TextChanged += new System.EventHandler(this.toolbarComboBoxSize_TextChanged);
                 // A GDI vertical font is shown with a leading "@", the same marker that updateFont
                 // strips and turns back into the vertical flag.
@@ -390,10 +387,9 @@ namespace LabelEditor
                     toolbarComboBoxFont.Text = "@" + tmpItem.Font.FontFamily.Name;
                 else
                 {
-                    tmp = tmpItem.Font.FontFamily.Name;
-                    toolbarComboBoxFont.Text = tmp;
-                    tmpItem.Format.Alignment = tempmsa;
-                    tmpItem.Format.LineAlignment = tempmsv;
+                    toolbarComboBoxFont.Text = tmpItem.Font.FontFamily.Name;
+                    tmpItem.Format.Alignment = savedAlignment;
+                    tmpItem.Format.LineAlignment = savedLineAlignment;
                 }
             }
             this.toolbarComboBoxFont.SelectedIndexChanged += new System.EventHandler(this.toolbarComboBoxFont_SelectedIndexChanged);
@@ -410,18 +406,18 @@ namespace LabelEditor
             toolbarButtonAlignMiddle.Checked = false;
             toolbarButtonAlignBottom.Checked = false;
 
-            if (alla == StringAlignment.Near)
+            if (alignment == StringAlignment.Near)
                 toolbarButtonAlignLeft.Checked = true;
-            if (alla == StringAlignment.Center)
+            if (alignment == StringAlignment.Center)
                 toolbarButtonAlignCenter.Checked = true;
-            if (alla == StringAlignment.Far)
+            if (alignment == StringAlignment.Far)
                 toolbarButtonAlignRight.Checked = true;
 
-            if (alli == StringAlignment.Near)
+            if (lineAlignment == StringAlignment.Near)
                 toolbarButtonAlignTop.Checked = true;
-            if (alli == StringAlignment.Center)
+            if (lineAlignment == StringAlignment.Center)
                 toolbarButtonAlignMiddle.Checked = true;
-            if (alli == StringAlignment.Far)
+            if (lineAlignment == StringAlignment.Far)
                 toolbarButtonAlignBottom.Checked = true;
     }
 
@@ -787,11 +783,11 @@ namespace LabelEditor
 
     private void comboBoxFillShape2_SelectedIndexChanged(object sender, EventArgs e)
     {
-        LabelEditor.ItemClass.ItemEllipse tmp = selectedItem as LabelEditor.ItemClass.ItemEllipse;
+        LabelEditor.ItemClass.ItemEllipse ellipse = selectedItem as LabelEditor.ItemClass.ItemEllipse;
         // The combo index is stored directly as the fill pattern, so it follows the order drawn in
         // comboBoxFillShape2_DrawItem.
-        tmp.fillShape = comboBoxFillShape2.SelectedIndex;
-        tmp.Invalidate();
+        ellipse.fillShape = comboBoxFillShape2.SelectedIndex;
+        ellipse.Invalidate();
         this.bNeedSave = true;
     }
     }

@@ -78,7 +78,7 @@ namespace LabelEditor
 
                 // This is the label count of the new layout, in columns times rows. For example, 3
                 // columns by 2 rows gives 6.
-                int newLabelNum = (int) dlg.pageInfo.Column*(int) dlg.pageInfo.Row;
+                int newLabelNum = dlg.pageInfo.Column*dlg.pageInfo.Row;
                 // The old count is read before labelPageInfo is replaced below, so this is still
                 // the old layout's count.
                 int oldLabelNum = pageObject.GetPagePerLabel();
@@ -328,16 +328,16 @@ namespace LabelEditor
             bNeedSave = true;
         }
 
-        private void selectField_AddItemFieldFunc(SelectDataField selectedField)
+        private void selectField_AddItemFieldFunc(SelectDataField dialog)
         {
-            if (selectedField == null)
+            if (dialog == null)
                 return;
 
             bNeedSave = true;
-            ArrayList Temps = new ArrayList();
-            selectedField.GetSelectedIndex(Temps);
+            ArrayList selectedIndexes = new ArrayList();
+            dialog.GetSelectedIndex(selectedIndexes);
 
-            for (int i = 0; i < Temps.Count; i++)
+            for (int i = 0; i < selectedIndexes.Count; i++)
             {
                 ItemField field = new ItemField();
                 field.Text = getLang("chooseField");
@@ -352,9 +352,9 @@ namespace LabelEditor
                 {
                     // The offset of +1 skips list column 0, which holds the "▶" current-record
                     // marker, so field n maps to sub-item n + 1.
-                    field.SelectedField = (int) Temps[i] + 1;
+                    field.SelectedField = (int) selectedIndexes[i] + 1;
                     // The field shows the value from the currently selected record (dbSelect).
-                    field.Text = dbListView.Items[dbSelect].SubItems[(int) Temps[i] + 1].Text;
+                    field.Text = dbListView.Items[dbSelect].SubItems[(int) selectedIndexes[i] + 1].Text;
                 }
 
                 registNewItem(field);
@@ -724,7 +724,7 @@ namespace LabelEditor
                 // selection, so its property panel is shown.
                 if (trManager.Trackers.Count == 1)
                 {
-                    Control theItem = (trManager.Trackers[0] as Tracker).SelectedControl;
+                    Control theItem = trManager.Trackers[0].SelectedControl;
                     selectedItem = theItem;
                     Item_MouseDown(theItem, null);
                 }
@@ -738,7 +738,7 @@ namespace LabelEditor
             if (selectedItem is ItemImage)
             {
                 ItemImage item = selectedItem as ItemImage;
-                Tracker tr = trManager.Trackers[0] as Tracker;
+                Tracker tr = trManager.Trackers[0];
                 // A quarter turn swaps the image's width and height, so the first tracker's size
                 // is swapped to match.
                 int tmp = tr.Width;
@@ -757,7 +757,7 @@ namespace LabelEditor
             if (selectedItem is ItemImage)
             {
                 ItemImage item = selectedItem as ItemImage;
-                Tracker tr = trManager.Trackers[0] as Tracker;
+                Tracker tr = trManager.Trackers[0];
                 int tmp = tr.Width;
                 tr.Width = tr.Height;
                 tr.Height = tmp;
@@ -774,7 +774,7 @@ namespace LabelEditor
             if (selectedItem is ItemImage)
             {
                 ItemImage item = selectedItem as ItemImage;
-                Tracker tr = trManager.Trackers[0] as Tracker;
+                Tracker tr = trManager.Trackers[0];
                 item.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
                 item.Invalidate();
 
@@ -788,7 +788,7 @@ namespace LabelEditor
             if (selectedItem is ItemImage)
             {
                 ItemImage item = selectedItem as ItemImage;
-                Tracker tr = trManager.Trackers[0] as Tracker;
+                Tracker tr = trManager.Trackers[0];
                 // A 180° rotation combined with a horizontal flip gives the same result as a
                 // vertical flip.
                 item.Image.RotateFlip(RotateFlipType.Rotate180FlipX);
@@ -903,7 +903,7 @@ namespace LabelEditor
             {
                 // This flag is set before Close() so the close path can tell the project was
                 // already handled.
-                tempCloseChk = true;
+                closeWithoutPrompt = true;
                 Close();
             }
         }

@@ -42,7 +42,7 @@ namespace LabelEditor
                 // Multi Selection            
                 for (int i = 0; i < this.trManager.Trackers.Count; i++)
                 {
-                    Control srcIt = ((Tracker)this.trManager.Trackers[i]).SelectedControl;
+                    Control srcIt = this.trManager.Trackers[i].SelectedControl;
 
                     if (srcIt is ItemClass.ItemText)
                     {
@@ -73,7 +73,7 @@ namespace LabelEditor
             // clicked again after deselection gets another subscription.
             this.trManager.Add(sender as Control);
             ((Control)sender).MouseUp += new MouseEventHandler(Tracker_MouseUp);
-            ((Control)((Tracker)(this.trManager.Trackers[this.trManager.Trackers.Count - 1]))).MouseUp += new MouseEventHandler(Tracker_MouseUp);
+            this.trManager.Trackers[this.trManager.Trackers.Count - 1].MouseUp += new MouseEventHandler(Tracker_MouseUp);
 
             updateSelectedTracker();
 
@@ -81,7 +81,7 @@ namespace LabelEditor
             // is.
             if (trManager.Trackers.Count == 1)
             {
-                ((Control)((Tracker)trManager.Trackers[0])).BringToFront();
+                trManager.Trackers[0].BringToFront();
             }
 
             this.selectedItem = sender as Control;
@@ -165,7 +165,7 @@ namespace LabelEditor
 
                 // A Type outside the combo's range throws here.
                 this.toolbarComboBoxWordArtType.SelectedIndex = wordArt.Type;
-                this.toolbarWordArtAngleUpDown.Value = (decimal)(float)wordArt.Angle;
+                this.toolbarWordArtAngleUpDown.Value = (decimal)wordArt.Angle;
 
                 this.panelInfoSub.Height = this.panelPropWordArt.Height + this.panelPropText.Height;
                 updateFontToolbar();
@@ -425,7 +425,7 @@ namespace LabelEditor
         {
             if (sender is Tracker)
             {
-                ItemClass.ItemBase iItem = ((Control)((Tracker)sender).SelectedControl) as ItemClass.ItemBase;
+                ItemClass.ItemBase iItem = ((Tracker)sender).SelectedControl as ItemClass.ItemBase;
                 if (iItem is ItemClass.ItemBarcode)
                 {
                     ((ItemClass.ItemBarcode)iItem).GenerateBarcode();
@@ -598,9 +598,9 @@ namespace LabelEditor
                 {
                     // Any overlap between an item and the drag frame selects the item. Trackers
                     // are skipped so that they are not wrapped by other trackers.
-                    Rectangle isSelectDrag = Rectangle.Intersect(this.dragRect, currLabel.RectangleToScreen(item.Bounds));
+                    Rectangle overlap = Rectangle.Intersect(this.dragRect, currLabel.RectangleToScreen(item.Bounds));
 
-                    if (isSelectDrag != new Rectangle(0, 0, 0, 0))
+                    if (overlap != new Rectangle(0, 0, 0, 0))
                     {
                         if (item is Tracker)
                             continue;
@@ -619,7 +619,7 @@ namespace LabelEditor
                 {
                     for (int i = 0; i < this.trManager.Trackers.Count; i++)
                     {
-                        Control item = ((Tracker)this.trManager.Trackers[i]).SelectedControl;
+                        Control item = this.trManager.Trackers[i].SelectedControl;
                         this.selectedItem = item;
                         this.Item_MouseDown(item, null);
                         break;
@@ -734,8 +734,8 @@ namespace LabelEditor
 
             // Each printed page holds GetPagePerLabel label panels stored in one run. For example,
             // with 4 per page, tab 2 covers indices 8 to 11.
-            int iSelectPage = tabPreview.SelectedIndex * pageObject.GetPagePerLabel();
-            for (int i = iSelectPage + pageObject.GetPagePerLabel(), j = iSelectPage; j < i; j++)
+            int firstLabelIndex = tabPreview.SelectedIndex * pageObject.GetPagePerLabel();
+            for (int i = firstLabelIndex + pageObject.GetPagePerLabel(), j = firstLabelIndex; j < i; j++)
             {
                 LabelPanel item = pageObject.labelContainer[j] as LabelPanel;
 
@@ -827,7 +827,7 @@ namespace LabelEditor
         #endregion
 
         #region user function
-        private void generateNewProject(LabelPageInfo getLabelPageInfo)
+        private void generateNewProject(LabelPageInfo labelPageInfo)
         {
             // Any open project is closed before the new page object replaces it.
             if (pageObject != null)
@@ -836,7 +836,7 @@ namespace LabelEditor
             }
 
             pageObject = new PageObject();
-            pageObject.labelPageInfo = getLabelPageInfo;
+            pageObject.labelPageInfo = labelPageInfo;
             // A new project starts with no database, which disables the field and serial sources
             // in the barcode panels.
             pageObject.dbManager = null;

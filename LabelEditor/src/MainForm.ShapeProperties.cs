@@ -84,7 +84,7 @@ namespace LabelEditor
 			}
 			else
 			{
-				ellispe.StrokeWidth = (float)comboBoxStrokeWidth2.SelectedIndex;
+				ellispe.StrokeWidth = comboBoxStrokeWidth2.SelectedIndex;
 			}
 
 			numericStrokeWidth2.Value = Convert.ToDecimal(ellispe.StrokeWidth);
@@ -133,7 +133,7 @@ namespace LabelEditor
 			}
 			else
 			{
-				item.StrokeWidth = (float)comboBoxStrokeWidth.SelectedIndex;
+				item.StrokeWidth = comboBoxStrokeWidth.SelectedIndex;
 			}
 
 			numericStrokeWidth.Value = Convert.ToDecimal(item.StrokeWidth);
@@ -722,7 +722,7 @@ namespace LabelEditor
 				// give Left = 150.
 				for(int i=0; i<trManager.Trackers.Count;i++)
 				{
-					MoBuilderTrackerControlLibrary.Tracker tr =  trManager.Trackers[i] as MoBuilderTrackerControlLibrary.Tracker;
+					MoBuilderTrackerControlLibrary.Tracker tr =  trManager.Trackers[i];
 					tr.Left = (currLabel.Width-tr.Width)/2;
 					tr.Top = (currLabel.Height-tr.Height)/2;
 				}
@@ -737,7 +737,7 @@ namespace LabelEditor
 		private void buttonBringFront_Click(object sender, System.EventArgs e)
 		{
 			if(trManager.Trackers.Count!=1)return;
-			Control selected =  (trManager.Trackers[0] as MoBuilderTrackerControlLibrary.Tracker).SelectedControl;
+			Control selected =  trManager.Trackers[0].SelectedControl;
 			ItemBase ib = selected as ItemBase;
 
 			// Every other item moves one step back and the selected item takes 0. The selected
@@ -757,7 +757,7 @@ namespace LabelEditor
 		private void buttonBringForward_Click(object sender, System.EventArgs e)
 		{
 			if(trManager.Trackers.Count!=1)return;
-			Control selected =  (trManager.Trackers[0] as MoBuilderTrackerControlLibrary.Tracker).SelectedControl;
+			Control selected =  trManager.Trackers[0].SelectedControl;
 
 			ItemBase ib = selected as ItemBase;
 
@@ -792,7 +792,7 @@ namespace LabelEditor
 		private void buttonBringBack_Click(object sender, System.EventArgs e)
 		{
 			if(trManager.Trackers.Count!=1)return;
-			Control selected =  (trManager.Trackers[0] as MoBuilderTrackerControlLibrary.Tracker).SelectedControl;
+			Control selected =  trManager.Trackers[0].SelectedControl;
 			ItemBase ib = selected as ItemBase;
 			// maxZ starts below any expected ZIndex. The selected item ends one past the current
 			// largest, so it sorts behind all the others. With no items at a ZIndex of 0 or more,
@@ -816,7 +816,7 @@ namespace LabelEditor
 		private void buttonBringBackward_Click(object sender, System.EventArgs e)
 		{
 			if(trManager.Trackers.Count!=1)return;
-			Control selected =  (trManager.Trackers[0] as MoBuilderTrackerControlLibrary.Tracker).SelectedControl;
+			Control selected =  trManager.Trackers[0].SelectedControl;
 			ItemBase ib = selected as ItemBase;
 
 			ArrayList items = new ArrayList();

@@ -86,7 +86,7 @@ namespace LabelEditor
 
 		private void OnLoadForm(object sender, System.EventArgs e)
 		{
-			disenableMenus();
+			disableMenus();
 			IsPrintMode = false;
 			// The undo stack is sized from the MaxUndoNum setting here; the UndoList setter can
 			// replace it later.
@@ -494,9 +494,9 @@ namespace LabelEditor
 
 		private void OnFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			// tempCloseChk lets code close the form without the save prompt; otherwise
+			// closeWithoutPrompt lets code close the form without the save prompt; otherwise
 			// closeProject decides, and only Cancel keeps the form open.
-			if (!this.tempCloseChk)
+			if (!this.closeWithoutPrompt)
 			{
 				System.Windows.Forms.DialogResult closeInquery = this.closeProject();
 				if (closeInquery == System.Windows.Forms.DialogResult.Cancel)

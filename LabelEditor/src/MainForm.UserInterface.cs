@@ -210,19 +210,19 @@ namespace LabelEditor
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Up)
                         {
-                            (trManager.Trackers[i] as Tracker).Top -= 1;
+                            trManager.Trackers[i].Top -= 1;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Down)
                         {
-                            (trManager.Trackers[i] as Tracker).Top += 1;
+                            trManager.Trackers[i].Top += 1;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Left)
                         {
-                            (trManager.Trackers[i] as Tracker).Left -= 1;
+                            trManager.Trackers[i].Left -= 1;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Right)
                         {
-                            (trManager.Trackers[i] as Tracker).Left += 1;
+                            trManager.Trackers[i].Left += 1;
                         }
                     }
                 }
@@ -665,11 +665,11 @@ namespace LabelEditor
         /// This assumes the selected item is an ItemImage, because the as cast yields null for any
         /// other type.
         /// </summary>
-        private void OnImagePanelPropUpdated(object obj)
+        private void OnImagePanelPropUpdated(object sender)
         {
             ItemImage target = selectedItem as ItemImage;
 
-            target.SettingUpdated(obj);
+            target.SettingUpdated(sender);
             updateSelectedTracker();
 
         }

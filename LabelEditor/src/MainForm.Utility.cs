@@ -74,9 +74,7 @@ namespace LabelEditor
 					// labelContainer, so the first label reads "1".
 					if (pageObject.dbManager == null)
 					{
-						int num = 0;
-						num = pageObject.labelContainer.IndexOf(currLabel)+1;
-						item.Text = num.ToString();
+						item.Text = (pageObject.labelContainer.IndexOf(currLabel)+1).ToString();
 					}
 
 					//	derive event
@@ -432,8 +430,8 @@ namespace LabelEditor
 					if (pb.strPostText[0] == '{')
 					{
 						// DB
-						int num = Convert.ToInt32(pb.strPostText.Substring(1, pb.strPostText.IndexOf('}') - 1));
-						pb.strPostText = "{" + num.ToString() + "}" + dbListView.Items[dbSelect].SubItems[num].Text;
+						int column = Convert.ToInt32(pb.strPostText.Substring(1, pb.strPostText.IndexOf('}') - 1));
+						pb.strPostText = "{" + column.ToString() + "}" + dbListView.Items[dbSelect].SubItems[column].Text;
 					}
 				}
 				else if (c is ItemClass.ItemBarcode)
@@ -442,20 +440,20 @@ namespace LabelEditor
 					if (br.code[0] == '{')
 					{
 						// DB
-						int num = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf('}') - 1));
-						br.code = "{" + num.ToString() + "}" + dbListView.Items[dbSelect].SubItems[num].Text;
+						int column = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf('}') - 1));
+						br.code = "{" + column.ToString() + "}" + dbListView.Items[dbSelect].SubItems[column].Text;
 						br.GenerateBarcode();
 
 					}
 					else if (br.code[0] == '[')
 					{
-						int num;	
+						int serialIndex;	
 						try
 						{
-							num = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf(']') - 1));
+							serialIndex = Convert.ToInt32(br.code.Substring(1, br.code.IndexOf(']') - 1));
 							// The serial may come after the barcode in the controls, so it is numbered for this record first.
-							((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).updateSerial(dbSelect);
-							br.code = "[" + num.ToString() + "]" + ((ItemClass.ItemSerial)(currLabel.Controls["serial"+num.ToString()])).Text;
+							((ItemClass.ItemSerial)(currLabel.Controls["serial"+serialIndex.ToString()])).updateSerial(dbSelect);
+							br.code = "[" + serialIndex.ToString() + "]" + ((ItemClass.ItemSerial)(currLabel.Controls["serial"+serialIndex.ToString()])).Text;
 						}
 						catch (Exception)
 						{
@@ -497,11 +495,9 @@ namespace LabelEditor
 					ItemClass.ItemSerial item = ((ItemClass.ItemSerial)o).Clone() as ItemClass.ItemSerial;
 					if (pageObject.dbManager == null)
 					{
-						int num = 0;
 						// The serial number here is the position of the target label lp, unlike
 						// copyLabel, which numbers by currLabel.
-						num = pageObject.labelContainer.IndexOf(lp)+1;
-						item.Text = num.ToString();
+						item.Text = (pageObject.labelContainer.IndexOf(lp)+1).ToString();
 					}
 					item.MouseDown += new MouseEventHandler(this.Item_MouseDown);
 					lp.Controls.Add(item);
@@ -670,7 +666,7 @@ namespace LabelEditor
 			}
 		}
 
-		private void disenableMenus()
+		private void disableMenus()
 		{
 			// Called when no project is open: every command that needs a label page is turned off.
 			statusBarPanel.Text = getLang("noProject");

@@ -424,7 +424,7 @@ namespace LabelEditor
         /// </summary>
         protected bool bNeedSave;
 
-        bool tempCloseChk = false;
+        bool closeWithoutPrompt = false;
 
         /// <summary>
         /// Clean up any resources being used.
