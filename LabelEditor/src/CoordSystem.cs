@@ -30,9 +30,9 @@ namespace LabelEditor
 		}
 
 		//System.Drawing.Point 에 대한 Millimeter 값을 Pixel사이즈로 바꾸어준다
-		public static Point MilliToPixel(Point sz)
+		public static Point MilliToPixel(Point pt)
 		{
-			return new Point(MilliToPixel(sz.X) , MilliToPixel(sz.Y));
+			return new Point(MilliToPixel(pt.X) , MilliToPixel(pt.Y));
 		}
 
 		//MilliMeter를 Pixel 단위로 바꾸어준다

@@ -66,7 +66,7 @@ namespace LabelEditor
             }
 
             TabPage tp;
-            for (int i = 0; i < this.pageObject.labelContainer.Count / this.pageObject.GetPagePerLabel(); i++)
+            for (int i = 0; i < this.pageObject.labelContainer.Count / this.pageObject.GetLabelsPerPage(); i++)
             {
                 this.previewPanel = new PreviewPanel(this.pageObject, 0.23f, this);
                 this.pageObject.pageList.Add(this.previewPanel);
@@ -122,7 +122,7 @@ namespace LabelEditor
         private void generateNewPage()
         {
             this.bNeedSave = true;
-            for (int i = 0; i < this.pageObject.GetPagePerLabel(); i++)
+            for (int i = 0; i < this.pageObject.GetLabelsPerPage(); i++)
             {
                 var newLabel = new LabelPanel();
                 newLabel.labelPageInfo = this.pageObject.labelPageInfo;
@@ -169,7 +169,7 @@ namespace LabelEditor
             tp.Controls.Add(this.previewPanel);
             this.tabPreview.Controls.Add(tp);
             this.tabPreview.SelectedIndex = c - 1;
-            this.selectLabel((c - 1) * this.pageObject.GetPagePerLabel());
+            this.selectLabel((c - 1) * this.pageObject.GetLabelsPerPage());
             this.previewPanel.DrawPreview(null, false);
         }
 
@@ -760,8 +760,8 @@ namespace LabelEditor
             this.pageObject.dbManager = this.dbListView;
             this.showDBList();
             int totalRows = this.dbListView.Items.Count;
-            int pageCount = ((totalRows - 1) / this.pageObject.GetPagePerLabel()) + 1;
-            int pageTotal = pageCount * this.pageObject.GetPagePerLabel();
+            int pageCount = ((totalRows - 1) / this.pageObject.GetLabelsPerPage()) + 1;
+            int pageTotal = pageCount * this.pageObject.GetLabelsPerPage();
 
             if (this.tabPreview.Controls.Count > 1)
             {

@@ -60,14 +60,14 @@ namespace LabelEditor
                     pageObject.pageList.RemoveAt(i);
 
                     // Containers are grouped per preview page, so page i owns the block starting
-                    // at i * GetPagePerLabel(). For example, with 4 labels per page and 3 pages: i
+                    // at i * GetLabelsPerPage(). For example, with 4 labels per page and 3 pages: i
                     // = 2 removes indexes 8 to 11, then i = 1 removes 4 to 7, and 0 to 3 are kept.
-                    int removeIndex = i * pageObject.GetPagePerLabel();
+                    int removeIndex = i * pageObject.GetLabelsPerPage();
 
                     // 첫 번째 라벨(i = 0 이면서 첫 번째 라벨)이 아니면 주머니를 제거해 두어야 한다.
                     if (i != 0)
                     {
-                        for (int j = 0; j < pageObject.GetPagePerLabel(); j++)
+                        for (int j = 0; j < pageObject.GetLabelsPerPage(); j++)
                         {
                             // The same index is removed repeatedly because each RemoveAt shifts
                             // the following containers down into that slot.
@@ -81,7 +81,7 @@ namespace LabelEditor
                 int newLabelNum = dlg.pageInfo.Column*dlg.pageInfo.Row;
                 // The old count is read before labelPageInfo is replaced below, so this is still
                 // the old layout's count.
-                int oldLabelNum = pageObject.GetPagePerLabel();
+                int oldLabelNum = pageObject.GetLabelsPerPage();
                 // The container list is grown or shrunk to exactly the new count. For example,
                 // going from 4 to 6 adds 2 empty panels, and going from 4 to 2 calls
                 // RemoveRange(2, 2), dropping the last two with their items.
@@ -102,7 +102,7 @@ namespace LabelEditor
                 // loop below walks the new count.
                 pageObject.labelPageInfo = dlg.pageInfo;
 
-                for (int i = 0; i < pageObject.GetPagePerLabel(); i++)
+                for (int i = 0; i < pageObject.GetLabelsPerPage(); i++)
                 {
                     LabelPanel cont = pageObject.labelContainer[i] as LabelPanel;
                     cont.labelPageInfo = pageObject.labelPageInfo;

@@ -732,10 +732,10 @@ namespace LabelEditor
                 this.clipboardItem.Add(controlItem);
             }
 
-            // Each printed page holds GetPagePerLabel label panels stored in one run. For example,
+            // Each printed page holds GetLabelsPerPage label panels stored in one run. For example,
             // with 4 per page, tab 2 covers indices 8 to 11.
-            int firstLabelIndex = tabPreview.SelectedIndex * pageObject.GetPagePerLabel();
-            for (int i = firstLabelIndex + pageObject.GetPagePerLabel(), j = firstLabelIndex; j < i; j++)
+            int firstLabelIndex = tabPreview.SelectedIndex * pageObject.GetLabelsPerPage();
+            for (int i = firstLabelIndex + pageObject.GetLabelsPerPage(), j = firstLabelIndex; j < i; j++)
             {
                 LabelPanel item = pageObject.labelContainer[j] as LabelPanel;
 
@@ -794,8 +794,8 @@ namespace LabelEditor
             pageObject.pageList.RemoveAt(nDelPageIdx);
             // The same index is removed again and again because each removal shifts the next panel
             // of the page down into it.
-            int iDel = nDelPageIdx * pageObject.GetPagePerLabel();
-            for (int i = 0; i < pageObject.GetPagePerLabel(); i++)
+            int iDel = nDelPageIdx * pageObject.GetLabelsPerPage();
+            for (int i = 0; i < pageObject.GetLabelsPerPage(); i++)
             {
                 pageObject.labelContainer.RemoveAt(iDel);
             }
@@ -821,7 +821,7 @@ namespace LabelEditor
             this.previewPanel = tabPreview.SelectedTab.Controls[0] as PreviewPanel;
             this.previewPanel.PrintedPageIndex = tabPreview.SelectedIndex;
             // The first label panel of the chosen page becomes the current one.
-            this.selectLabel(tabPreview.SelectedIndex * pageObject.GetPagePerLabel());
+            this.selectLabel(tabPreview.SelectedIndex * pageObject.GetLabelsPerPage());
             this.updatePanels();
         }
         #endregion

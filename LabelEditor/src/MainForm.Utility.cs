@@ -208,13 +208,13 @@ namespace LabelEditor
 				// index of the label: it is first made relative to the current printed page, then
 				// row and column are swapped and the row order reversed. Example with Column 3,
 				// Row 4, page 0: n = 5 gives y = 2, x = 1, so n = 2*4 + (4 - 1 - 1) = 10.
-				n -= this.previewPanel.PrintedPageIndex * pageObject.GetPagePerLabel();
+				n -= this.previewPanel.PrintedPageIndex * pageObject.GetLabelsPerPage();
 				int x = 0, y = 0;
 				y = n % pageObject.labelPageInfo.Column;
 				x = n / pageObject.labelPageInfo.Column;
 				n = y*pageObject.labelPageInfo.Row;
 				n += pageObject.labelPageInfo.Row - x - 1;
-				n+=this.previewPanel.PrintedPageIndex * pageObject.GetPagePerLabel();
+				n+=this.previewPanel.PrintedPageIndex * pageObject.GetLabelsPerPage();
 			}
 
 			mainPanel.Controls.Clear();

@@ -12,7 +12,7 @@ namespace LabelEditor
         public LabelPageInfo labelPageInfo;
         // null while the design has never been saved.
         public string filePathName;
-        // LabelPanel per label cell; page p, cell i is labelContainer[p * GetPagePerLabel() + i].
+        // LabelPanel per label cell; page p, cell i is labelContainer[p * GetLabelsPerPage() + i].
         public ArrayList labelContainer = new ArrayList();
         // PreviewPanel per printed sheet.
         public ArrayList pageList = new ArrayList();
@@ -22,7 +22,7 @@ namespace LabelEditor
         /// <summary>
         /// Labels per sheet.
         /// </summary>
-        public int GetPagePerLabel()
+        public int GetLabelsPerPage()
         {
             return labelPageInfo.Row * labelPageInfo.Column;
         }

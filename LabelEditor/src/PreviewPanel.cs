@@ -93,7 +93,7 @@ namespace LabelEditor
 				tg.ScaleTransform(scale, scale);
 				TurnForView(tg);
 				DrawSheet(tg);
-				Rectangle sel = CellBounds(selectedLabel - PrintedPageIndex * pageObject.GetPagePerLabel());
+				Rectangle sel = CellBounds(selectedLabel - PrintedPageIndex * pageObject.GetLabelsPerPage());
 				if (!sel.IsEmpty)
 				{
 					using (Pen pen = new Pen(Color.Blue, 4))
@@ -127,7 +127,7 @@ namespace LabelEditor
 				x = y;
 				y = CoordSystem.MilliToPixel(info.DocumentSize).Height - t;
 			}
-			for (int i = 0; i < pageObject.GetPagePerLabel(); i++)
+			for (int i = 0; i < pageObject.GetLabelsPerPage(); i++)
 			{
 				if (!CellBounds(i).Contains((int)x, (int)y))
 					continue;
@@ -137,7 +137,7 @@ namespace LabelEditor
 					// selectLabel takes a position in the turned grid (Column wide) and maps it back to the cell.
 					n = (info.Row - 1 - i % info.Row) * info.Column + i / info.Row;
 				}
-				owner.selectLabel(PrintedPageIndex * pageObject.GetPagePerLabel() + n);
+				owner.selectLabel(PrintedPageIndex * pageObject.GetLabelsPerPage() + n);
 				return;
 			}
 		}
@@ -156,7 +156,7 @@ namespace LabelEditor
 		private Rectangle CellBounds(int i)
 		{
 			LabelPageInfo info = pageObject.labelPageInfo;
-			if (i < 0 || i >= pageObject.GetPagePerLabel())
+			if (i < 0 || i >= pageObject.GetLabelsPerPage())
 				return Rectangle.Empty;
 			int row = i / info.Column, col = i % info.Column;
 			float left = info.MarginLeft + (info.MarginHorizen + info.LabelWidth) * col;
@@ -184,7 +184,7 @@ namespace LabelEditor
 
 		private void DrawSheet(Graphics g)
 		{
-			int perPage = pageObject.GetPagePerLabel();
+			int perPage = pageObject.GetLabelsPerPage();
 			if (perPage <= 0 || pageObject.labelContainer.Count == 0)
 				return;
 			bool data = pageObject.dbManager != null;

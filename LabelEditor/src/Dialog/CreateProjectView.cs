@@ -372,10 +372,10 @@ namespace LabelEditor.Dialog
                                 // label gives 12, 4 labels give 3, and 13 or more give 0, which
                                 // the clamp below raises to 1. Rows and Cols are both above zero
                                 // inside this loop, so the divisor is never zero.
-                                float lineWidth = 12 / (int.Parse(rd["Rows"].ToString()) * int.Parse(rd["Cols"].ToString()));
-                                if (lineWidth < 1)
+                                float labelRoundBy = 12 / (int.Parse(rd["Rows"].ToString()) * int.Parse(rd["Cols"].ToString()));
+                                if (labelRoundBy < 1)
                                 {
-                                    lineWidth = 1;
+                                    labelRoundBy = 1;
                                 }
                                 // Rectangle outlines only the outer label, Circle draws both outer
                                 // and inner ellipses, and the Rounded cases use the radius
@@ -383,7 +383,7 @@ namespace LabelEditor.Dialog
                                 switch (int.Parse(rd["labelShape"].ToString()))
                                 {
                                     case (int)LabelShapes.Rounded:
-                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, labelRoundBy))
                                         {
                                             g.DrawPath(Pens.Black, outline);
                                         }
@@ -403,15 +403,15 @@ namespace LabelEditor.Dialog
                                         g.DrawEllipse(Pens.Black, ri);
                                         break;
                                     case (int)LabelShapes.RoundedCircle:
-                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, labelRoundBy))
                                         {
                                             g.DrawPath(Pens.Black, outline);
                                         }
                                         g.DrawEllipse(Pens.Black, ri);
                                         break;
                                     case (int)LabelShapes.RoundedRounded:
-                                        using (GraphicsPath outline = GetRoundedRectPath(rl, lineWidth))
-                                        using (GraphicsPath innerOutline = GetRoundedRectPath(ri, lineWidth))
+                                        using (GraphicsPath outline = GetRoundedRectPath(rl, labelRoundBy))
+                                        using (GraphicsPath innerOutline = GetRoundedRectPath(ri, labelRoundBy))
                                         {
                                             g.DrawPath(Pens.Black, outline);
                                             g.DrawPath(Pens.Black, innerOutline);
@@ -421,7 +421,7 @@ namespace LabelEditor.Dialog
                             }
                         }
                         // draw String
-                        Font drawFont = new Font("Sanserif", 30, FontStyle.Bold);
+                        Font drawFont = new Font("Microsoft Sans Serif", 30, FontStyle.Bold);
                         SolidBrush drawBrush = new SolidBrush(Color.Blue);
                         // The label count goes about a third across and 2.5 parts down the sheet:
                         // 210 x 297 gives (70, 118.8). NoClip lets the text run past the 200 x 50

@@ -193,25 +193,25 @@ namespace LabelEditor.Dialog
 
         private void btnOpenSavePathDlg_Click(object sender, EventArgs e)
         {
-            using (FolderBrowserDialog OFD = new FolderBrowserDialog())
+            using (FolderBrowserDialog folderDialog = new FolderBrowserDialog())
             {
-                if (OFD.ShowDialog() == DialogResult.OK)
+                if (folderDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The box shows the folder picked; buttonOk_Click stores what the box holds.
-                    textBoxSavePath.Text = OFD.SelectedPath;
-                    setting.SavePath = OFD.SelectedPath;
+                    textBoxSavePath.Text = folderDialog.SelectedPath;
+                    setting.SavePath = folderDialog.SelectedPath;
                 }
             }
         }
 
         private void btnOpenSamplePathDlg_Click(object sender, EventArgs e)
         {
-            using (FolderBrowserDialog OFD = new FolderBrowserDialog())
+            using (FolderBrowserDialog folderDialog = new FolderBrowserDialog())
             {
-                if (OFD.ShowDialog() == DialogResult.OK)
+                if (folderDialog.ShowDialog() == DialogResult.OK)
                 {
-                    textBoxSamplePath.Text = OFD.SelectedPath;
-                    setting.SamplePath = OFD.SelectedPath;
+                    textBoxSamplePath.Text = folderDialog.SelectedPath;
+                    setting.SamplePath = folderDialog.SelectedPath;
                 }
             }
         }

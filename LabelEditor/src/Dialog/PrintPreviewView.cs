@@ -83,7 +83,7 @@ namespace LabelEditor.Dialog {
 			PrintDocument pd = new PrintDocument();
 
 			foreach(String sPrinter in PrinterSettings.InstalledPrinters) {
-				comboBoxPrinterList.Items.Add(sPrinter.ToString());
+				comboBoxPrinterList.Items.Add(sPrinter);
 			}
 
 			if(comboBoxPrinterList.Items.Count > 0) {
@@ -162,7 +162,7 @@ namespace LabelEditor.Dialog {
 			panelPreview.Invalidate();
 		}
 
-		private void radioLabelAll_CheckedChanged(object sender, EventArgs e) {
+		private void radioLabelSel_CheckedChanged(object sender, EventArgs e) {
 			if(this.radioLabelSel.Checked == true) {
 
 				this.minLabelNum.Enabled = true;
@@ -343,7 +343,7 @@ namespace LabelEditor.Dialog {
 			g.Transform = new Matrix(0.72f, 0, 0, 0.72f, 0, 0);
 		}
 
-		protected void PrintPageEvent(Object obj, PrintPageEventArgs pea) {
+		protected void PrintPageEvent(Object sender, PrintPageEventArgs pea) {
 
 			Graphics g = pea.Graphics;
 			DrawInHundredthsOfAnInch(g);
@@ -412,7 +412,7 @@ namespace LabelEditor.Dialog {
 		/// place the corner 30mm from the paper edge. The user measures the printed distance and
 		/// enters 30 minus it: 28mm gives 2, 31mm gives -1.
 		/// </summary>
-		protected void TestPageEvent(Object obj, PrintPageEventArgs pea) {
+		protected void TestPageEvent(Object sender, PrintPageEventArgs pea) {
 			Graphics g = pea.Graphics;
 			DrawInHundredthsOfAnInch(g);
 			int x = CoordSystem.MilliToPixel100(30);
@@ -608,7 +608,7 @@ namespace LabelEditor.Dialog {
 
 
 				pd.PrinterSettings.PrinterName = comboBoxPrinterList.SelectedItem.ToString();
-				pd.PrinterSettings.Copies = (short)1;
+				pd.PrinterSettings.Copies = 1;
 				// Unlike a normal print, the test print always stores the hard margins, so a later
 				// print reuses them.
 				hardMarginX = pd.DefaultPageSettings.HardMarginX;
@@ -1399,7 +1399,7 @@ namespace LabelEditor.Dialog {
 			this.radioLabelSel.TabStop = true;
 			this.radioLabelSel.Text = "라벨단위(범위)";
 			this.radioLabelSel.UseVisualStyleBackColor = true;
-			this.radioLabelSel.CheckedChanged += new System.EventHandler(this.radioLabelAll_CheckedChanged);
+			this.radioLabelSel.CheckedChanged += new System.EventHandler(this.radioLabelSel_CheckedChanged);
 			// 
 			// outlookBarCaption1
 			// 

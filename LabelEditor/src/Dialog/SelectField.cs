@@ -388,7 +388,7 @@ namespace LabelEditor.Dialog
                                     // Any other value draws no outline.
                                     switch (int.Parse(rs["labelShape"].ToString()))
                                         {
-                                            case 0:
+                                            case (int)LabelShapes.Rounded:
                                                 using (GraphicsPath outline = GetRoundedRectPath(
                                                         rectangle, 
                                                         labelRoundBy))
@@ -396,7 +396,7 @@ namespace LabelEditor.Dialog
                                                     g.DrawPath(Pens.Black, outline);
                                                 }
                                                 break;
-                                            case 1:
+                                            case (int)LabelShapes.Rectangle:
                                                 g.DrawRectangle(Pens.Black, 
                                                     float.Parse(rs["DocMarginLeft"].ToString()) +
                                                     (float.Parse(rs["LabelMarginHorizen"].ToString()) + float.Parse(rs["labelWidth"].ToString())) * j,
@@ -406,11 +406,11 @@ namespace LabelEditor.Dialog
                                                     float.Parse(rs["labelHeight"].ToString())
                                                         );
                                                 break;
-                                            case 2: //원형
+                                            case (int)LabelShapes.Circle: //원형
                                                 g.DrawEllipse(Pens.Black, rectangle);
                                                 g.DrawEllipse(Pens.Black, inside);
                                                 break;
-                                            case 3:
+                                            case (int)LabelShapes.RoundedCircle:
                                                 using (GraphicsPath outline = GetRoundedRectPath(
                                                          rectangle,
                                                         labelRoundBy))
@@ -419,7 +419,7 @@ namespace LabelEditor.Dialog
                                                 }
                                                 g.DrawEllipse(Pens.Black, inside);
                                                 break;
-                                            case 4:
+                                            case (int)LabelShapes.RoundedRounded:
                                                 using (GraphicsPath outline = GetRoundedRectPath(
                                                          rectangle,
                                                         labelRoundBy))
@@ -434,7 +434,7 @@ namespace LabelEditor.Dialog
                                         }
                                 }
                            }
-                            Font font = new Font("Sanserif", 30, FontStyle.Bold );
+                            Font font = new Font("Microsoft Sans Serif", 30, FontStyle.Bold );
                             SolidBrush fillBrush = new SolidBrush( Color.Blue);
                             // The cell count, for example 3 x 2 = "6", is placed at one third of the
                             // sheet width and 1/2.5 of its height. NoClip lets the text run past the

@@ -289,13 +289,13 @@ namespace LabelEditor.FileClass
 
             // Discards the "Version" marker. The next value is the version string itself.
             lc.Dequeue(); //버전밀기
-            string strVersion;
+            string strTag;
             string strLoadFileVertion = (string)lc.Dequeue(); //파일의 버전 꺼내기
             // A version string that is not numeric throws here, before any label is built.
             int iVer = System.Int32.Parse(strLoadFileVertion); //숫자로 만들기
 
             //로딩되는 이미지의 파일명 리스트(최종로딩되는 새이름용)
-            ArrayList alMibFName = new ArrayList(); 
+            ArrayList alLoadedImgFName = new ArrayList(); 
 
             // Starts at -1 so that the first "LabelStart" brings it to 0. An item tag read before
             // any "LabelStart" would index -1 and throw.
@@ -304,16 +304,16 @@ namespace LabelEditor.FileClass
             while (lc.Count != 0) //라벨에 저장된 아이템을 읽어옴
             {
                 // Holds the tag of the next entry, which is an item type, "LabelStart" or
-                // "DBStart", not a version.
-                strVersion = (string)lc.Dequeue(); //항목 종류 꺼내기
+                // "DBStart".
+                strTag = (string)lc.Dequeue(); //항목 종류 꺼내기
 
-                if (strVersion == "ItemWordArt")
+                if (strTag == "ItemWordArt")
                 {
                     ItemWordArt item = new ItemWordArt();
                     item.Load(lc);
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemImage")
+                else if (strTag == "ItemImage")
                 {
                     ItemImage item = new ItemImage();
                     item.Load(lc);
@@ -329,8 +329,8 @@ namespace LabelEditor.FileClass
 
                         // A new name takes the count of distinct names seen so far; a repeated file
                         // name reuses its first number, mirroring the de-duplication on save.
-                        int iImg = alMibFName.IndexOf(item.FileName);
-                        string strIndex = (iImg < 0 ? alMibFName.Count : iImg).ToString("D3");
+                        int iImg = alLoadedImgFName.IndexOf(item.FileName);
+                        string strIndex = (iImg < 0 ? alLoadedImgFName.Count : iImg).ToString("D3");
 
                         if (item.Image == null)
                         {
@@ -345,13 +345,13 @@ namespace LabelEditor.FileClass
 
                         // Added after the lookup so that the index used above belongs to this
                         // image.
-                        if (alMibFName.IndexOf(item.FileName) < 0)
+                        if (alLoadedImgFName.IndexOf(item.FileName) < 0)
                         {
-                            alMibFName.Add(item.FileName); //이미지파일의 로딩되는 파일명 보관용
+                            alLoadedImgFName.Add(item.FileName); //이미지파일의 로딩되는 파일명 보관용
                         }
                     }
                 }
-                else if (strVersion == "ItemText")
+                else if (strTag == "ItemText")
                 {
                     ItemText item = new ItemText();
 
@@ -376,7 +376,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemBarcode")
+                else if (strTag == "ItemBarcode")
                 {
                     ItemBarcode item = new ItemBarcode();
 
@@ -394,7 +394,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemEllipse")
+                else if (strTag == "ItemEllipse")
                 {
                     ItemEllipse item = new ItemEllipse();
 
@@ -406,7 +406,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemField")
+                else if (strTag == "ItemField")
                 {
                     ItemField item = new ItemField();
 
@@ -433,7 +433,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemGrad")
+                else if (strTag == "ItemGrad")
                 {
                     ItemGrad item = new ItemGrad();
 
@@ -445,11 +445,11 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemImage")
+                else if (strTag == "ItemImage")
                 {
                     ItemImage item = null;
 
-                    string alREFile = "";
+                    string strOrgFileName = "";
 
                     if (iVer < 3)
                     {
@@ -464,35 +464,35 @@ namespace LabelEditor.FileClass
                             pathImages = "";
                         }
 
-                        alREFile = (string)lc.Dequeue(); //원래 파일명 리스트가 있으면 181.49
+                        strOrgFileName = (string)lc.Dequeue(); //원래 파일명 리스트가 있으면 181.49
 
                         string saveFileName = pathImages + Path.DirectorySeparatorChar;
 
-                        string strIndex = (alMibFName.Count).ToString("D3");
+                        string strIndex = (alLoadedImgFName.Count).ToString("D3");
                         item = new ItemImage(saveFileName + strIndex);
 
                         popItemBase(lc, item);
-                        item.FileName = alREFile;//원래 파일명 리스트가 있으면 181.49
+                        item.FileName = strOrgFileName;//원래 파일명 리스트가 있으면 181.49
                     }
 
                     /////////////////////////////////////////////////////////
                     //181.42 파일이 지워져있어도 밑그림이 보여지도록 설정
                     System.IO.MemoryStream tData = (System.IO.MemoryStream)lc.Dequeue();
-                    System.IO.MemoryStream img = new System.IO.MemoryStream(tData.ToArray());
-                    item.Image = Image.FromStream(img);
+                    System.IO.MemoryStream imageStream = new System.IO.MemoryStream(tData.ToArray());
+                    item.Image = Image.FromStream(imageStream);
                     ////////////////////////////////////////////////////////////////
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
 
                     if (iVer >= 3)
                     {
-                        if(alMibFName.IndexOf(alREFile) < 0)
+                        if(alLoadedImgFName.IndexOf(strOrgFileName) < 0)
                         {
-                            alMibFName.Add(alREFile); //이미지파일의 로딩되는 파일명 보관용
+                            alLoadedImgFName.Add(strOrgFileName); //이미지파일의 로딩되는 파일명 보관용
                         }
                     }
                 }
-                else if (strVersion == "ItemLine")
+                else if (strTag == "ItemLine")
                 {
                     ItemLine item = new ItemLine();
 
@@ -506,7 +506,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemPostBarcode")
+                else if (strTag == "ItemPostBarcode")
                 {
                     ItemPostBarcode item = new ItemPostBarcode();
 
@@ -516,7 +516,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemRect")
+                else if (strTag == "ItemRect")
                 {
                     ItemRect item = new ItemRect();
 
@@ -529,7 +529,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "ItemSerial")
+                else if (strTag == "ItemSerial")
                 {
                     ItemSerial item = new ItemSerial();
 
@@ -557,7 +557,7 @@ namespace LabelEditor.FileClass
 
                     ((LabelPanel)po.labelContainer[iLabelIdx]).Controls.Add(item); //생성한 라벨에 추가
                 }
-                else if (strVersion == "LabelStart")
+                else if (strTag == "LabelStart")
                 {
                     // Items that follow are added to this panel through iLabelIdx until the next
                     // "LabelStart".
@@ -566,7 +566,7 @@ namespace LabelEditor.FileClass
                 }
 
                 //DB 읽어오기
-                if (strVersion == "DBStart")
+                if (strTag == "DBStart")
                 {
                     // A new ListView replaces any existing one. Its columns and rows come only
                     // from the file.

@@ -101,7 +101,7 @@ namespace LabelEditor.ItemClass
             {
 
                 // Identity colours, so only the alpha entry changes the picture.
-                float[][] ptsArray = 
+                float[][] matrixIdentity = 
                         {
                         new float[] {1, 0, 0, 0, 0},
                         new float[] {0, 1, 0, 0, 0},
@@ -110,8 +110,8 @@ namespace LabelEditor.ItemClass
                         new float[] {0, 0, 0, 0, 1}
                          };
 
-                ptsArray[3][3] = (float)(fTransparent / 10.0);
-                cm = new ColorMatrix(ptsArray);
+                matrixIdentity[3][3] = (float)(fTransparent / 10.0);
+                cm = new ColorMatrix(matrixIdentity);
             }
 
             Rectangle rect = new Rectangle(x, y, Width, Height);

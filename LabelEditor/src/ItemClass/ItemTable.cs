@@ -194,8 +194,8 @@ namespace LabelEditor.ItemClass
             // negative.
             float totWidth = 0, totHeight = 0;
             float remainWidth,remainHeight;
-            int iFixedWidthCol = 0, iFixedHeightCol = 0;
-            int iNoFixedWidthCol, iNoFixedHeightCol;
+            int iFixedWidthCol = 0, iFixedHeightRow = 0;
+            int iNoFixedWidthCol, iNoFixedHeightRow;
 
             SizeF size = new SizeF();
 
@@ -213,7 +213,7 @@ namespace LabelEditor.ItemClass
                 if (this.fHeight[i] != -1)
                 {
                     totHeight += this.fHeight[i];
-                    iFixedHeightCol++;
+                    iFixedHeightRow++;
                 }
             }
                 
@@ -221,15 +221,15 @@ namespace LabelEditor.ItemClass
             remainHeight = boundRectF.Height - totHeight;
 
             iNoFixedWidthCol = this.iColumnNum - iFixedWidthCol;
-            iNoFixedHeightCol = this.iRowNum - iFixedHeightCol;
+            iNoFixedHeightRow = this.iRowNum - iFixedHeightRow;
 
             if (iNoFixedWidthCol != 0)
                 size.Width = remainWidth / iNoFixedWidthCol;
             else
                 size.Width = 0;
 
-            if (iNoFixedHeightCol != 0)
-                size.Height = remainHeight / iNoFixedHeightCol;
+            if (iNoFixedHeightRow != 0)
+                size.Height = remainHeight / iNoFixedHeightRow;
             else
                 size.Height = 0;
 
@@ -243,7 +243,7 @@ namespace LabelEditor.ItemClass
         /// </summary>
         public void GetCellRectangle(ref Rectangle rect, int x, int y, RectangleF boundRectF)
         {
-            int xWidth,yHeight;
+            int left,top;
             int width, height;
             float lfWidth = 0,lfHeight = 0;
             int i;
@@ -263,8 +263,8 @@ namespace LabelEditor.ItemClass
                     lfHeight += this.fHeight[i];
             }
 
-            xWidth = (int)(boundRectF.Left + lfWidth);
-            yHeight = (int)(boundRectF.Top + lfHeight);
+            left = (int)(boundRectF.Left + lfWidth);
+            top = (int)(boundRectF.Top + lfHeight);
 
             if (this.fWidth[x] == -1)
                 width = (int)this.sizeNoFixedCell.Width;
@@ -276,7 +276,7 @@ namespace LabelEditor.ItemClass
             else
                 height = (int)this.fHeight[y];
 
-            rect = new Rectangle(xWidth,yHeight,width,height);
+            rect = new Rectangle(left,top,width,height);
         }
 
         public void DrawItemSameCellSize(Graphics g, RectangleF boundRectF)

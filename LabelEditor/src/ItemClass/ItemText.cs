@@ -104,7 +104,6 @@ namespace LabelEditor.ItemClass
 
             for (int i = 0; i < str.Length; i++)
             {
-                char code = str[i];
                 string sFind = str.Substring(i, 1);
                 SizeF oneSize = g.MeasureString(sFind, this.Font);
                 if (boundSize.Height < oneSize.Height)
@@ -112,19 +111,17 @@ namespace LabelEditor.ItemClass
                 boundSize.Width += oneSize.Width;
             }
 
-            Size returnSize = new Size((int)(boundSize.Width + 0.5), (int)(boundSize.Height + 0.5));
-
-            return returnSize;
+            return new Size((int)(boundSize.Width + 0.5), (int)(boundSize.Height + 0.5));
         }
 
         public void DrawVerticalString(Graphics g, string str, Font font, Brush brush,
                                        RectangleF boundRectF, StringFormat format)
         {
-            string[] oneStr = SplitString(g, str, font, boundRectF, format);
+            string[] lines = SplitString(g, str, font, boundRectF, format);
 
             PointF curPoint = new PointF(boundRectF.Left, boundRectF.Top);
             float allHeight = 0;
-            foreach (string s in oneStr)
+            foreach (string s in lines)
             {
                 SizeF oneSize = g.MeasureString(s, font);
                 allHeight += oneSize.Height;
@@ -146,7 +143,7 @@ namespace LabelEditor.ItemClass
                         break;
                 }
 
-                foreach (string s in oneStr)
+                foreach (string s in lines)
                 {
                     SizeF oneSize;
                     if (font.GdiVerticalFont == true)
@@ -197,7 +194,6 @@ namespace LabelEditor.ItemClass
             mtxOrg = g.Transform;
             for (int i = 0; i < str.Length; i++)
             {
-                char code = str[i];
                 string sFind = str.Substring(i, 1);
                 SizeF oneSize = g.MeasureString(sFind, this.Font);
                 // Each character is turned -90 degrees about its own centre. The pen then moves by
@@ -321,11 +317,11 @@ namespace LabelEditor.ItemClass
         public void DrawHorzString(Graphics g, string str, Font font, Brush brush,
                            RectangleF boundRectF, StringFormat format)
         {
-            string[] oneStr = SplitString(g, str, font, boundRectF, format);
+            string[] lines = SplitString(g, str, font, boundRectF, format);
 
             PointF curPoint = new PointF(boundRectF.Left, boundRectF.Top);
             float allHeight = 0;
-            foreach (string s in oneStr)
+            foreach (string s in lines)
             {
                 SizeF oneSize;
                 // An empty line, such as one from a blank line in the text, is measured as a
@@ -355,7 +351,7 @@ namespace LabelEditor.ItemClass
                 }
 
                 PointF curPoint2 = new PointF(curPoint.X, curPoint.Y);
-                foreach (string s in oneStr)
+                foreach (string s in lines)
                 {
                     SizeF oneSize;
                     if (s.Length > 0)

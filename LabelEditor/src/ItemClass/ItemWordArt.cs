@@ -61,7 +61,7 @@ namespace LabelEditor.ItemClass
         /// </summary>
         protected void DrawCircleString(Graphics g, int x, int y, string str)
         {
-            double AcRadian, AcRadAngel, AcRadian_i;
+            double AcRadius, AcRadAngel;
 
             Rectangle recArea = new Rectangle(x, y, Width, Height);
 
@@ -70,7 +70,7 @@ namespace LabelEditor.ItemClass
             Pen pen = new Pen(StrokeColor);
             //레이블 사이즈 구하기
             double radius;
-            double marginContainer;
+            double innerRadius;
             // The circle fits the shorter side, so the text stays inside the item at any aspect
             // ratio.
             if (rectF.Width < rectF.Height)
@@ -81,17 +81,17 @@ namespace LabelEditor.ItemClass
             {
                 radius = rectF.Height / 2f;
             }
-            marginContainer = radius;
-            // The margin takes at most half the radius, so marginContainer stays positive and
+            innerRadius = radius;
+            // The margin takes at most half the radius, so innerRadius stays positive and
             // textAngle finite and forward when the font is large for the circle.
-            marginContainer -= Math.Min(Font.Size * 1.414f, radius / 2);
+            innerRadius -= Math.Min(Font.Size * 1.414f, radius / 2);
             // The glyph centres sit midway between the outer edge and the inner margin.
-            AcRadian = (marginContainer + radius) / 2 ;
+            AcRadius = (innerRadius + radius) / 2 ;
             SizeF strSize = g.MeasureString(this.Text, this.Font);
             // This equals text width divided by the inner radius, in radians. Example: Width 200,
-            // Height 100 and Font.Size 10 give radius 50, marginContainer 35.86 and AcRadian
+            // Height 100 and Font.Size 10 give radius 50, innerRadius 35.86 and AcRadius
             // 42.93. A text 100 wide then spans about 2.79 rad.
-            double textAngle = 2 * Math.PI * (strSize.Width / (2 * Math.PI* marginContainer));
+            double textAngle = 2 * Math.PI * (strSize.Width / (2 * Math.PI* innerRadius));
             AcRadAngel = -textAngle / 2;
             PointF Acp;
 
@@ -114,7 +114,7 @@ namespace LabelEditor.ItemClass
                     // The width of the prefix up to and including character i puts each glyph at
                     // the end of its cumulative arc. Counting from -textAngle/2 centres the whole
                     // string on the rotated start direction.
-                    dcAngle = AcRadAngel + textAngle * (float)preStrWidth.Width / (float)strSize.Width;
+                    dcAngle = AcRadAngel + textAngle * preStrWidth.Width / strSize.Width;
                     //글자 위치 각도 결정
                     dcAngle += Angle * Math.PI / 180;
                     //Y축이 지름이도로 -90을 더해준다
@@ -125,8 +125,8 @@ namespace LabelEditor.ItemClass
                     //원형좌표 잡기
                     PointF PointCircle;
                     PointCircle = new PointF();
-                    PointCircle.X = (float)(AcRadian * Math.Cos(dcAngle));
-                    PointCircle.Y = (float)(AcRadian * Math.Sin(dcAngle));
+                    PointCircle.X = (float)(AcRadius * Math.Cos(dcAngle));
+                    PointCircle.Y = (float)(AcRadius * Math.Sin(dcAngle));
 
                     //이동
                     mxCircle.Translate(Acp.X + PointCircle.X, Acp.Y + PointCircle.Y);
