@@ -51,6 +51,30 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void FieldAddedWithTheCursorOnTheNewRecordRowLeavesTheGridPainting()
+        {
+            using (var form = new DataManagerForm(TempList(List)))
+            using (var timer = new Timer { Interval = 50 })
+            {
+                form.Show();
+                form.Data.CurrentCell = form.Data.Rows[form.Data.NewRowIndex].Cells[1];
+                timer.Tick += delegate
+                {
+                    Form input = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (input != null)
+                    {
+                        input.Controls.OfType<TextBox>().Single().Text = "Company";
+                        input.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                Call(form, "newField_Click", null, EventArgs.Empty);
+                form.Data.DrawToBitmap(new Bitmap(form.Data.Width, form.Data.Height), form.Data.ClientRectangle);
+                Assert.Equal(new[] { "홍길동|04524|서울특별시 중구 세종대로 110|" }, Rows(form.Data).Take(1));
+            }
+        }
+
         // The dialog reads mdb\Zipcode.mdb next to DataManager.dll, as in the installed bin\.
         static void CopyZipcodeDatabase()
         {

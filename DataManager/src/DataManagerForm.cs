@@ -379,6 +379,12 @@ namespace DataManager
             string name = InputText(Language.newField, string.Empty);
             if (name.Length > 0)
             {
+                if (this.grid.CurrentRow != null && this.grid.CurrentRow.IsNewRow)
+                {
+                    this.grid.EndEdit();
+                    this.grid.CurrentCell = null;
+                }
+
                 int c = this.grid.Columns.Add(name, name);
                 for (int r = 0; r < this.RecordCount; r++)
                 {
