@@ -6,6 +6,8 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build Label.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 stubs/printer/start-printer.sh || exit 1
+# Mono's file dialogs open in the last folder kept in ~/.mono/mwf_config and stop at a message when it is gone (an earlier clone's).
+rm -f "$HOME/.mono/mwf_config"
 runner=tests/bin/xunit.console.exe
 run=(mono "$runner" tests/bin/Tests.dll -parallel none -noshadow "$@")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1280x1024x24" "${run[@]}"); fi
